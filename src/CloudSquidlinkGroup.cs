@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+
+namespace EnergyControl
+{
+    /// <summary>
+    /// Group of Squidlink devices listed by id in squidlinkDevices.
+    /// </summary>
+    public class CloudSquidlinkGroup
+    {
+        public int Id { get; set; }
+        public string Type { get; set; }
+        public string Name { get; set; }
+        public DateTime LastChanged { get; set; }
+        public int Idx { get; set; }
+
+        public int deviceId { get; set; }
+        public List<int> squidlinkDevices { get; set; }
+
+
+        public CloudSquidlinkGroup DeepCopy()
+        {
+
+            // Shallow copy: the clone shares the same squidlinkDevices list, so adding or removing
+            // ids on one shows in the other.
+            return (CloudSquidlinkGroup)this.MemberwiseClone();
+        }
+
+        public override bool Equals(object obj)
+        {
+            // If parameter is null return false.
+            if (obj == null)
+            {
+                return false;
+            }
+
+            // If parameter is not of the same type return false.
+            if (!GetType().Equals(obj.GetType()))
+            {
+                return false;
+            }
+
+            CloudSquidlinkGroup csldev = (CloudSquidlinkGroup)(obj);
+
+            // Return true if the fields match:
+            bool retVal = false;
+            // Groups match on deviceId and Name only; Id, Type, Idx and the member list are
+            // ignored.
+            retVal |= this.deviceId != csldev.deviceId;
+            retVal |= this.Name != csldev.Name;
+            if (retVal) return false;
+            return true;
+        }
+    }
+}

@@ -1,0 +1,440 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Web.UI;
+using EnergyControl.Alarm;
+using EnergyControl.Util;
+
+namespace EnergyControl.Devices
+{
+	public class PowerMeter : Device
+	{
+		public CloudPowerMeter cpm;				// cloud object
+		public List<AlarmEntry> activeAlarms;
+
+		public MeasuredValue EnergyTotal = new MeasuredValue ();
+		public MeasuredValue EnergyTrip = new MeasuredValue ();
+		public MeasuredValue EnergyTripResetTime = new MeasuredValue ();
+		public MeasuredValue EnergyCurrentHour = new MeasuredValue ();
+		public MeasuredValue EnergyCurrentDay = new MeasuredValue ();
+		public MeasuredValue EnergyCurrentMonth = new MeasuredValue ();
+		public MeasuredValue EnergyCurrentYear = new MeasuredValue ();
+
+		public PowerMeter (CloudPowerMeter acpm)
+		{
+			cpm = acpm;
+			deviceId = cpm.Device.Id;
+			name = cpm.Device.Name;
+
+			// A data point missing from the cloud object becomes an unavailable value with
+			// DataPointId 0 instead of throwing. Relay and MixerPump have no such guard.
+			EnergyTotal = new MeasuredValue ()
+			{
+				available = cpm.EnergyTotal?.Quality ?? false,
+				DataPointId = cpm.EnergyTotal?.Id ?? 0,
+				value = cpm.EnergyTotal?.Value ?? 0
+			};
+			// Each value is registered in the global list when it is built. Creating a second
+			// device object for the same cloud device registers its data points a second time.
+			Sys.Factory.measuredValues.Add (EnergyTotal);
+
+			EnergyTrip = new MeasuredValue ()
+			{
+				available = cpm.EnergyTrip?.Quality ?? false,
+				DataPointId = cpm.EnergyTrip?.Id ?? 0,
+				value = cpm.EnergyTrip?.Value ?? 0
+			};
+			Sys.Factory.measuredValues.Add (EnergyTrip);
+
+			EnergyTripResetTime = new MeasuredValue ()
+			{
+				available = cpm.EnergyTripResetTime?.Quality ?? false,
+				DataPointId = cpm.EnergyTripResetTime?.Id ?? 0,
+				value = cpm.EnergyTripResetTime?.Value ?? 0
+			};
+			Sys.Factory.measuredValues.Add (EnergyTripResetTime);
+
+			EnergyCurrentHour = new MeasuredValue ()
+			{
+				available = cpm.EnergyCurrentHour?.Quality ?? false,
+				DataPointId = cpm.EnergyCurrentHour?.Id ?? 0,
+				value = cpm.EnergyCurrentHour?.Value ?? 0
+			};
+			Sys.Factory.measuredValues.Add (EnergyCurrentHour);
+
+			EnergyCurrentDay = new MeasuredValue ()
+			{
+				available = cpm.EnergyCurrentDay?.Quality ?? false,
+				DataPointId = cpm.EnergyCurrentDay?.Id ?? 0,
+				value = cpm.EnergyCurrentDay?.Value ?? 0
+			};
+			Sys.Factory.measuredValues.Add (EnergyCurrentDay);
+
+			EnergyCurrentMonth = new MeasuredValue ()
+			{
+				available = cpm.EnergyCurrentMonth?.Quality ?? false,
+				DataPointId = cpm.EnergyCurrentMonth?.Id ?? 0,
+				value = cpm.EnergyCurrentMonth?.Value ?? 0
+			};
+			Sys.Factory.measuredValues.Add (EnergyCurrentMonth);
+
+			EnergyCurrentYear = new MeasuredValue ()
+			{
+				available = cpm.EnergyCurrentYear?.Quality ?? false,
+				DataPointId = cpm.EnergyCurrentYear?.Id ?? 0,
+				value = cpm.EnergyCurrentYear?.Value ?? 0
+			};
+			Sys.Factory.measuredValues.Add (EnergyCurrentYear);
+		}
+
+		public void Update ()
+		{
+			UpdateAlarms ();
+		}
+
+		public void ConfigChanged ()
+		{
+			// The configuration is sent first, then read back, so cpm holds the state the cloud
+			// stores rather than the local edits.
+			Sys.Global.solrito.SendPowerMeter (cpm);
+			ReloadCloudCnf ();
+		}
+
+		public void ReloadCloudCnf ()
+		{
+			// Replaces cpm but leaves the MeasuredValue objects built in the constructor
+			// untouched.
+			cpm = Sys.Global.solrito.GetPowerMeter (cpm.Id);
+		}
+
+		#region devCommands
+
+		public enum Commands
+		{
+			NEW_VALUE = 101
+		};
+
+		public void newValue (double val)
+		{
+			SOLRITO.DeviceCommand cmd = new SOLRITO.DeviceCommand { deviceId = deviceId, command = (int)Commands.NEW_VALUE };
+			// Scales by 100 and truncates toward zero, so only two decimals reach the device:
+			// 12.345 sends 1234, -1.239 sends -123. A value above about 21474836.47 does not fit
+			// in an int.
+			int argument = (int)(val * 100);
+			cmd.argument = argument;
+			SOLRITO.HandleSolrito.SendCommand(cmd);
+		}
+		#endregion
+
+		#region statusTexts
+
+		private void UpdateAlarms ()
+		{
+			// The alarm state and the alarm list are read in two separate calls, so they can
+			// differ if the log changes between them.
+			alarm = AlarmLog.ActiveDeviceAlarms (deviceId);
+			activeAlarms = AlarmLog.GetDeviceAlarms (deviceId, null);
+		}
+
+
+		#endregion
+	}
+
+	public class Relay : Device
+	{
+		public CloudOnOffCtrl cr;				// cloud object
+		public List<AlarmEntry> activeAlarms;
+
+		public MeasuredValue ctrlSource = new MeasuredValue ();
+		public MeasuredValue state = new MeasuredValue ();
+
+		public Relay (CloudOnOffCtrl acr)
+		{
+			// This must run before the MeasuredValues are built, because they read from cr.
+			SetCloudRelay (acr);
+
+			// Assigning a new MeasuredValue replaces the instance from the field initializer,
+			// which is never registered.
+			ctrlSource = new MeasuredValue ();
+			ctrlSource.available = cr.CtrlSource.Quality;
+			ctrlSource.DataPointId = cr.CtrlSource.Id;
+			ctrlSource.value = cr.CtrlSource.Value;
+			Sys.Factory.measuredValues.Add (ctrlSource);
+
+			state = new MeasuredValue ();
+			state.available = cr.State.Quality;
+			state.DataPointId = cr.State.Id;
+			state.value = cr.State.Value;
+			Sys.Factory.measuredValues.Add (state);
+		}
+
+		public void SetCloudRelay (CloudOnOffCtrl acr)
+		{
+			cr = acr;
+			deviceId = cr.Device.Id;
+			name = cr.Device.Name;
+		}
+
+		public string StateString
+		{
+			get
+			{
+				string tmpStr = string.Empty;
+				if (state.available)
+				{
+					// Convert.ToInt32 rounds to the nearest even integer, so 2.5 shows as 2 and
+					// 3.5 as 4. A code with no case gives an empty string, not "--".
+					switch (Convert.ToInt32(state.value))
+					{
+						case 0: tmpStr = "Slukket";     break;
+						case 1: tmpStr = "Tændt";       break;
+						case 2: case 3: tmpStr = "Slukket - Bevægelse/Timer"; break;
+						case 4: tmpStr = "Slukket - Betingelse"; break;
+						case 5: case 8: tmpStr = "Tændt - Bevægelse/Timer"; break;
+						case 6: tmpStr = "Tændt - Timer";  break;
+						case 7: tmpStr = "Tændt - program"; break;
+					}
+				}
+				else
+					tmpStr = "--";
+				return tmpStr;
+			}
+		}
+
+		public OnOffMode State
+		{
+			get
+			{
+				OnOffMode tmpMode = OnOffMode.ON;
+				if (state.available)
+				{
+					int tmpState = Convert.ToInt32(state.value);
+					// Codes 0, 2, 3 and 4 count as OFF, matching the "Slukket" texts in
+					// StateString. Every other code, including one StateString has no text for,
+					// reads as ON.
+					if (tmpState == 0 || tmpState == 2 || tmpState == 3 || tmpState == 4)
+						tmpMode = OnOffMode.OFF;
+				}
+				else
+					tmpMode = OnOffMode.UNKNOWN;
+				return tmpMode;
+			}
+		}
+
+		public async System.Threading.Tasks.Task AddNewWeekPrgAsync (int idx, CloudWeekProgrammeEvent2 wpe)
+		{
+			CloudWeekProgramme2 newWp = null;
+			// Only index 1 maps to the relay's week programme. Any other index leaves the event
+			// with a null WeekProgramme when it is sent.
+			switch (idx)
+			{
+				// A new object carrying only the Id is attached, so the event links to the
+				// programme by Id without sending the whole programme again.
+				case 1: newWp = new CloudWeekProgramme2 { Id = cr.WeekProgramme.Id }; break;
+			}
+			wpe.WeekProgramme = newWp;
+      await Sys.Global.solrito.CreateWeekPrgEvent2Async (wpe);
+      await ReloadCloudCnfAsync();
+		}
+
+		public async System.Threading.Tasks.Task SetNewWeekPrgAsync (int idx, CloudWeekProgramme2 wp)
+		{
+			CloudWeekProgramme2 newWp = null;
+			CloudWeekProgramme2 oldWp = null;
+			// For any index other than 1, oldWp stays null and the whole method does nothing.
+			switch (idx)
+			{
+				case 1:
+					newWp = new CloudWeekProgramme2 { Id = cr.WeekProgramme.Id };
+					oldWp = cr.WeekProgramme;
+					break;
+			}
+
+			if (oldWp != null)
+			{
+				// Deleting goes by the events in the cached cr, so events added in the cloud since
+				// the last reload are not removed.
+				foreach (CloudWeekProgrammeEvent2 item in oldWp.WeekProgrammeEvents)
+				{
+					await Sys.Global.solrito.DeleteWeekPrgEvent2Async (item.Id);
+				}
+
+				// Old events are all deleted before the new ones are created. If a create fails
+				// partway, the cloud programme is left with only some of the new events, and the
+				// local copy is not reloaded.
+				foreach (CloudWeekProgrammeEvent2 item in wp.WeekProgrammeEvents)                      // Opdater nye events.
+				{
+					item.WeekProgramme = newWp;
+					await Sys.Global.solrito.CreateWeekPrgEvent2Async (item);
+				}
+				await ReloadCloudCnfAsync ();
+			}
+		}
+
+		public async System.Threading.Tasks.Task AddNewOneTimeEventAsync (CloudOneTimeEvent1 ote)
+		{
+			CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = cr.OneTimeEvents.Id };
+			ote.EventList = newOte;
+      await Sys.Global.solrito.CreateOneTimeEvent1Async (ote);
+      await ReloadCloudCnfAsync ();
+		}
+
+		public async System.Threading.Tasks.Task SetNewOneTimeEventListAsync (CloudOneTimeEventList otel)
+		{
+			CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = cr.OneTimeEvents.Id };
+			CloudOneTimeEventList oldOte = cr.OneTimeEvents;
+
+			// cr.OneTimeEvents has already been dereferenced above, so a null list throws before
+			// this check is reached.
+			if (oldOte != null)
+			{
+				foreach (CloudOneTimeEvent1 item in oldOte.Events)
+				{
+           await Sys.Global.solrito.DeleteOneTimeEvent1Async (item.Id);
+				}
+
+				// Same order as the week programme: delete everything first, then create. A
+				// partial failure leaves the list incomplete.
+				foreach (CloudOneTimeEvent1 item in otel.Events)                      // Opdater nye events.
+				{
+					item.EventList = newOte;
+          await Sys.Global.solrito.CreateOneTimeEvent1Async (item);
+				}
+				await ReloadCloudCnfAsync ();
+			}
+		}
+
+		public void ConfigChanged ()
+		{
+			Sys.Global.solrito.SendRelay (cr);
+			ReloadCloudCnf ();
+		}
+
+		public void ReloadCloudCnf ()
+		{
+			// This replaces cr with whatever comes back. If that is null, the next call on cr.Id
+			// throws.
+			cr = Sys.Global.solrito.GetRelay (cr.Id);
+		}
+
+    public async System.Threading.Tasks.Task ReloadCloudCnfAsync()
+    {
+      // Unlike the synchronous ReloadCloudCnf, a null result keeps the previous cloud object, so
+      // cr never becomes null here.
+      CloudOnOffCtrl acr = await Sys.Global.solrito.GetRelayAsync (cr.Id);
+      if (acr != null)
+        cr = acr;
+    }
+
+    public void Update ()
+		{
+			UpdateAlarms ();
+		}
+
+		#region statusTexts
+
+		private void UpdateAlarms ()
+		{
+			alarm = AlarmLog.ActiveDeviceAlarms (deviceId);
+			activeAlarms = AlarmLog.GetDeviceAlarms(deviceId, null);
+		}
+		#endregion
+
+	}
+
+	public class MixerPump : Device
+	{
+		public CloudMixerPump cmp;				// cloud object
+		public List<AlarmEntry> activeAlarms;
+
+		public MeasuredValue tempFor = new MeasuredValue ();
+		public MeasuredValue tempRev = new MeasuredValue ();
+		public MeasuredValue tempRef = new MeasuredValue ();
+		public MeasuredValue ctrlState = new MeasuredValue ();
+		public MeasuredValue pumpSpeed = new MeasuredValue ();
+		public MeasuredValue heatPower = new MeasuredValue ();
+		public MeasuredValue heatEnergy = new MeasuredValue ();
+
+    public MixerPump(CloudMixerPump acmp)
+		{
+			SetCloudMixerPump (acmp);
+
+			tempFor = new MeasuredValue ();
+			tempFor.available = cmp.TemperatureForward.Quality;
+			tempFor.DataPointId = cmp.TemperatureForward.Id;
+			tempFor.value = cmp.TemperatureForward.Value;
+			tempFor.name = cmp.TemperatureForward.NamePlacement;
+			Sys.Factory.measuredValues.Add (tempFor);
+
+			tempRev = new MeasuredValue ();
+			tempRev.available = cmp.TemperatureReverse.Quality;
+			tempRev.DataPointId = cmp.TemperatureReverse.Id;
+			tempRev.value = cmp.TemperatureReverse.Value;
+			tempRev.name = cmp.TemperatureReverse.NamePlacement;
+			Sys.Factory.measuredValues.Add (tempRev);
+
+			tempRef = new MeasuredValue ();
+			tempRef.available = cmp.TemperatureReference.Quality;
+			tempRef.DataPointId = cmp.TemperatureReference.Id;
+			tempRef.value = cmp.TemperatureReference.Value;
+			// Unlike the two forward and reverse temperatures, this value gets no name.
+			Sys.Factory.measuredValues.Add (tempRef);
+
+			ctrlState = new MeasuredValue ();
+			ctrlState.available = cmp.CtrlState.Quality;
+			ctrlState.DataPointId = cmp.CtrlState.Id;
+			ctrlState.value = cmp.CtrlState.Value;
+			Sys.Factory.measuredValues.Add (ctrlState);
+
+			pumpSpeed = new MeasuredValue ();
+			pumpSpeed.available = cmp.PumpSpeed.Quality;
+			pumpSpeed.DataPointId = cmp.PumpSpeed.Id;
+			pumpSpeed.value = cmp.PumpSpeed.Value;
+			Sys.Factory.measuredValues.Add (pumpSpeed);
+
+			heatPower = new MeasuredValue ();
+			heatPower.available = cmp.HeatPower.Quality;
+			heatPower.DataPointId = cmp.HeatPower.Id;
+			heatPower.value = cmp.HeatPower.Value;
+			Sys.Factory.measuredValues.Add (heatPower);
+
+			heatEnergy = new MeasuredValue ();
+			heatEnergy.available = cmp.HeatEnergy.Quality;
+			heatEnergy.DataPointId = cmp.HeatEnergy.Id;
+			heatEnergy.value = cmp.HeatEnergy.Value;
+			Sys.Factory.measuredValues.Add (heatEnergy);
+		}
+
+		public void SetCloudMixerPump (CloudMixerPump acmp)
+		{
+			cmp = acmp;
+			deviceId = cmp.Device.Id;
+			name = cmp.Device.Name;
+		}
+
+		public void ConfigChanged ()
+		{
+			Sys.Global.solrito.SendMixerPump (cmp);
+			ReloadCloudCnf ();
+		}
+
+		public void ReloadCloudCnf ()
+		{
+			cmp = Sys.Global.solrito.GetMixerPump (cmp.Id);
+		}
+
+		public void Update ()
+		{
+			UpdateAlarms ();
+		}
+
+		#region statusTexts
+
+		private void UpdateAlarms ()
+		{
+			alarm = AlarmLog.ActiveDeviceAlarms (deviceId);
+			activeAlarms = AlarmLog.GetDeviceAlarms (deviceId, null);
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,12 @@
+namespace EnergyControl.Devices
+{
+    public enum OnOffMode
+    {
+        /// <summary>
+        /// ON is 0, so an unset value reads as ON rather than UNKNOWN.
+        /// </summary>
+        ON,
+        OFF,
+        UNKNOWN
+    }
+}

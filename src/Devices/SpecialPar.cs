@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace EnergyControl.Devices
+{
+    public class SpecialPar
+    {
+        public EnergyControl.Model.CloudSpecialParameter sp;
+
+        public List<EnergyControl.Model.CloudSpecialParameterEnum> spEnums = new List<EnergyControl.Model.CloudSpecialParameterEnum>();
+
+        /// <summary>
+        /// Stamps the change time in UTC before sending the parameter to the cloud.
+        /// </summary>
+        public void SetValue()
+
+        {
+            sp.LastChanged = System.DateTime.UtcNow;
+            EnergyControl.Sys.Global.solrito.SendSpecialPar(this);
+        }
+    }
+}

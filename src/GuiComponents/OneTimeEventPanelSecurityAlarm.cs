@@ -1,0 +1,13 @@
+using EnergyControl.Util;
+using System.Windows.Forms;
+using EnergyControl.Resources;
+
+namespace EnergyControl.GuiComponents {
+  class OneTimeEventPanelSecurityAlarm : OneTimeEventPanel {
+    protected override void ShowValue() {
+      // Exact 0 disarms ("Frakobl"); every nonzero value is shown as armed.
+      string u = ote.value == 0.0f ? "Frakobl" : "Tilkobl";
+      labelValue.Text = u;
+    }
+  }
+}
