@@ -44,13 +44,13 @@ namespace EnergyControl
                     // result holds module ids, not device ids.
                     ModuleIds = Factory.heatCtrls.Where(a => DeviceIds.Contains(a.deviceId)).Select(a => a.chc.Id).ToList();
                     break;
-                case DeviceType.Ventilation:
+                case DeviceType.Ventilation3:
                     ModuleIds = Factory.ventilations.Where(a => DeviceIds.Contains(a.deviceId)).Select(a => a.cv.Id).ToList();
                     break;
                 case DeviceType.KeyLockCtrl:
                     ModuleIds = Factory.keyLockCtrls.Where(a => DeviceIds.Contains(a.deviceId)).Select(a => a.cloudKeyLockCtrlObj.Id).ToList();
                     break;
-                case DeviceType.Relay:
+                case DeviceType.OnOffCtrl:
                     ModuleIds = Factory.relays.Where(a => DeviceIds.Contains(a.deviceId)).Select(a => a.cr.Id).ToList();
                     break;
                 case DeviceType.BellCtrl:
@@ -82,7 +82,7 @@ namespace EnergyControl
                         DeviceList.Add(new SelectItem { id = item.chc.Id, selected = false, text = item.chc.Device.Name });
                     }
                     break;
-                case DeviceType.Ventilation:
+                case DeviceType.Ventilation3:
                     foreach (var item in Factory.ventilations)
                     {
                         DeviceList.Add(new SelectItem { id = item.cv.Id, selected = false, text = item.cv.Device.Name });
@@ -94,7 +94,7 @@ namespace EnergyControl
                         DeviceList.Add(new SelectItem { id = item.cloudKeyLockCtrlObj.Id, selected = false, text = item.cloudKeyLockCtrlObj.Device.Name });
                     }
                     break;
-                case DeviceType.Relay:
+                case DeviceType.OnOffCtrl:
                     foreach (var item in Factory.relays)
                     {
                         DeviceList.Add(new SelectItem { id = item.cr.Id, selected = false, text = item.cr.Device.Name });

@@ -7,7 +7,7 @@ namespace EnergyControl
     /// Wraps a cloud heat controller with its schedule, setpoint limits, room dynamics, calendar
     /// feed settings, valve alarm settings and live readings.
     /// </summary>
-    public class CloudHeatCtrl1
+    public partial class CloudHeatCtrl1
     {
         public int Id { get; set; }
         public CloudDevice Device { get; set; }

@@ -3,10 +3,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Diagnostics.Eventing.Reader;
 using EnergyControl;
 using System.Net.NetworkInformation;
-using Microsoft.WindowsAzure.Storage.Blob;
-using Microsoft.WindowsAzure.Storage.Auth;
-using Microsoft.WindowsAzure.Storage;
-using Microsoft.WindowsAzure.Storage.Blob.Protocol;
 using MelvoMex;  
 namespace EnergyControl
 {

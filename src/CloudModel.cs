@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EnergyControl.Model.Authorization;
-using EnergyControl.Model.Cloud;
 using System.Linq;
 
 // ReSharper disable once CheckNamespace

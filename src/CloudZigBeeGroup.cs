@@ -961,7 +961,7 @@ namespace EnergyControl
     /// One schedule entry: a time with a float Value and an integer Value2. The seven day flags are
     /// independent, so one entry can cover any combination of weekdays.
     /// </summary>
-    public class CloudWeekProgrammeEvent2
+    public partial class CloudWeekProgrammeEvent2
     {
         public int Id { get; set; }
         public bool Enabled { get; set; }

@@ -7,7 +7,6 @@ using EnergyControl.Charts;
 using EnergyControl.Devices;
 using EnergyControl.Sys;
 using EnergyControl.Util;
-using EnergyControl.Model.GALDETRO;
 using System.Runtime.CompilerServices;
 
 namespace EnergyControl

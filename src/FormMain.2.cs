@@ -10,13 +10,10 @@ using System.Windows.Forms;
 
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using MoreLinq;
 
 using EnergyControl.Devices;
-using EnergyControl.Setup;
 using EnergyControl.Model;
 using EnergyControl.Sys;
-using EnergyControl.Rest;
 using EnergyControl.Util;
 
 using EnergyControl.GuiComponents;
@@ -24,8 +21,6 @@ using EnergyControl.StatisticModules;
 
 
 using EnergyControl.Model.Authorization;
-using EnergyControl.Energiminister;
-using EnergyControl.Tocco;
 
 
 namespace EnergyControl

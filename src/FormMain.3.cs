@@ -15,7 +15,6 @@ using log4net;
 using EnergyControl.Util;
 using EnergyControl.Model.Authorization;
 using EnergyControl.Alarm;
-using EnergyControl.Model.Device;
 using EnergyControl.Model;
 using MelvoMex;
 
@@ -390,7 +389,7 @@ namespace EnergyControl
 
 		private void SK_PanelmouseDBL_DoubleClick(object sender, EventArgs e)
 		{
-			GaldetroHouse house = ((GaldetroHousePanel)sender).house;
+			GALDETRO_House house = ((GaldetroHousePanel)sender).house;
 			FormGaldetroHouse formGaldetroHouse = new FormGaldetroHouse(house);
 			formGaldetroHouse.ShowDialog();
 			formGaldetroHouse.Close();
@@ -418,7 +417,7 @@ namespace EnergyControl
 			// A drag only starts for admins using the left button with exactly Ctrl+Shift held.
 			// The grab offset inside the panel is stored so the panel does not jump under the
 			// cursor.
-			if (Global.User.IsUserAllowed(CleverHouseRoles.Admin) && e.Button == MouseButtons.Left && ModifierKeys == (Keys.Control | Keys.Shift))
+			if (Global.User.IsUserAllowed(ValmeRaRoles.Admin) && e.Button == MouseButtons.Left && ModifierKeys == (Keys.Control | Keys.Shift))
 			{
 				movingPanelCommon = fePanel;
 				movingPanelLocation = new Point(e.X, e.Y);
@@ -738,7 +737,7 @@ namespace EnergyControl
 			{
 				InstallationID = 1,
 				IsUserLoggedOn = false,
-				Role = CleverHouseRoles.Unauthorized,
+				Role = ValmeRaRoles.Unauthorized,
 				UserName = "Ikke logget på"
 			};
 			treeView1.Sorted = true;

@@ -10,10 +10,8 @@ using EnergyControl.Model.Authorization;
 using EnergyControl.Properties;
 using EnergyControl.Services;
 using EnergyControl.Sys;
-using EnergyControl.ToolStripTabs;
 using EnergyControl.Tools;
 using EnergyControl.Util;
-using MoreLinq;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -24,9 +22,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Windows.Input;
 using System.Xml.Linq;
-using DeviceType = EnergyControl.Model.Devices.DeviceType;
 using User = EnergyControl.Model.Authorization.User;
 
 namespace EnergyControl
@@ -129,7 +125,7 @@ namespace EnergyControl
             tabBounds.Offset(1, offsetModifier);
 
             // A tab with no CloudFeTabPage tag, or a disabled one, is drawn with gray text.
-            var tsTabPage = (ToolStripTabs.CloudFeTabPage)tabPage.Tag;
+            var tsTabPage = (CloudFeTabPage)tabPage.Tag;
             if (tsTabPage != null && tsTabPage.IsEnabled)
                 TextRenderer.DrawText(e.Graphics, tabPage.Text, Font, tabBounds, tabPage.ForeColor);
             else
@@ -150,7 +146,7 @@ namespace EnergyControl
         /// </summary>
         private void tabControlEnergyControl_Selecting(object sender, TabControlCancelEventArgs e)
         {
-            var tsTabPage = (ToolStripTabs.CloudFeTabPage)e.TabPage?.Tag;
+            var tsTabPage = (CloudFeTabPage)e.TabPage?.Tag;
             if (tsTabPage != null && !tsTabPage.IsEnabled)
                 e.Cancel = true; // Tabpage is blocked
         }
@@ -588,7 +584,7 @@ namespace EnergyControl
             {
                 try
                 {
-                    if (device.DeviceType.Id == (int)DeviceType.ZHW)
+                    if (device.DeviceType.Id == (int)DeviceType.HotWaterCtrl)
                     {
                         var chw = Factory.hotWaterCtrls.Where(x => x.deviceId == device.Id).FirstOrDefault();
                         var tmp = "";
@@ -598,7 +594,7 @@ namespace EnergyControl
                             tmp = string.Format("Temperatur: --");
                         result = tmp;
                     }
-                    else if (device.DeviceType.Id == (int)DeviceType.ZHE)
+                    else if (device.DeviceType.Id == (int)DeviceType.HeatCtrl1)
                     {
                         var zhe = Factory.heatCtrls.Where(x => x.deviceId == device.Id).FirstOrDefault();
                         var tmp = "";
@@ -613,7 +609,7 @@ namespace EnergyControl
                             tmp += string.Format("Reference: --");
                         result = tmp;
                     }
-                    else if (device.DeviceType.Id == (int)DeviceType.ZHP)
+                    else if (device.DeviceType.Id == (int)DeviceType.HeatPump)
                     {
                         var zhp = Factory.heatPumps.Where(x => x.deviceId == device.Id).FirstOrDefault();
                         var tmp = "";
@@ -623,17 +619,17 @@ namespace EnergyControl
                             tmp = string.Format("Temperatur: --");
                         result = tmp;
                     }
-                    else if (device.DeviceType.Id == (int)DeviceType.Relay)
+                    else if (device.DeviceType.Id == (int)DeviceType.OnOffCtrl)
                     {
                         var relay = Factory.relays.Where(x => x.deviceId == device.Id).FirstOrDefault();
                         result = relay.StateString;
                     }
-                    else if (device.DeviceType.Id == (int)DeviceType.KeyLock)
+                    else if (device.DeviceType.Id == (int)DeviceType.KeyLockCtrl)
                     {
                         var key = Factory.keyLockCtrls.Where(x => x.deviceId == device.Id).FirstOrDefault();
                         result = key.StateString;
                     }
-                    else if (device.DeviceType.Id == (int)DeviceType.SecurityAlarm)
+                    else if (device.DeviceType.Id == (int)DeviceType.SecurityAlarmCtrl)
                     {
                         var alarm = Factory.securityAlarms.Where(x => x.deviceId == device.Id).FirstOrDefault();
                         result = alarm.StateString;
@@ -653,12 +649,12 @@ namespace EnergyControl
                             tmp += string.Format("Retur: --");
                         result = tmp;
                     }
-                    else if (device.DeviceType.Id == (int)DeviceType.Bells)
+                    else if (device.DeviceType.Id == (int)DeviceType.BellCtrl)
                     {
                         var bell = Factory.bellCtrls.Where(x => x.deviceId == device.Id).FirstOrDefault();
                         result = "";
                     }
-                    else if (device.DeviceType.Id == (int)DeviceType.ZVE)
+                    else if (device.DeviceType.Id == (int)DeviceType.Ventilation3)
                     {
                         var vv = Factory.ventilations.Where(x => x.deviceId == device.Id).FirstOrDefault();
                         var tmp = "";
@@ -745,7 +741,7 @@ namespace EnergyControl
             UpdateCommandList();
             buttonAddCommand.Image = ResizeImage(Resources.Add_32, new Size(20, 20));
             buttonEditCommand.Image = ResizeImage(Resources.Pencil_32, new Size(20, 20));
-            buttonDeleteCommand.Image = ResizeImage(Resources._1476237307_trash_bin_24, new Size(20, 20));
+            buttonDeleteCommand.Image = ResizeImage(Resources.X1476237307_trash_bin_24, new Size(20, 20));
         }
 
         private void RunMacro(Macro macro)

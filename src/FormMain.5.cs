@@ -18,8 +18,6 @@ using EnergyControl.Util;
 using log4net;
 using log4net.Appender;
 using log4net.Layout;
-using Microsoft.WindowsAzure.Storage;
-using Microsoft.WindowsAzure.Storage.Blob;
 
 #endregion
 
@@ -699,7 +697,7 @@ namespace EnergyControl
                                                 // of type TYPE_ZGG gets the Aqara page and every
                                                 // other device gets the Develco page.
                                                 if (sldMotionSensor.Component.SquidLinkDevice.Type == 
-                                                    (int)EnumSldType.TYPE_ZGG)
+                                                    (int)ZigBeeDevTypes.ZbType.AQARA_MOTION_SENSOR)
                                                 {
                                                     var formComponentAqaraMotionSensor = new FormComponentAqaraMotionSensor(this);
                                                     formComponentAqaraMotionSensor.SetComponent(sldMotionSensor);

@@ -10,7 +10,6 @@ using System.IO;
 using System.Threading.Tasks;
 using System.Linq;
 using System.Threading;
-using EnergyControl.Sys.Log;
 
 namespace EnergyControl
 {

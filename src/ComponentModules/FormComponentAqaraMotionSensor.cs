@@ -82,7 +82,7 @@ namespace EnergyControl.ComponentModules
             labelInfoError.Visible = false;
             labelError.Text = "";
             // A fault outside the three cases below still shows its message, but with no icon.
-            if (fault != SquidLinkDeviceFault.None)
+            if (fault != SquidLinkDeviceFault.OK)
             {
                 labelError.Visible = true;
                 labelInfoError.Visible = true;

@@ -104,7 +104,7 @@ namespace EnergyControl.ComponentModules
             labelError.Visible = false;
             labelInfoError.Visible = false;
             labelError.Text = "";
-            if (fault != SquidLinkDeviceFault.NONE)
+            if (fault != SquidLinkDeviceFault.OK)
             {
                 labelError.Visible = true;
                 labelInfoError.Visible = true;

@@ -143,7 +143,7 @@ namespace EnergyControl.ComponentModules
             labelError.Text = "";
 
             // Any fault other than None shows its message, but only these three kinds add icons.
-            if (deviceFault != SquidLinkDeviceFault.None)
+            if (deviceFault != SquidLinkDeviceFault.OK)
             {
                 labelError.Visible = true;
                 labelInfoError.Visible = true;

@@ -142,7 +142,7 @@ namespace EnergyControl.ComponentModules
             labelError.Text = "";
             // Only the single fault returned by GetDpFault is shown. Low battery and offline light
             // both bells; hardware fault lights only the second.
-            if (fault != SquidLinkDeviceFault.Nothing)
+            if (fault != SquidLinkDeviceFault.OK)
             {
                 labelError.Visible = true;
                 labelInfoError.Visible = true;

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using BrireTo.Types;
 
 namespace EnergyControl.ComponentModules
 {
@@ -100,7 +99,7 @@ namespace EnergyControl.ComponentModules
             labelInfoError.Visible = false;
             labelError.Text = "";
 
-            if (faults != SquidLinkDeviceFault.None)
+            if (faults != SquidLinkDeviceFault.OK)
             {
                 labelError.Visible = true;
                 labelInfoError.Visible = true;

@@ -107,7 +107,7 @@ namespace EnergyControl.ComponentModules
             // Battery_Low shows both low-battery and both alarm icons. Offline and HardwareFault
             // show the second alarm icon plus their own icon. Any other fault shows only the
             // message.
-            if (p1dgetFault != SquidLinkDeviceFault.No_Fault)
+            if (p1dgetFault != SquidLinkDeviceFault.OK)
             {
                 labelError.Visible = true;
                 labelInfoError.Visible = true;

@@ -118,7 +118,7 @@ namespace EnergyControl.ComponentModules
             labelInfoError.Visible = false;
             labelError.Text = "";
 
-            if (fault != SquidLinkDeviceFault.None)
+            if (fault != SquidLinkDeviceFault.OK)
             {
                 labelError.Visible = true;
                 labelInfoError.Visible = true;

@@ -43,11 +43,11 @@ namespace EnergyControl.ComponentModules
             labelInstallation.Text = string.Format("{0} - {1}", installation.Id, installation.Name);
 
             CloudDataPoint dpSignalStrength = router.SquidLinkDevice.SignalStrength;
-            labelSignalStrength.Text = SOLRITO.GetDecibelByDatapoint(dpSignalStrength);
+            labelSignalStrength.Text = SOLRITO.Common.GetDecibelByDatapoint(dpSignalStrength);
 
             labelEui.Text = router.SquidLinkDevice.Eui;
 
-            SquidLinkDeviceFault dpFault = SOLRITO.GetDpFault(router.SquidLinkDevice.Faults);
+            SquidLinkDeviceFault dpFault = SOLRITO.Common.GetDpFault(router.SquidLinkDevice.Faults);
 
             // Every indicator is hidden and the error text cleared first, so calling SetComponent
             // again for a device without a fault leaves no icons or message from an earlier fault.
@@ -59,11 +59,11 @@ namespace EnergyControl.ComponentModules
             labelInfoError.Visible = false;
             labelError.Text = "";
 
-            if (dpFault != SquidLinkDeviceFault.None)
+            if (dpFault != SquidLinkDeviceFault.OK)
             {
                 labelError.Visible = true;
                 labelInfoError.Visible = true;
-                labelError.Text = SOLRITO.GetFaultMessage(dpFault);
+                labelError.Text = SOLRITO.Common.GetFaultMessage(dpFault);
 
                 // Only Offline and HardwareFault get icons. Any other fault shows just the
                 // message.

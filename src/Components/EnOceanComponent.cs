@@ -3,8 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 
 using EnergyControl.Devices;
-using EnergyControl.EnoceanSCC;
-using EnergyControl.Objects.Cloud;
 using EnergyControl.Sys;
 
 namespace EnergyControl.Components

@@ -1,6 +1,5 @@
 using System;
 
-using EnergyControl.Objects.Cloud;
 
 namespace EnergyControl.Components
 {

@@ -1,4 +1,3 @@
-using EnergyControl.Objects.Cloud;
 using EnergyControl.Sys;
 
 namespace EnergyControl.Components

@@ -1,5 +1,3 @@
-using EnergyControl.Model.Cloud;
-using EnergyControl.Forms;
 using EnergyControl.Devices;
 
 namespace EnergyControl.DeviceForms

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Threading.Tasks;
 
-using AzureCloudControlSync.ModelsGet;
-using AzureCloudControlSync.ModelsSend;
 
 using EnergyControl.Log;
 using EnergyControl.Sys;

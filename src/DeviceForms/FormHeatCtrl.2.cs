@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using EnergyControl.Sys;
-using EnergyControl.Controllers;
-using EnergyControl.Toolbox;
 
 namespace EnergyControl.DeviceForms
 {

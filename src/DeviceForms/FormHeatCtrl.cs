@@ -92,7 +92,7 @@ namespace EnergyControl.DeviceForms
                 bool b = false;
                 if (page != null)
                 {
-                    Component comp = page as Component;
+                    Components.Component comp = page as Components.Component;
                     if (comp != null)
                     {
                         mainformobj.GoToComponent(comp);

@@ -472,7 +472,7 @@ namespace EnergyControl.DeviceForms
             // Other types get Setpoint 0 (lock) and a configuration push.
             if (this.keyLockCtrlObj.cloudKeyLockCtrlObj.Type == (int)KeyLockCtrlType.KEY_LOCK_CTRL)
             {
-                Sys.Global.solrito.SendCommandToAzure(this.keyLockCtrlObj.deviceId, (int)AzureCommand.KEY_LOCK_CMD_SET_LOCK, 0);
+                Sys.Global.solrito.SendCommandToAzure(this.keyLockCtrlObj.deviceId, (int)KeyLockCtrlcmd.Lock, 0);
             }
             else
             {
@@ -487,7 +487,7 @@ namespace EnergyControl.DeviceForms
             // Setpoint 1 for the other types.
             if (this.keyLockCtrlObj.cloudKeyLockCtrlObj.Type == (int)KeyLockCtrlType.KEY_LOCK_CTRL)
             {
-                Sys.Global.solrito.SendCommandToAzure(this.keyLockCtrlObj.deviceId, (int)AzureCommand.KEY_LOCK_CMD_SET_UNLOCK, 0);
+                Sys.Global.solrito.SendCommandToAzure(this.keyLockCtrlObj.deviceId, (int)KeyLockCtrlcmd.Unlock, 0);
             }
             else
             {

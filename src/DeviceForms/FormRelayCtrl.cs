@@ -706,7 +706,7 @@ namespace EnergyControl.DeviceForms
             FormOnetimeEventEdit f;
             CloudOneTimeEvent1 ote = ((GuiComponents.OneTimeEventPanel)sender).ote;
             var subType = GetEventSubType();
-            f = new FormOnetimeEventEdit(ote, typeDevice: 1, subTypeDevice: subType, min: 0, max: 100);
+            f = new FormOnetimeEventEdit(ote, 1, subType, 0, 100);
 
             if (f.ShowDialog() == DialogResult.OK)
             {
@@ -1016,7 +1016,7 @@ namespace EnergyControl.DeviceForms
                 Id = 0,
                 time = new DateTime(now.Year, now.Month, now.Day, 12, 0, 0),
                 value = 1
-            }, typeDevice: 1, subTypeDevice: GetEventSubType(), min: 0, max: 100);
+            }, 1, GetEventSubType(), 0, 100);
             if (f.ShowDialog() == DialogResult.OK)
             {
                 var editwe = f.GetEvent();
@@ -1447,7 +1447,7 @@ namespace EnergyControl.DeviceForms
             FormMultiDeviceSelect fmds = new FormMultiDeviceSelect(ref items, "Vælg tænd/sluk", DeviceType.OnOffCtrl);
             if (fmds.ShowDialog() == DialogResult.OK)
             {
-                CloudRelay currentcr = Factory.relays.Where(a => a.deviceId == relay.deviceId).FirstOrDefault().cr;
+                CloudOnOffCtrl currentcr = Factory.relays.Where(a => a.deviceId == relay.deviceId).FirstOrDefault().cr;
                 foreach (Relay rel in Factory.relays)
                 {
                     // The pattern fails on null, so relays that are not in the list, this one
@@ -1475,7 +1475,7 @@ namespace EnergyControl.DeviceForms
             FormMultiDeviceSelect fmds = new FormMultiDeviceSelect(ref items, "Vælg tænd/sluk", DeviceType.OnOffCtrl);
             if (fmds.ShowDialog() == DialogResult.OK)
             {
-                CloudRelay currentcr = Factory.relays.Where(a => a.deviceId == relay.deviceId).FirstOrDefault().cr;
+                CloudOnOffCtrl currentcr = Factory.relays.Where(a => a.deviceId == relay.deviceId).FirstOrDefault().cr;
                 foreach (Relay rel in Factory.relays)
                 {
                     if (items.Find(d => d.id == rel.cr.Id && d.selected) != null)

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using EnergyControl.Charts;
-using EnergyControl.Config;
 using EnergyControl.Devices;
 using EnergyControl.Sys;
 using EnergyControl.Util;

@@ -14,5 +14,6 @@ namespace EnergyControl.Devices
         [Description("C house")]
         C =2,
         F18 =3,
+        A18 =4,
     }
 }

@@ -14,7 +14,7 @@ namespace EnergyControl.Devices
     /// </summary>
     public class HeatCtrl : Device
     {
-        public EnergyControl.Model.CloudHeatCtrl1 chc;
+        public CloudHeatCtrl1 chc;
 
         public List<EnergyControl.Alarm.AlarmEntry> activeAlarms;
 
@@ -34,7 +34,7 @@ namespace EnergyControl.Devices
         /// The four measured values are registered in the shared factory list once, here; later
         /// reloads of chc do not update or re-register them.
         /// </summary>
-        public HeatCtrl(EnergyControl.Model.CloudHeatCtrl1 achc, List<EnergyControl.Model.TriggerEventCnf> triggerEvents)
+        public HeatCtrl(CloudHeatCtrl1 achc, List<EnergyControl.Model.TriggerEventCnf> triggerEvents)
         {
             // Must run first, since the measured values below read from chc.
             SetCloudheatCtrl(achc);
@@ -92,7 +92,7 @@ namespace EnergyControl.Devices
                 // other than 1 or 2.
                 SummerWinterMode mode = SummerWinterMode.Unknown;
 
-                EnergyControl.Model.CloudDataPoint winterSummer = chc.WinterSummer;
+                CloudDataPoint winterSummer = chc.WinterSummer;
 
                 if (winterSummer != null && winterSummer.Quality)
                 {
@@ -116,7 +116,7 @@ namespace EnergyControl.Devices
         /// <summary>
         /// Copies the device id and name from the configuration, so chc.Device must not be null.
         /// </summary>
-        public void SetCloudheatCtrl(EnergyControl.Model.CloudHeatCtrl1 achc)
+        public void SetCloudheatCtrl(CloudHeatCtrl1 achc)
         {
             chc = achc;
             deviceId = chc.Device.Id;
@@ -127,12 +127,12 @@ namespace EnergyControl.Devices
         /// idx selects week programme 1 or 2; any other idx leaves the programme reference null
         /// before the event is created.
         /// </summary>
-        public async System.Threading.Tasks.Task AddNewWeekPrgAsync(int idx, EnergyControl.Model.CloudWeekProgrammeEvent2 wpe)
+        public async System.Threading.Tasks.Task AddNewWeekPrgAsync(int idx, CloudWeekProgrammeEvent2 wpe)
         {
-            EnergyControl.Model.CloudWeekProgramme2 weekPrg = null;
+            CloudWeekProgramme2 weekPrg = null;
 
-            if (idx == 1) { weekPrg = new Model.CloudWeekProgramme2() { Id = chc.WeekProgramme1.Id }; }
-            if (idx == 2) { weekPrg = new Model.CloudWeekProgramme2() { Id = chc.WeekProgramme2.Id }; }
+            if (idx == 1) { weekPrg = new CloudWeekProgramme2() { Id = chc.WeekProgramme1.Id }; }
+            if (idx == 2) { weekPrg = new CloudWeekProgramme2() { Id = chc.WeekProgramme2.Id }; }
 
             wpe.WeekProgramme = weekPrg;
 
@@ -142,12 +142,12 @@ namespace EnergyControl.Devices
             await ReloadCloudCnfAsync();
         }
 
-        public async System.Threading.Tasks.Task SetNewWeekPrgAsync(int idx, EnergyControl.Model.CloudWeekProgramme2 wp)
+        public async System.Threading.Tasks.Task SetNewWeekPrgAsync(int idx, CloudWeekProgramme2 wp)
         {
-            EnergyControl.Model.CloudWeekProgramme2 weekPrg = null;
+            CloudWeekProgramme2 weekPrg = null;
 
-            if (idx == 1) { weekPrg = new Model.CloudWeekProgramme2() { Id = chc.WeekProgramme1.Id }; }
-            if (idx == 2) { weekPrg = new Model.CloudWeekProgramme2() { Id = chc.WeekProgramme2.Id }; }
+            if (idx == 1) { weekPrg = new CloudWeekProgramme2() { Id = chc.WeekProgramme1.Id }; }
+            if (idx == 2) { weekPrg = new CloudWeekProgramme2() { Id = chc.WeekProgramme2.Id }; }
 
             // Only idx 1 or 2 reaches the loop; the events are relinked in memory and nothing is
             // sent to the cloud before the reload.
@@ -163,29 +163,29 @@ namespace EnergyControl.Devices
             await ReloadCloudCnfAsync();
         }
 
-        public async System.Threading.Tasks.Task AddNewOneTimeEventAsync(EnergyControl.Model.CloudOneTimeEvent1 ote)
+        public async System.Threading.Tasks.Task AddNewOneTimeEventAsync(CloudOneTimeEvent1 ote)
         {
-            EnergyControl.Model.CloudOneTimeEventList otel = new Model.CloudOneTimeEventList() { Id = chc.OneTimeEvents.Id };
+            CloudOneTimeEventList otel = new CloudOneTimeEventList() { Id = chc.OneTimeEvents.Id };
             ote.EventList = otel;
             await EnergyControl.Sys.Global.solrito.CreateOneTimeEvent1Async(ote);
             await ReloadCloudCnfAsync();
         }
 
-        public async System.Threading.Tasks.Task SetNewOneTimeEventListAsync(EnergyControl.Model.CloudOneTimeEventList otel)
+        public async System.Threading.Tasks.Task SetNewOneTimeEventListAsync(CloudOneTimeEventList otel)
         {
             // Reads chc.OneTimeEvents.Id before the null check that follows.
-            EnergyControl.Model.CloudOneTimeEventList newOte = new Model.CloudOneTimeEventList() { Id = chc.OneTimeEvents.Id };
+            CloudOneTimeEventList newOte = new CloudOneTimeEventList() { Id = chc.OneTimeEvents.Id };
 
             // Replaces the whole list: every existing event is deleted before the new ones are
             // created, one awaited call at a time, so a failure partway leaves the list partly
             // rebuilt.
             if (chc.OneTimeEvents != null)
             {
-                foreach (EnergyControl.Model.CloudOneTimeEvent1 item in chc.OneTimeEvents.Events)
+                foreach (CloudOneTimeEvent1 item in chc.OneTimeEvents.Events)
                 {
                     await EnergyControl.Sys.Global.solrito.DeleteOneTimeEvent1Async(item.Id);
                 }
-                foreach (EnergyControl.Model.CloudOneTimeEvent1 item in otel.Events)
+                foreach (CloudOneTimeEvent1 item in otel.Events)
                 {
                     item.EventList = newOte;
                     await EnergyControl.Sys.Global.solrito.CreateOneTimeEvent1Async(item);
@@ -210,7 +210,7 @@ namespace EnergyControl.Devices
 
         public async System.Threading.Tasks.Task ReloadCloudCnfAsync()
         {
-            EnergyControl.Model.CloudHeatCtrl1 achc = await EnergyControl.Sys.Global.solrito.GetHeatCtrl1Async(chc.Id);
+            CloudHeatCtrl1 achc = await EnergyControl.Sys.Global.solrito.GetHeatCtrl1Async(chc.Id);
             // Keeps the previous configuration when the cloud returns nothing.
             if (achc != null)
             {

@@ -6,7 +6,7 @@ namespace EnergyControl.Devices
     /// </summary>
     public class HeatMeter : Device
     {
-        private EnergyControl.Model.CloudHeatMeter chm;
+        private CloudHeatMeter chm;
 
         public EnergyControl.Util.MeasuredValue power = new Util.MeasuredValue();
 
@@ -22,7 +22,7 @@ namespace EnergyControl.Devices
         /// Each of the five data points must be present, since Quality, Id and Value are read from
         /// each without a null check.
         /// </summary>
-        public HeatMeter(EnergyControl.Model.CloudHeatMeter achm)
+        public HeatMeter(CloudHeatMeter achm)
         {
             chm = achm;
             deviceId = chm.Device.Id;

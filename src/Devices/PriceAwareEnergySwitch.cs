@@ -1,5 +1,4 @@
 using EnergyControl.Alarm;
-using EnergyControl.Model.Cloud;
 using EnergyControl.Sys;
 using EnergyControl.Util;
 using System;

@@ -8,18 +8,18 @@ namespace EnergyControl.Devices
     /// </summary>
     public class SpecialDpCtrl : Device
     {
-        private EnergyControl.Model.CloudSpecialDataPointCtrl csdpc;
+        private CloudSpecialDataPointCtrl csdpc;
 
         public List<EnergyControl.Util.MeasuredValue> dps = new List<Util.MeasuredValue>();
 
-        public SpecialDpCtrl(EnergyControl.Model.CloudSpecialDataPointCtrl acsdpc)
+        public SpecialDpCtrl(CloudSpecialDataPointCtrl acsdpc)
         {
             csdpc = acsdpc;
 
             //MeasuredValues
             if (csdpc.Device.DataPoints != null)
             {
-                foreach (EnergyControl.Model.CloudDataPoint dp in csdpc.Device.DataPoints)
+                foreach (CloudDataPoint dp in csdpc.Device.DataPoints)
                 {
                     EnergyControl.Util.MeasuredValue measValue = new EnergyControl.Util.MeasuredValue();
                     measValue.name = dp.NamePlacement;

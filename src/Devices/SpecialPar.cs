@@ -4,9 +4,9 @@ namespace EnergyControl.Devices
 {
     public class SpecialPar
     {
-        public EnergyControl.Model.CloudSpecialParameter sp;
+        public CloudSpecialParameter sp;
 
-        public List<EnergyControl.Model.CloudSpecialParameterEnum> spEnums = new List<EnergyControl.Model.CloudSpecialParameterEnum>();
+        public List<CloudSpecialParameterEnum> spEnums = new List<CloudSpecialParameterEnum>();
 
         /// <summary>
         /// Stamps the change time in UTC before sending the parameter to the cloud.

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
-using EnergyControl.Config;
 using EnergyControl.Util;
-using EnergyControl.Strings;
 
 namespace EnergyControl.GuiComponents
 {

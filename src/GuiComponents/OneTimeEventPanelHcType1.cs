@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-using EnergyControl.Config;
 using EnergyControl.Util;
-using EnergyControl.Strings;
 
 
 namespace EnergyControl.GuiComponents

@@ -1,6 +1,5 @@
 using EnergyControl.Util;
 using System.Windows.Forms;
-using EnergyControl.Resources;
 
 namespace EnergyControl.GuiComponents {
   class OneTimeEventPanelSecurityAlarm : OneTimeEventPanel {

@@ -1,7 +1,6 @@
 using EnergyControl.Util;
 using System;
 using System.Windows.Forms;
-using EnergyControl.Resources;
 
 namespace EnergyControl.GuiComponents {
   class OneTimeEventPanelVentilation : OneTimeEventPanel {

@@ -1,11 +1,8 @@
-using Microsoft.WindowsAzure.Storage.Blob;
 using System;
 using System.Windows.Forms;
 
-using EnergyControl.Config;
 using EnergyControl.Util;
 using EnergyControl.Devices;
-using EnergyControl.Strings;
 using System.Drawing;
 
 namespace EnergyControl.GuiComponents

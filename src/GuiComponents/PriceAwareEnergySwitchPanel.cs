@@ -5,13 +5,11 @@ namespace EnergyControl.GuiComponents
     using System.Drawing;
     using System.Windows.Forms;
 
-    using DeviceStates;
 
     using Devices;
 
     using Properties;
 
-    using Shared.RestTypes;
 
     public class PriceAwareEnergySwitchPanel : FePanel
     {

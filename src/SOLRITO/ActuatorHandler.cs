@@ -4,7 +4,7 @@ using System;
 using System.Linq;
 using EnergyControl.Components;
 using EnergyControl.Sys;
-using static EnergyControl.Components.TemperatureSensors;
+using SensTyp = MelvoMex.IOModuleType;
 
 namespace EnergyControl.SOLRITO {
     /// <summary>
@@ -272,7 +272,7 @@ namespace EnergyControl.SOLRITO {
         /// </summary>
         private static TempSensNode Get_LC02() {
             TempSensNode tn0 = new TempSensNode("LCF02");
-            var lcfs = Factory.im04Modules.Where(c => c.Type == (int)SensTyp.SC_LC_02);
+            var lcfs = Factory.im04Modules.Where(c => c.Type == (int)SensTyp.TKLCF02);
             foreach (var m in lcfs) {
                 tn0.AddTempSensNode(
                     m.Name + " (int)",
@@ -294,7 +294,7 @@ namespace EnergyControl.SOLRITO {
         /// </summary>
         private static TempSensNode Get_R2RTD() {
             TempSensNode tn0 = new TempSensNode("RESI 2RTD");
-            var r2rtds = Factory.im04Modules.Where(c => c.Type == (int)SensTyp.SC_R2RTD);
+            var r2rtds = Factory.im04Modules.Where(c => c.Type == (int)SensTyp.RESI2RTD);
             foreach (var m in r2rtds) {
                 TempSensNode c = new TempSensNode(m.Name);
                 c.AddTempSensNode(
@@ -318,18 +318,18 @@ namespace EnergyControl.SOLRITO {
         /// </summary>
         private static TempSensNode GetEnOceans() {
             TempSensNode tn0 = new TempSensNode("EnOcean");
-            var ens = Factory.enOceans.OrderBy(o => o.name);
+            var ens = Factory.enOceans.OrderBy(o => o.Name);
             foreach (var n in ens) {
-                if (n.type == 1 ||
-                    n.type == 2 ||
-                    n.type == 3 ||
-                    n.type == 8 ||
-                    n.type == 9 ||
-                    n.type == 12 ||
-                    n.type == 17 ||
-                    n.type == 19 ||
-                    n.type == 20) {
-                    tn0.AddTempSensNode(n.name, n.name ?? "", 1000 + n.idx, 0);
+                if (n.Type == 1 ||
+                    n.Type == 2 ||
+                    n.Type == 3 ||
+                    n.Type == 8 ||
+                    n.Type == 9 ||
+                    n.Type == 12 ||
+                    n.Type == 17 ||
+                    n.Type == 19 ||
+                    n.Type == 20) {
+                    tn0.AddTempSensNode(n.Name, n.Name ?? "", 1000 + n.Idx, 0);
                 }
             }
             return tn0;

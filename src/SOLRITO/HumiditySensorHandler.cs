@@ -123,12 +123,12 @@ namespace EnergyControl.SOLRITO {
             TempSensNode tn0 = new TempSensNode("EnOcean");
             // Sorted by name so the tree shows devices alphabetically; the number still comes from
             // idx, not from position.
-            var ens = Factory.enOceans.OrderBy(o => o.name);
+            var ens = Factory.enOceans.OrderBy(o => o.Name);
             foreach (var n in ens) {
-                if (n.type == 2 ||
-                    n.type == 20) {
+                if (n.Type == 2 ||
+                    n.Type == 20) {
                     // EnOcean numbers start at 1000, so idx 7 becomes 1007.
-                    tn0.AddTempSensNode(n.name, n.name ?? "", 1000 + n.idx, 0);
+                    tn0.AddTempSensNode(n.Name, n.Name ?? "", 1000 + n.Idx, 0);
                 }
             }
             return tn0;
@@ -140,7 +140,7 @@ namespace EnergyControl.SOLRITO {
         /// </summary>
         private static TempSensNode Get_SC_SM_02() {
             TempSensNode tn0 = new TempSensNode("SC.SM.02");
-            var im04s = Factory.im04Modules.Where(c => c.Type == (int)TemperatureSensors.SensTyp.SC_SM_02);
+            var im04s = Factory.im04Modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.SC_SM_02);
             foreach (var m in im04s) {
                 tn0.AddTempSensNode(
                     m.Name,

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using EnergyControl.Util;
 using System.Data.SqlClient;
-using EnergyControl.Data;
 using System;
 using EnergyControl.Sys;
-using MoreLinq;
 using System.Linq;
 
 namespace EnergyControl.SOLRITO
@@ -253,7 +251,7 @@ namespace EnergyControl.SOLRITO
         {
             TempSensNode scNode = new TempSensNode("SC.IM.04");
 
-            foreach (var im04 in Factory.im04Modules.Where(c => c.Type == (int)Module.eIOSCC04MODULE.IO_SCC_AI_9AO))
+            foreach (var im04 in Factory.im04Modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.SC_IM_04))
             {
                 TempSensNode ssNode = new TempSensNode(im04.Name);
                 for (int j = 0; j < 5; j++)
@@ -277,7 +275,7 @@ namespace EnergyControl.SOLRITO
         private static TempSensNode Get_SC_SM_02()
         {
             TempSensNode smNode = new TempSensNode("SC.SM.02");
-            foreach (var im04 in Factory.im04Modules.Where(c => c.Type == (int)Module.eIOSCC04MODULE.IO_SCC_STOEV_PLASTIC_COV))
+            foreach (var im04 in Factory.im04Modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.SC_SM_02))
             {
                 // Shares 10000 + (Index - 1) * 100 with IM.04, SS.01, LCF02 and RESI 2RTD modules,
                 // so uniqueness rests on im04 Index values differing across all module types.
@@ -290,7 +288,7 @@ namespace EnergyControl.SOLRITO
         private static TempSensNode Get_SC_SS_01()
         {
             TempSensNode ssNode = new TempSensNode("SC.SS.01");
-            foreach (var im04 in Factory.im04Modules.Where(c => c.Type == (int)Module.eIOSCC04MODULE.IO_SCC_LOXONE_AI_8))
+            foreach (var im04 in Factory.im04Modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.SC_SS_01))
             {
                 ssNode.AddTempSensNode(im04.Name, im04.Name ?? "", 10000 + (im04.Index - 1) * 100, 0, "", null);
             }
@@ -301,7 +299,7 @@ namespace EnergyControl.SOLRITO
         private static TempSensNode Get_LC02()
         {
             TempSensNode lxNode = new TempSensNode("LCF02");
-            foreach (var im04 in Factory.im04Modules.Where(c => c.Type == (int)Module.eIOSCC04MODULE.IO_SCC_GBS_TPFLU01))
+            foreach (var im04 in Factory.im04Modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.TKLCF02))
             {
                 // The internal and external sensors take base and base + 1, e.g. module 3 gives
                 // 10200 and 10201.
@@ -315,7 +313,7 @@ namespace EnergyControl.SOLRITO
         private static TempSensNode Get_R2RTD()
         {
             TempSensNode rrNode = new TempSensNode("RESI 2RTD");
-            foreach (var im04 in Factory.im04Modules.Where(c => c.Type == (int)Module.eIOSCC04MODULE.IO_SCC_RESI_2RTD))
+            foreach (var im04 in Factory.im04Modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.RESI2RTD))
             {
                 TempSensNode rvNode = new TempSensNode(im04.Name);
                 rvNode.AddTempSensNode("T1", string.Format("{0} -> T1", im04.Name), 10000 + (im04.Index - 1) * 100, 0, "", null);
@@ -330,16 +328,16 @@ namespace EnergyControl.SOLRITO
         {
             TempSensNode eoNode = new TempSensNode("EnOcean");
 
-            foreach (var eo in Factory.enOceans.OrderBy(o => o.name))
+            foreach (var eo in Factory.enOceans.OrderBy(o => o.Name))
             {
                 // Only these EnOcean types are listed as temperature sources.
-                if (eo.type == 1 || eo.type == 2 || eo.type == 3 ||
-                    eo.type == 8 || eo.type == 9 ||
-                    eo.type == 12 || eo.type == 17 || eo.type == 19 || eo.type == 20)
+                if (eo.Type == 1 || eo.Type == 2 || eo.Type == 3 ||
+                    eo.Type == 8 || eo.Type == 9 ||
+                    eo.Type == 12 || eo.Type == 17 || eo.Type == 19 || eo.Type == 20)
                 {
                     // Offset 1000 keeps EnOcean indices apart from the SC.IM.01 range starting at
                     // 2001 only while idx stays under 1001.
-                    eoNode.AddTempSensNode(eo.name, eo.name ?? "", 1000 + eo.idx, 0, "", null);
+                    eoNode.AddTempSensNode(eo.Name, eo.Name ?? "", 1000 + eo.Idx, 0, "", null);
                 }
             }
 

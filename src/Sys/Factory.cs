@@ -6,15 +6,12 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using EnergyControl.Repositories;
 using Newtonsoft.Json;
 
 using EnergyControl.Components;
 using EnergyControl.Model;
 using EnergyControl.Util;
 using EnergyControl.Devices;
-using EnergyControl.Model.Cloud;
-using Microsoft.WindowsAzure.Storage.Blob.Protocol;
 using EnergyControl.Tools;
 using EnergyControl.Alarm;
 using EnergyControl.SOLRITO;

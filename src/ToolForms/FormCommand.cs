@@ -3,9 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using EnergyControl.BusinessLayer;
 using EnergyControl.Util;
-using MoreLinq;
 
 namespace EnergyControl.ToolForms
 {

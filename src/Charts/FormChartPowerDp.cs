@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace EnergyControl.Charts
+{
+    public class FormChartPowerDp : Form
+    {
+        public FormChartPowerDp(int dataPointId, string caption)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

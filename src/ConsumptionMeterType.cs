@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+
+namespace EnergyControl
+{
+    public enum ConsumptionMeterType
+    {
+        PrimaryPowerMeter = 0,
+        CarCharger = 1,
+    }
+}

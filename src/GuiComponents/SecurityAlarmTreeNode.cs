@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+using EnergyControl.Devices;
+
+namespace EnergyControl.GuiComponents
+{
+    public class SecurityAlarmTreeNode : EcTreeNode
+    {
+        public void SetSecurityAlarm(SecurityAlarm securityAlarm)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

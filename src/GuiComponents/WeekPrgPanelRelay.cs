@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+
+namespace EnergyControl.GuiComponents
+{
+    public class WeekPrgPanelRelay : WeekPrgPanel
+    {
+        public WeekPrgPanelRelay(int type)
+        {
+            throw new NotImplementedException();
+        }
+
+        protected override void ShowValue()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+
+namespace EnergyControl.Model.Authorization
+{
+    public class RuleViolationDto
+    {
+        public Languages Language { get; set; }
+
+        public string HumanReadable { get; set; }
+    }
+}

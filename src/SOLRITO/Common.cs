@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+using MelvoMex;
+
+namespace EnergyControl.SOLRITO
+{
+    public static class Common
+    {
+        public static string GetLabelTextByDatapoint(CloudDataPoint dataPoint)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static string GetDecibelByDatapoint(CloudDataPoint dataPoint)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static SquidLinkDeviceFault GetDpFault(CloudDataPoint faults)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static string GetFaultMessage(SquidLinkDeviceFault fault)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static string GetDanalockMessage(CloudDataPoint lockDataPoint)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static bool GetOPRMode(byte[] value)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static bool GetRGBMode(byte[] value)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static bool GetWhiteMode(byte[] value)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static int MergeOprModeAndColor(bool on, bool isColor, bool isWhite, string rgb)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static void UploadImageToBlob(Stream stream, string fileName, int installationId)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
