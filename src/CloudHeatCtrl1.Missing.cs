@@ -8,9 +8,12 @@ namespace EnergyControl
 {
     public partial class CloudHeatCtrl1
     {
+        /// <summary>
+        /// Copies the fields; referenced objects are shared with the original.
+        /// </summary>
         public CloudHeatCtrl1 Clone()
         {
-            throw new NotImplementedException();
+            return (CloudHeatCtrl1)this.MemberwiseClone();
         }
     }
 }

@@ -8,9 +8,12 @@ namespace EnergyControl
 {
     public partial class CloudWeekProgrammeEvent2
     {
+        /// <summary>
+        /// Copies the fields; referenced objects are shared with the original.
+        /// </summary>
         public CloudWeekProgrammeEvent2 Clone()
         {
-            throw new NotImplementedException();
+            return (CloudWeekProgrammeEvent2)this.MemberwiseClone();
         }
     }
 }

@@ -114,9 +114,12 @@ namespace EnergyControl.SOLRITO
             }
         }
 
+        /// <summary>
+        /// The image store of the selected server.
+        /// </summary>
         internal static string GetMacroBlobUrl()
         {
-            return "https://files.example/installers/Macros/Images/";
+            return new Uri(HandleSolrito.baseUrl, "api/Image/").ToString();
         }
 
         /// <summary>

@@ -55,9 +55,14 @@ namespace EnergyControl.SOLRITO
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Stores an image in the installation's folder of the selected server's image store.
+        /// </summary>
         public static void UploadImageToBlob(Stream stream, string fileName, int installationId)
         {
-            throw new NotImplementedException();
+            var bytes = new MemoryStream();
+            stream.CopyTo(bytes);
+            Task.Run(() => HandleSolrito.SendBytesAsync($"api/Image/{installationId}/{Uri.EscapeDataString(fileName)}", bytes.ToArray())).Wait();
         }
     }
 }

@@ -1148,7 +1148,7 @@ namespace EnergyControl.Sys
                 // A configuration whose Id matches no loaded house is taken off the queue and
                 // dropped, so changes for houses not loaded at startup are lost rather than
                 // retried.
-                GALDETRO_House house = galdetroHouses.Find((h1) => h1.CloudID == cfg.Id);
+                GALDETRO_House house = galdetroHouses.Find((h1) => h1.cnf.CloudID == cfg.Id);
                 if (house != null)
                 {
                     house.cnf.SetCnf(cfg);

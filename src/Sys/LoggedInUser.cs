@@ -29,18 +29,30 @@ namespace EnergyControl.Sys
 
         public bool IsRememberme { get; set; }
 
-        public bool IsTokenExpire { get; set; }
+        /// <summary>
+        /// True when the session's token has run out, or there is none.
+        /// </summary>
+        public bool IsTokenExpire
+        {
+            get { return Tokens?.RefreshToken == null || Tokens.RefreshToken.Expires < DateTimeOffset.Now; }
+        }
 
         public AuthTokens Tokens { get; set; }
 
+        /// <summary>
+        /// True when the user holds exactly this role.
+        /// </summary>
         public bool IsUserAllowed(ValmeRaRoles role)
         {
-            throw new NotImplementedException();
+            return Role == role;
         }
 
+        /// <summary>
+        /// A restricted or unauthorized user may look but not change settings.
+        /// </summary>
         public bool IsReadOnly()
         {
-            throw new NotImplementedException();
+            return Role < ValmeRaRoles.User;
         }
     }
 }

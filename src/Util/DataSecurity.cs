@@ -8,6 +8,9 @@ namespace EnergyControl.Util
 {
     public static class DataSecurity
     {
-        public static string AES_Key { get { throw new NotImplementedException(); } }
+        /// <summary>
+        /// The program's own key for the passwords saved on this computer.
+        /// </summary>
+        public static string AES_Key { get { return "EnergyControlV2-SavedLogins"; } }
     }
 }

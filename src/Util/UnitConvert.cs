@@ -20,12 +20,12 @@ namespace EnergyControl.Util
 
         public static double Temp_001K_To_C(double centiKelvin)
         {
-            throw new NotImplementedException();
+            return centiKelvin / 100.0 - 273.15;
         }
 
         public static double Temp_C_To_001K(double celsius)
         {
-            throw new NotImplementedException();
+            return (celsius + 273.15) * 100.0;
         }
 
         public static double Energy_Ws_To_kWh(double ws)
