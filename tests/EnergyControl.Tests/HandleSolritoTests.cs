@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using EnergyControl.Alarm;
+using EnergyControl.Devices;
 using EnergyControl.Model.Authorization;
 using EnergyControl.SOLRITO;
 using EnergyControl.Sys;
@@ -104,6 +105,24 @@ namespace EnergyControl.Tests
             List<CloudWeekProgrammeEvent2> copied = solrito.GetRelay(target.Id).WeekProgramme.WeekProgrammeEvents;
             Assert.Equal(source.WeekProgramme.WeekProgrammeEvents.Select(e => e.time), copied.Select(e => e.time));
             Assert.DoesNotContain(copied, e => target.WeekProgramme.WeekProgrammeEvents.Any(old => old.Id == e.Id));
+        }
+
+        [Fact]
+        public void SendHouseConfiguration_WritesTheLocalConfigurationBack()
+        {
+            CloudEvdeMexHouse cloudHouse = solrito.GetInstallationHousesAsync(1).Result[0];
+            var house = new GALDETRO_House { CloudID = cloudHouse.Id };
+            house.cnf.SetCnf(cloudHouse.Configuration);
+            house.cnf.CloudID = cloudHouse.Configuration.Id;
+            house.SetWinterClosed(!cloudHouse.Configuration.CfgWinterClosed);
+            house.cnf.floorTempConfig[(int)GALDETRO_House.GaldetroConfig.FLOOR_TYPE.BATH2].refGuest = 23.5f;
+
+            house.SendConfiguration();
+
+            CloudEvdeMexHouseConfiguration sent = solrito.GetInstallationHousesAsync(1).Result[0].Configuration;
+            Assert.Equal(!cloudHouse.Configuration.CfgWinterClosed, sent.CfgWinterClosed);
+            Assert.Equal(23.5f, sent.CfgTempFloorBath2RefGuest);
+            Assert.Equal(cloudHouse.Configuration.CfgTempFloorBedRefInhabited, sent.CfgTempFloorBedRefInhabited);
         }
 
         [Fact]
