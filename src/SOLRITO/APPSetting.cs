@@ -200,7 +200,7 @@ namespace EnergyControl.SOLRITO
                         writer.WriteAttributeString("IsActive", Global.User.Isstayigned.ToString());
                         writer.WriteAttributeString("IsRem", Global.User.IsRememberme.ToString());
                         writer.WriteAttributeString("IsLast", "1");
-                        writer.WriteAttributeString("Password", Global.User.Password);
+                        writer.WriteAttributeString("Password", new AES_ALGORITHM().encryptMessage(Global.User.Password, DataSecurity.AES_Key));
                         writer.WriteEndElement();
                     }                   
                 }

@@ -51,6 +51,17 @@ namespace EnergyControl.Tests
         }
 
         [Fact]
+        public void LogIn_StaySignedInSavesTheLoginForTheNextStart()
+        {
+            ManageAccount.LogInAsync(EcapiFixture.AdminUser, EcapiFixture.AdminPassword, true, true).Wait();
+
+            AutoCompleteClass saved = APPSetting.GetSavedUserName(null);
+            Assert.Equal(EcapiFixture.AdminUser, saved.UserName);
+            Assert.Equal(EcapiFixture.AdminPassword, saved.Password);
+            Assert.True(saved.IsStaySign);
+        }
+
+        [Fact]
         public void LogIn_WithAWrongPasswordIsRefused()
         {
             Assert.Equal(LoginResponse.NoAuth, ecapi.LogIn(EcapiFixture.AdminUser, "wrong").ResponseType);
