@@ -122,11 +122,16 @@ namespace EnergyControl.SOLRITO
             }
         }
 
-        private static async Task<bool> CallAsync(HttpMethod method, string path, object body = null)
+        private static Task<bool> CallAsync(HttpMethod method, string path, object body = null)
+        {
+            return SucceedsAsync(method, path, body == null ? null : Json(body));
+        }
+
+        private static async Task<bool> SucceedsAsync(HttpMethod method, string path, HttpContent content)
         {
             try
             {
-                using (var response = await SendAsync(method, path, body == null ? null : Json(body)).ConfigureAwait(false))
+                using (var response = await SendAsync(method, path, content).ConfigureAwait(false))
                     return response.IsSuccessStatusCode;
             }
             catch (HttpRequestException)
@@ -678,17 +683,9 @@ namespace EnergyControl.SOLRITO
             return CallAsync(HttpMethod.Post, TabImage(instId, oldName) + "?to=" + Uri.EscapeDataString($"{instId}/Tab{newName}.jpg"));
         }
 
-        internal static async Task<bool> SendBytesAsync(string path, byte[] bytes)
+        internal static Task<bool> SendBytesAsync(string path, byte[] bytes)
         {
-            try
-            {
-                using (var response = await SendAsync(HttpMethod.Put, path, new ByteArrayContent(bytes)).ConfigureAwait(false))
-                    return response.IsSuccessStatusCode;
-            }
-            catch (HttpRequestException)
-            {
-                return false;
-            }
+            return SucceedsAsync(HttpMethod.Put, path, new ByteArrayContent(bytes));
         }
 
         #endregion
