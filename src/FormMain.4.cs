@@ -33,12 +33,12 @@ namespace EnergyControl
         /// The user is marked as logged off and timer1 is stopped before the GUI devices are
         /// removed and the logout is sent.
         /// </summary>
-        private async Task LogOutAsync()
+        private async Task LogOutAsync(LoginType loginType = LoginType.Logout)
         {
             Global.User.IsUserLoggedOn = false;
             timer1.Enabled = false;
             DeleteGuiDevices();
-            await UpdateUserAsync(LoginType.Logout);
+            await UpdateUserAsync(loginType);
         }
 
         private async void logUdToolStripMenuItem_Click(object sender, EventArgs e)

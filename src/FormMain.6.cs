@@ -60,47 +60,7 @@ namespace EnergyControl
 
                 // The stored password is AES-encrypted and only decrypted for this call.
                 var loginResult = await ManageAccount.LogInAsync(selectedLogin.UserName, new AES_ALGORITHM().decryptMessage(selectedLogin.Password, DataSecurity.AES_Key), true, true, false);
-
-                // Stays false on every failure branch, so any outcome other than success ends in a
-                // logout below.
-                var changePassword = false;
-                if (loginResult.ResponseType == LoginResponse.Success)
-                {
-                    // A first login counts as success only if the password reset returns true; if
-                    // it is cancelled or fails, the user is logged out.
-                    if (loginResult.FirstLogin)
-                        changePassword = ManageAccount.ResetPassword(
-                            "Da vi har øget sikkerheden i vores loginsystem, har vi sendt en mail med en engangskode, så du kan ændre dit kodeord.",
-                            Global.User.UserName, false);
-                    else
-                        changePassword = true;
-                }
-                else if (loginResult.ResponseType == LoginResponse.NoAuth)
-                {
-                    MessageBox.Show($"{selectedLogin.UserName} har ikke adgang til dette program", "Login fejl");
-                }
-                else if (loginResult.ResponseType == LoginResponse.RuleViolation && 
-                         loginResult.User != null)
-                {
-                    // Only Danish messages are joined; if none are Danish, the box shows an empty
-                    // message.
-                    if (loginResult?.User?.RuleViolation?.Any() == true)
-                    {
-                        var message = "";
-                        foreach (var ruleViolationDto in
-                            loginResult?.User?.RuleViolation.Where(x => x.Language == Languages.DA))
-                            message += ruleViolationDto.HumanReadable + "\r\n";
-                        MessageBox.Show(message.Trim(), "Login fejl");
-                    }
-                    else
-                    {
-                        MessageBox.Show("Login fejlede!", "Login fejl");
-                    }
-                }
-                else if (loginResult.ResponseType == LoginResponse.NoInternet)
-                {
-                    MessageBox.Show("Du har ikke internetforbindelse", "Login fejl");
-                }
+                var changePassword = AcceptLoginResult(loginResult, selectedLogin.UserName);
 
                 // Either way a session change follows: a full user update on success, a plain
                 // logout otherwise, so no half-signed-in state remains.
@@ -109,6 +69,55 @@ namespace EnergyControl
                 else 
                     await LogOutAsync();
             }
+        }
+
+        /// <summary>
+        /// Shows why a log-in failed; true when the session may go on (success, and a first
+        /// log-in only with a changed password).
+        /// </summary>
+        private bool AcceptLoginResult(LoginResult loginResult, string userName)
+        {
+            // Stays false on every failure branch, so any outcome other than success ends in a
+            // logout below.
+            var changePassword = false;
+            if (loginResult.ResponseType == LoginResponse.Success)
+            {
+                // A first login counts as success only if the password reset returns true; if
+                // it is cancelled or fails, the user is logged out.
+                if (loginResult.FirstLogin)
+                    changePassword = ManageAccount.ResetPassword(
+                        "Da vi har øget sikkerheden i vores loginsystem, har vi sendt en mail med en engangskode, så du kan ændre dit kodeord.",
+                        Global.User.UserName, false);
+                else
+                    changePassword = true;
+            }
+            else if (loginResult.ResponseType == LoginResponse.NoAuth)
+            {
+                MessageBox.Show($"{userName} har ikke adgang til dette program", "Login fejl");
+            }
+            else if (loginResult.ResponseType == LoginResponse.RuleViolation && 
+                     loginResult.User != null)
+            {
+                // Only Danish messages are joined; if none are Danish, the box shows an empty
+                // message.
+                if (loginResult?.User?.RuleViolation?.Any() == true)
+                {
+                    var message = "";
+                    foreach (var ruleViolationDto in
+                        loginResult?.User?.RuleViolation.Where(x => x.Language == Languages.DA))
+                        message += ruleViolationDto.HumanReadable + "\r\n";
+                    MessageBox.Show(message.Trim(), "Login fejl");
+                }
+                else
+                {
+                    MessageBox.Show("Login fejlede!", "Login fejl");
+                }
+            }
+            else if (loginResult.ResponseType == LoginResponse.NoInternet)
+            {
+                MessageBox.Show("Du har ikke internetforbindelse", "Login fejl");
+            }
+            return changePassword;
         }
     }
 }

@@ -1,17 +1,16 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Text;
-using System.Threading.Tasks;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace EnergyControl.Util
 {
     public static class ControlExtensions
     {
+        /// <summary>
+        /// Turns on the control's protected DoubleBuffered property.
+        /// </summary>
         public static void DoubleBuffer(this Control control)
         {
-            throw new NotImplementedException();
+            typeof(Control).GetProperty("DoubleBuffered", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(control, true, null);
         }
     }
 }

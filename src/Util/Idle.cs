@@ -1,21 +1,45 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Text;
-using System.Threading.Tasks;
+using System.Windows.Forms;
 
 namespace EnergyControl.Util
 {
+    /// <summary>
+    /// Measures the time since the user's last key press or mouse action in this program.
+    /// IsIdle says when to warn, IsIdle2 when to log out.
+    /// </summary>
     public static class Idle
     {
+        public static TimeSpan WarnAfter = TimeSpan.FromMinutes(25);
+        public static TimeSpan LogOutAfter = TimeSpan.FromMinutes(30);
+
+        private static DateTime lastInput = DateTime.Now;
+
+        static Idle()
+        {
+            Application.AddMessageFilter(new InputFilter());
+        }
+
         public static bool IsIdle()
         {
-            throw new NotImplementedException();
+            return DateTime.Now - lastInput >= WarnAfter;
         }
 
         public static bool IsIdle2()
         {
-            throw new NotImplementedException();
+            return DateTime.Now - lastInput >= LogOutAfter;
+        }
+
+        private class InputFilter : IMessageFilter
+        {
+            /// <summary>
+            /// Keyboard messages (0x100-0x109) and mouse messages (0x200-0x20E) count as input.
+            /// </summary>
+            public bool PreFilterMessage(ref Message m)
+            {
+                if ((m.Msg >= 0x100 && m.Msg <= 0x109) || (m.Msg >= 0x200 && m.Msg <= 0x20E))
+                    lastInput = DateTime.Now;
+                return false;
+            }
         }
     }
 }

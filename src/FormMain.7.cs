@@ -1,0 +1,164 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using EnergyControl.LoginForm;
+using EnergyControl.Model.Authorization;
+using EnergyControl.SOLRITO;
+using EnergyControl.Sys;
+
+namespace EnergyControl
+{
+    public partial class FormMain : Form
+    {
+        /// <summary>
+        /// Brings the screen in line with Global.User: the user label, the log-in and log-out
+        /// controls and the easy-login list. A logged-on user gets the installation loaded again
+        /// (after a log-in, a change of user or a refresh) and timer1 started; a logged-off user
+        /// keeps the empty screen that LogOutAsync left.
+        /// </summary>
+        private async Task UpdateUserAsync(LoginType loginType)
+        {
+            IsBusy = true;
+            bool isLoggedOn = Global.User?.IsUserLoggedOn ?? false;
+            labelUser.Text = isLoggedOn ? Global.User.UserName : "Ikke logget på";
+            if (isLoggedOn && loginType != LoginType.Logout)
+            {
+                timer1.Enabled = false;
+                DeleteGuiDevices();
+                SetLoading(true);
+                try
+                {
+                    await LoadGuiData();
+                }
+                catch (Exception ex)
+                {
+                    log.Error("[UpdateUserAsync] Loading the installation failed", ex);
+                }
+                SetLoading(false);
+                // A failed load has logged the user out already.
+                timer1.Enabled = Global.User.IsUserLoggedOn;
+            }
+            UpdateEasyLoginList(Global.User?.IsUserLoggedOn ?? false, loginType);
+            IsBusy = false;
+        }
+
+        /// <summary>
+        /// Fills the easy-login combo from EasyLogins.xml and selects the entry of the logged-on
+        /// user on the current server. The selection is set with the handler detached, so filling
+        /// the list does not start a log-in.
+        /// </summary>
+        private void UpdateEasyLoginList(bool isLoggedOn, LoginType loginType)
+        {
+            comboBoxEasyLogins.SelectedIndexChanged -= comboBoxEasyLogins_SelectedIndexChanged;
+            var logins = APPSetting.GetEasyLoginList();
+            comboBoxEasyLogins.Items.Clear();
+            comboBoxEasyLogins.Items.AddRange(logins.ToArray());
+            if (isLoggedOn && loginType != LoginType.Logout)
+                comboBoxEasyLogins.SelectedItem = logins.FirstOrDefault(x =>
+                    x.UserName == Global.User.UserName && x.ServerUrl == APPSetting.GetServerAsString(APPSetting.EcapiUrl));
+            comboBoxEasyLogins.Visible = logins.Count > 0;
+            comboBoxEasyLogins.SelectedIndexChanged += comboBoxEasyLogins_SelectedIndexChanged;
+        }
+
+        private void RelocateLoadingLabel()
+        {
+            labelLoading.Location = new Point((ClientSize.Width - labelLoading.Width) / 2, (ClientSize.Height - labelLoading.Height) / 2);
+            labelLoading.BringToFront();
+        }
+
+        /// <summary>
+        /// Shows the main form's progress bar until every task in ProgressTaskHandler.RunningTask
+        /// has finished. The device forms call it on each tick while their tasks run.
+        /// </summary>
+        public async void ShowMainFromProgressbar()
+        {
+            if (mainprogressBar.Visible)
+                return;
+            mainprogressBar.Style = ProgressBarStyle.Marquee;
+            mainprogressBar.Visible = true;
+            mainprogressBar.BringToFront();
+            try
+            {
+                await Task.WhenAll(ProgressTaskHandler.RunningTask.ToList());
+            }
+            catch (Exception ex)
+            {
+                log.Error("[ShowMainFromProgressbar] A task failed", ex);
+            }
+            mainprogressBar.Visible = false;
+        }
+
+        private async void toolStripButtonLogIn_Click(object sender, EventArgs e)
+        {
+            await LogInFromDialogAsync(LoginType.Login);
+        }
+
+        private async void toolStripButtonChangeUser_Click(object sender, EventArgs e)
+        {
+            await LogInFromDialogAsync(LoginType.ChangeUser);
+        }
+
+        /// <summary>
+        /// Asks for user name and password; a change of user ends the current session first.
+        /// The answer is treated as the easy-login combo treats it.
+        /// </summary>
+        private async Task LogInFromDialogAsync(LoginType loginType)
+        {
+            using (var formLogin = new FormLogin())
+            {
+                if (formLogin.ShowDialog(this) != DialogResult.OK)
+                    return;
+                if (Global.User.IsUserLoggedOn)
+                    await LogOutAsync(LoginType.ChangeUser);
+                IsBusy = true;
+                var loginResult = await ManageAccount.LogInAsync(formLogin.UserName, formLogin.Password, formLogin.StaySignedIn, formLogin.RememberMe);
+                IsBusy = false;
+                if (AcceptLoginResult(loginResult, formLogin.UserName))
+                    await UpdateUserAsync(loginType);
+                else
+                    await LogOutAsync();
+            }
+        }
+
+        /// <summary>
+        /// Dragging the floor plan with the left button scrolls its tab page.
+        /// </summary>
+        private void pictureBox1_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left || !(((Control)sender).Parent is ScrollableControl page))
+                return;
+            moving = true;
+            mousePos = Control.MousePosition;
+            s_x = -page.AutoScrollPosition.X;
+            s_y = -page.AutoScrollPosition.Y;
+        }
+
+        private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
+        {
+            Point pos = Control.MousePosition;
+            if (!moving || (pos.X == m_x && pos.Y == m_y) || !(((Control)sender).Parent is ScrollableControl page))
+                return;
+            m_x = pos.X;
+            m_y = pos.Y;
+            page.AutoScrollPosition = new Point(s_x - (pos.X - mousePos.X), s_y - (pos.Y - mousePos.Y));
+        }
+
+        private void pictureBox1_MouseUp(object sender, MouseEventArgs e)
+        {
+            moving = false;
+            m_x = -1;
+            m_y = -1;
+        }
+
+        /// <summary>
+        /// Escape ends a drag of the floor plan.
+        /// </summary>
+        private void pictureBox1_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+                pictureBox1_MouseUp(sender, null);
+        }
+    }
+}
