@@ -37,6 +37,8 @@ namespace EnergyControl
                     log.Error("[UpdateUserAsync] Loading the installation failed", ex);
                 }
                 SetLoading(false);
+                // The tab headers are drawn again with the rights that the load has set.
+                tabControlEnergyControl.Invalidate();
                 // A failed load has logged the user out already.
                 timer1.Enabled = Global.User.IsUserLoggedOn;
             }

@@ -408,7 +408,7 @@ namespace EnergyControl
             this.comboBoxEasyLogins.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.comboBoxEasyLogins.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEasyLogins.FormattingEnabled = true;
-            this.comboBoxEasyLogins.Location = new System.Drawing.Point(996, 33);
+            this.comboBoxEasyLogins.Location = new System.Drawing.Point(820, 33);
             this.comboBoxEasyLogins.Name = "comboBoxEasyLogins";
             this.comboBoxEasyLogins.Size = new System.Drawing.Size(192, 21);
             this.comboBoxEasyLogins.TabIndex = 3;
@@ -418,7 +418,7 @@ namespace EnergyControl
             // labelUser
             // 
             this.labelUser.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelUser.Location = new System.Drawing.Point(790, 33);
+            this.labelUser.Location = new System.Drawing.Point(614, 33);
             this.labelUser.Name = "labelUser";
             this.labelUser.Size = new System.Drawing.Size(200, 21);
             this.labelUser.TabIndex = 2;

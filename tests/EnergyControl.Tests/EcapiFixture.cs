@@ -30,6 +30,8 @@ namespace EnergyControl.Tests
         public EcapiFixture()
         {
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", settings);
+            // As at the program's start, which creates the settings folder.
+            APPSetting.GetServerList();
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
@@ -53,6 +55,21 @@ namespace EnergyControl.Tests
             {
                 client.DefaultRequestHeaders.Add("Apikey", LoggedInUser.ZenvaZaTokenId ?? "");
                 return JsonConvert.DeserializeObject<T>(client.GetStringAsync(new Uri(HandleSolrito.baseUrl, path)).Result);
+            }
+        }
+
+        /// <summary>
+        /// Writes a resource as another client would; returns the server's answer.
+        /// </summary>
+        public T Send<T>(HttpMethod method, string path, object body = null)
+        {
+            using (var client = new HttpClient())
+            {
+                client.DefaultRequestHeaders.Add("Apikey", LoggedInUser.ZenvaZaTokenId ?? "");
+                var request = new HttpRequestMessage(method, new Uri(HandleSolrito.baseUrl, path));
+                if (body != null)
+                    request.Content = new StringContent(JsonConvert.SerializeObject(body), System.Text.Encoding.UTF8, "application/json");
+                return JsonConvert.DeserializeObject<T>(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
             }
         }
 

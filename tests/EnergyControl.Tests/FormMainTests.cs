@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using EnergyControl.LoginForm;
 using EnergyControl.Model.Authorization;
 using EnergyControl.SOLRITO;
@@ -19,6 +21,7 @@ namespace EnergyControl.Tests
     {
         private readonly EcapiFixture ecapi;
         private readonly FormMain form;
+        private readonly SynchronizationContext context = SynchronizationContext.Current;
         private int messages;
 
         public FormMainTests(EcapiFixture ecapi)
@@ -34,6 +37,9 @@ namespace EnergyControl.Tests
         {
             form.Close();
             form.Dispose();
+            // Creating the form installed the WinForms context on this thread; the next tests
+            // must not post their continuations to it.
+            SynchronizationContext.SetSynchronizationContext(context);
         }
 
         private static FormMain Start()
@@ -50,7 +56,7 @@ namespace EnergyControl.Tests
         private bool Loaded(string user) => Global.User.UserName == user && Global.User.IsUserLoggedOn && Control<Timer>("timer1").Enabled && !form.IsBusy;
 
         /// <summary>
-        /// Fills in and accepts the log-in dialog; message boxes are counted and closed.
+        /// Fills in and accepts the log-in dialog.
         /// </summary>
         private Action<Form> Answer(string user, string password)
         {
@@ -62,18 +68,26 @@ namespace EnergyControl.Tests
                     Ui.Get<TextBox>(login, "textBoxPassword").Text = password;
                     ((Button)login.AcceptButton).PerformClick();
                 }
-                else if (Ui.IsMessageBox(dialog))
+            };
+        }
+
+        /// <summary>
+        /// Clicks the item and answers the dialogs that follow; message boxes are counted and
+        /// closed.
+        /// </summary>
+        private void Click(ToolStripItem item, Func<bool> done, Action<Form> answer = null)
+        {
+            form.BeginInvoke(new Action(() => item.PerformClick()));
+            Ui.PumpUntil(done, dialog =>
+            {
+                if (!Ui.IsMessageBox(dialog))
+                    answer?.Invoke(dialog);
+                else if (dialog.Visible)
                 {
                     messages++;
                     dialog.Close();
                 }
-            };
-        }
-
-        private void Click(ToolStripItem item, Func<bool> done, Action<Form> answer = null)
-        {
-            form.BeginInvoke(new Action(() => item.PerformClick()));
-            Ui.PumpUntil(done, answer);
+            });
         }
 
         private void LogIn(string user, string password)
@@ -193,7 +207,7 @@ namespace EnergyControl.Tests
         public void ServerChoice_PointsTheProgramAtTheChosenServer()
         {
             string standIn = HandleSolrito.baseUrl.ToString();
-            HandleSolrito.UseDefaultServer();
+            HandleSolrito.SetEcapiUrl(new EcapiUrls { ServerUrl = "http://127.0.0.1:1/", IsLocalUrl = true });
 
             Click(Control<ToolStripMenuItem>("serverToolStripMenuItem"), () => HandleSolrito.baseUrl.ToString() == standIn, dialog =>
             {

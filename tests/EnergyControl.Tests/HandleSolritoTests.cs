@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
 using EnergyControl.Alarm;
 using EnergyControl.Devices;
 using EnergyControl.Model.Authorization;
+using EnergyControl.Services;
 using EnergyControl.SOLRITO;
 using EnergyControl.Sys;
 using EnergyControl.Util;
@@ -262,6 +264,34 @@ namespace EnergyControl.Tests
             Assert.Equal(new[] { "Off", "Auto", "Heating", "Cooling" }, HandleSolrito.GetMacroParameterTypes(14, 205).Select(p => p.Text));
             Assert.Equal("temp", Assert.Single(HandleSolrito.GetMacroParameterTypes(14, 210)).Text);
             Assert.Empty(HandleSolrito.GetMacroParameterTypes(17, 200));
+        }
+
+        /// <summary>
+        /// The start's update check: only a newer version is offered, a newer mandatory one or
+        /// an unsupported own version stops the program.
+        /// </summary>
+        [Fact]
+        public void UpdateCheck_FollowsThePublishedVersions()
+        {
+            Assert.False(UpdateCheckerService.CheckForUpdate());
+            Assert.False(UpdateCheckerService.HasMandatoryUpdate());
+            Assert.True(UpdateCheckerService.IsVersionSupported());
+
+            // The seed's older release (0.9.0.0) is published again as a newer, mandatory one.
+            CloudApplicationVersion own = UpdateCheckerService.GetCurrentVersionFromDatabase();
+            try
+            {
+                ecapi.Send<object>(HttpMethod.Put, "api/ApplicationVersion/1", new { Version = "9.0.0.0", State = State.Mandatory });
+                Assert.True(UpdateCheckerService.CheckForUpdate());
+                Assert.True(UpdateCheckerService.HasMandatoryUpdate());
+                ecapi.Send<object>(HttpMethod.Put, $"api/ApplicationVersion/{own.Id}", new { State = State.Unsupported });
+                Assert.False(UpdateCheckerService.IsVersionSupported());
+            }
+            finally
+            {
+                ecapi.Send<object>(HttpMethod.Put, "api/ApplicationVersion/1", new { Version = "0.9.0.0", State = State.Normal });
+                ecapi.Send<object>(HttpMethod.Put, $"api/ApplicationVersion/{own.Id}", new { State = State.Normal });
+            }
         }
     }
 }

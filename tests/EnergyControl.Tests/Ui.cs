@@ -27,10 +27,12 @@ namespace EnergyControl.Tests
 
         /// <summary>
         /// Runs the message loop until done holds. Every 50 ms each open form other than the
-        /// main window is handed to answer, also while a modal dialog runs its own loop.
+        /// main window is handed to answer, also while a modal dialog runs its own loop; without
+        /// an answer, message boxes are closed.
         /// </summary>
         public static void PumpUntil(Func<bool> done, Action<Form> answer = null)
         {
+            answer = answer ?? (form => { if (IsMessageBox(form)) form.Close(); });
             if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
@@ -39,7 +41,7 @@ namespace EnergyControl.Tests
                 {
                     // Answered after the tick: an answer that opens a modal box must not hold the timer.
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => !(f is FormMain)).ToList())
-                        form.BeginInvoke(new Action(() => answer?.Invoke(form)));
+                        form.BeginInvoke(new Action(() => answer(form)));
                 };
                 timer.Start();
                 DateTime until = DateTime.Now.AddSeconds(60);
