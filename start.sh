@@ -5,7 +5,7 @@
 set -e
 cd "$(dirname "$0")"
 port="${PORT:-5000}"
-dotnet build EnergyControl.sln -v q -nologo > /dev/null
+dotnet build EnergyControl.sln -v q -nologo
 settings="${XDG_CONFIG_HOME:-$HOME/.config}/SoftControl/EnergyControlV2"
 mkdir -p "$settings"
 cat > "$settings/AppSettings.xml" <<XML
