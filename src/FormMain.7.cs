@@ -21,7 +21,7 @@ namespace EnergyControl
         private async Task UpdateUserAsync(LoginType loginType)
         {
             IsBusy = true;
-            bool isLoggedOn = Global.User?.IsUserLoggedOn ?? false;
+            bool isLoggedOn = CheckForLoggedIn();
             labelUser.Text = isLoggedOn ? Global.User.UserName : "Ikke logget på";
             if (isLoggedOn && loginType != LoginType.Logout)
             {
@@ -40,9 +40,9 @@ namespace EnergyControl
                 // The tab headers are drawn again with the rights that the load has set.
                 tabControlEnergyControl.Invalidate();
                 // A failed load has logged the user out already.
-                timer1.Enabled = Global.User.IsUserLoggedOn;
+                timer1.Enabled = CheckForLoggedIn();
             }
-            UpdateEasyLoginList(Global.User?.IsUserLoggedOn ?? false, loginType);
+            UpdateEasyLoginList(CheckForLoggedIn(), loginType);
             IsBusy = false;
         }
 

@@ -43,9 +43,7 @@ namespace EnergyControl.LoginForm
             if (saved.IsRem)
             {
                 textBoxUserName.Text = saved.UserName;
-                textBoxPassword.Text = saved.Password;
-                checkBoxRemember.Checked = true;
-                checkBoxStaySigned.Checked = saved.IsStaySign;
+                FillSaved(saved);
             }
 
             Controls.AddRange(new Control[]
@@ -60,11 +58,14 @@ namespace EnergyControl.LoginForm
         {
             AutoCompleteClass saved = APPSetting.GetSavedUserName(UserName);
             if (saved.IsRem && saved.UserName == UserName)
-            {
-                textBoxPassword.Text = saved.Password;
-                checkBoxRemember.Checked = true;
-                checkBoxStaySigned.Checked = saved.IsStaySign;
-            }
+                FillSaved(saved);
+        }
+
+        private void FillSaved(AutoCompleteClass saved)
+        {
+            textBoxPassword.Text = saved.Password;
+            checkBoxRemember.Checked = true;
+            checkBoxStaySigned.Checked = saved.IsStaySign;
         }
 
         private void buttonOk_Click(object sender, EventArgs e)
