@@ -226,7 +226,7 @@ namespace EnergyControl
                     text = string.Format("Temperatur->Gulv->bad2:");
                     nImageIndex = treeView1.ImageList.Images.IndexOfKey("Temperature");
                     tnSr.Nodes.Add(string.Format("TEMPERATURE_FLOOR_BATH2"), text, nImageIndex, nImageIndex);
-                    text = string.Format("Temperatur->Gulv->bad2:");
+                    text = string.Format("Temperatur->Gulv->bad3:");
                     nImageIndex = treeView1.ImageList.Images.IndexOfKey("Temperature");
                     tnSr.Nodes.Add(string.Format("TEMPERATURE_FLOOR_BATH3"), text, nImageIndex, nImageIndex);
 
@@ -1017,12 +1017,14 @@ namespace EnergyControl
             {
                 if (ws.HasWeatherStation)
                 {
-                    // The panel exists only if tab pages were loaded. It is added to pictureBox1
-                    // directly, not through AddPanelToUI.
+                    // The panel exists only if tab pages were loaded. It is added to the floor
+                    // plan of its stored tab page (else the first) directly, not through
+                    // AddPanelToUI.
                     if (wsPanel != null)
                     {
                         // Add weather station panel
-                        this.pictureBox1.Controls.Add(wsPanel);
+                        CloudFEGUI wsGui = feguis.FirstOrDefault(c => c.Device.Id == ws.deviceId);
+                        (picBoxes.FirstOrDefault(p => ((CloudFeTabPage)p.Tag).Id == wsGui?.FeTabPage?.Id) ?? picBoxes[0]).Controls.Add(wsPanel);
                     }
                 }
             }

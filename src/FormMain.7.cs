@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
@@ -161,6 +163,47 @@ namespace EnergyControl
         {
             if (e.KeyCode == Keys.Escape)
                 pictureBox1_MouseUp(sender, null);
+        }
+
+        /// <summary>
+        /// Once a second: the panel positions queued by a move (or by a panel that had none) are
+        /// taken off their queues here on the UI thread and sent by BGWorkerUpdateUILocations,
+        /// while labelLoadingChanges shows that changes are being saved.
+        /// </summary>
+        private void TMHandleGUIUpdates_Tick(object sender, EventArgs e)
+        {
+            if (BGWorkerUpdateUILocations.IsBusy || guiUpdates.Count + guiDpUpdates.Count + guiSpUpdates.Count == 0)
+                return;
+            var changes = new List<object>(guiUpdates);
+            changes.AddRange(guiDpUpdates);
+            changes.AddRange(guiSpUpdates);
+            guiUpdates.Clear();
+            guiDpUpdates.Clear();
+            guiSpUpdates.Clear();
+            Factory.GuiUpdatesInProgress = true;
+            labelLoadingChanges.Visible = true;
+            labelLoadingChanges.BringToFront();
+            BGWorkerUpdateUILocations.RunWorkerAsync(changes);
+        }
+
+        private void BGWorkerUpdateUILocations_DoWork(object sender, DoWorkEventArgs e)
+        {
+            foreach (object change in (List<object>)e.Argument)
+            {
+                Task<bool> send = change is CloudFEGUI gui ? solrito.SendNewGUICoordsAsync(gui)
+                    : change is CloudFeDpGUI dpGui ? solrito.SendNewGuiDpCoordsAsync(dpGui)
+                    : solrito.SendNewGuiSpCoordsAsync((CloudFeSpGUI)change);
+                if (!send.Result)
+                    log.Error("[BGWorkerUpdateUILocations] The new position was not saved");
+            }
+        }
+
+        private void BGWorkerUpdateUILocations_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+                log.Error("[BGWorkerUpdateUILocations] Saving positions failed", e.Error);
+            labelLoadingChanges.Visible = false;
+            Factory.GuiUpdatesInProgress = false;
         }
     }
 }

@@ -1045,6 +1045,17 @@ namespace EnergyControl
             this.timer1.Interval = 1000;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
+            // TMHandleGUIUpdates
+            // 
+            this.TMHandleGUIUpdates.Enabled = true;
+            this.TMHandleGUIUpdates.Interval = 1000;
+            this.TMHandleGUIUpdates.Tick += new System.EventHandler(this.TMHandleGUIUpdates_Tick);
+            // 
+            // BGWorkerUpdateUILocations
+            // 
+            this.BGWorkerUpdateUILocations.DoWork += new System.ComponentModel.DoWorkEventHandler(this.BGWorkerUpdateUILocations_DoWork);
+            this.BGWorkerUpdateUILocations.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.BGWorkerUpdateUILocations_RunWorkerCompleted);
+            // 
             // FormMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

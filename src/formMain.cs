@@ -237,6 +237,7 @@ namespace EnergyControl
             treeNodes.Clear();
             fePanels.Clear();
             picBoxes.Clear();
+            wsPanel = null;
             // Removing all tab pages also removes the main tab page, so it must be re-created
             // before it is shown again.
             tabControlEnergyControl.TabPages.Clear();

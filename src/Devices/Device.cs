@@ -1,4 +1,6 @@
 using MelvoMex;
+using EnergyControl.Sys;
+using EnergyControl.Util;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Threading.Tasks;
@@ -31,6 +33,23 @@ namespace EnergyControl.Devices
             // events.
             await Sys.Global.solrito.ModifyOneTimeEventPrgAsync(onetimeeventUpdate);
             await Sys.Global.factory.ReloadAllCloudCnfAsync(deviceIds);
+        }
+
+        /// <summary>
+        /// A reading for dp, registered for live updates. A data point the device lacks gives an
+        /// unavailable reading that is not registered.
+        /// </summary>
+        protected static MeasuredValue NewMeasuredValue(CloudDataPoint dp)
+        {
+            MeasuredValue mv = new MeasuredValue();
+            if (dp != null)
+            {
+                mv.available = dp.Quality;
+                mv.DataPointId = dp.Id;
+                mv.value = dp.Value;
+                Factory.measuredValues.Add(mv);
+            }
+            return mv;
         }
     }
 }

@@ -17,6 +17,25 @@ namespace EnergyControl.Devices
         public HOUSE_TYPE houseType;
         public GALDETRO_HOUSE_STATE state;
 
+        /// <summary>
+        /// The state's name, as FormGaldetroHouse shows it.
+        /// </summary>
+        public string StateString
+        {
+            get
+            {
+                switch (state)
+                {
+                    case GALDETRO_HOUSE_STATE.ANTI_FREEZE: return "Frostsikring";
+                    case GALDETRO_HOUSE_STATE.HEATING: return "Opvarmning";
+                    case GALDETRO_HOUSE_STATE.INHABITED: return "Beboet";
+                    case GALDETRO_HOUSE_STATE.SERVICE: return "Service";
+                    case GALDETRO_HOUSE_STATE.WINTER_CLOSED: return "Vinterlukket";
+                    default: return "??";
+                }
+            }
+        }
+
         public bool powerIn;
         public bool powerOut;
 

@@ -4,10 +4,15 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using EnergyControl.Alarm;
+using EnergyControl.Sys;
 using EnergyControl.Util;
 
 namespace EnergyControl.Devices
 {
+    /// <summary>
+    /// Front-end model of a cloud ventilation controller; each reading is built from the cv data
+    /// point of the same meaning and registered in Factory.measuredValues for live updates.
+    /// </summary>
     public class Ventilation : Device
     {
         public static class VentilationType
@@ -95,34 +100,92 @@ namespace EnergyControl.Devices
 
         public MeasuredValue HeaterForwardTemperature;
 
+        /// <summary>
+        /// cv must be assigned first; every reading below is read from its data points.
+        /// </summary>
         public Ventilation(CloudventilationCtrl cloudVentilation)
         {
-            throw new NotImplementedException();
+            SetCloudVentilation(cloudVentilation);
+
+            TempSupply = NewMeasuredValue(cv.TemperatureSupply);
+            TempExtract = NewMeasuredValue(cv.TemperatureExtract);
+            TempExhaust = NewMeasuredValue(cv.TemperatureExhaust);
+            TempOutdoor = NewMeasuredValue(cv.TemperatureOutdoor);
+            TempSupplyRef = NewMeasuredValue(cv.TemperatureSupplyRef);
+            CtrlState = NewMeasuredValue(cv.CtrlState);
+            CtrlStateSource = NewMeasuredValue(cv.CtrlStateSource);
+            Humidity = NewMeasuredValue(cv.Humidity);
+            MotorRotorSpeed = NewMeasuredValue(cv.MotorRotorSpeed);
+            MotorSupplySpeed = NewMeasuredValue(cv.MotorSupplySpeed);
+            MotorExhaustSpeed = NewMeasuredValue(cv.MotorExhaustSpeed);
+            // The cloud class spells this data point "Roter".
+            MotorRotorSetpoint = NewMeasuredValue(cv.MotorRoterSetpoint);
+            FlowExhaust = NewMeasuredValue(cv.FlowExhaust);
+            FlowSupply = NewMeasuredValue(cv.FlowSupply);
+            CO2 = NewMeasuredValue(cv.CO2);
+            HeatLevel = NewMeasuredValue(cv.HeatLevel);
+            HeatPump = NewMeasuredValue(cv.HeatPump);
+
+            SupplyAirDamperStatus = NewMeasuredValue(cv.SupplyAirDamperStatus);
+            SupplyAirFilterPressureDrop = NewMeasuredValue(cv.SupplyAirFilterPressureDrop);
+            SupplyAirFrequency = NewMeasuredValue(cv.SupplyAirFrequency);
+            SupplyAirPower = NewMeasuredValue(cv.SupplyAirPower);
+            SupplyAirFanInletPressure = NewMeasuredValue(cv.SupplyAirFanInletPressure);
+            SupplyAirSetpoint = NewMeasuredValue(cv.SupplyAirSetpoint);
+            SupplyAirOperation = NewMeasuredValue(cv.SupplyAirOperation);
+
+            ExtractAirDamperStatus = NewMeasuredValue(cv.ExtractAirDamperStatus);
+            ExtractAirFilterPressureDrop = NewMeasuredValue(cv.ExtractAirFilterPressureDrop);
+            ExtractAirFrequency = NewMeasuredValue(cv.ExtractAirFrequency);
+            ExtractAirPower = NewMeasuredValue(cv.ExtractAirPower);
+            ExtractAirFanInletPressure = NewMeasuredValue(cv.ExtractAirFanInletPressure);
+            ExtractAirSetpoint = NewMeasuredValue(cv.ExtractAirSetpoint);
+            ExhaustAirOperation = NewMeasuredValue(cv.ExhaustAirOperation);
+
+            TemperatureSupplyBeforeHeater = NewMeasuredValue(cv.TemperatureSupplyBeforeHeater);
+            HeaterSetpoint = NewMeasuredValue(cv.HeaterSetpoint);
+            HeaterState = NewMeasuredValue(cv.HeaterState);
+            HeaterValveSetpoint = NewMeasuredValue(cv.HeaterValveSetpoint);
+            HeaterPumpSpeed = NewMeasuredValue(cv.HeaterPumpSpeed);
+            HeaterReturnTemperature = NewMeasuredValue(cv.HeaterReturnTemperature);
+            HeaterForwardTemperature = NewMeasuredValue(cv.HeaterForwardTemperature);
         }
 
         public void SetCloudVentilation(CloudventilationCtrl cloudVentilation)
         {
-            throw new NotImplementedException();
+            cv = cloudVentilation;
+            deviceId = cv.Device.Id;
+            name = cv.Device.Name;
         }
 
+        /// <summary>
+        /// Pushes cv to the cloud and then reads it back.
+        /// </summary>
         public void ConfigChanged()
         {
-            throw new NotImplementedException();
+            Global.solrito.SendVentilationCtrl(cv);
+            ReloadCloudCnf();
         }
 
         public void ReloadCloudCnf()
         {
-            throw new NotImplementedException();
+            // Like the other devices, the sync reload assigns whatever the cloud returns.
+            cv = Global.solrito.GetVentilationCtrl(cv.Id);
         }
 
-        public Task ReloadCloudCnfAsync()
+        public async Task ReloadCloudCnfAsync()
         {
-            throw new NotImplementedException();
+            CloudventilationCtrl newCv = await Global.solrito.GetVentilationCtrlAsync(cv.Id);
+
+            // A null result keeps the previous configuration.
+            if (newCv != null)
+                cv = newCv;
         }
 
         public void Update()
         {
-            throw new NotImplementedException();
+            alarm = AlarmLog.ActiveDeviceAlarms(deviceId);
+            activeAlarms = AlarmLog.GetDeviceAlarms(deviceId, null);
         }
     }
 }

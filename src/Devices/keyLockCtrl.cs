@@ -4,10 +4,15 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using EnergyControl.Alarm;
+using EnergyControl.Sys;
 using EnergyControl.Util;
 
 namespace EnergyControl.Devices
 {
+    /// <summary>
+    /// Front-end model of a cloud key lock controller; its lock state and control source are
+    /// registered in Factory.measuredValues for live updates.
+    /// </summary>
     public class keyLockCtrl : Device
     {
         public CloudKeyLockCtrl cloudKeyLockCtrlObj;
@@ -18,26 +23,65 @@ namespace EnergyControl.Devices
 
         public List<AlarmEntry> activeAlarms = new List<AlarmEntry>();
 
-        public string StateString { get { throw new NotImplementedException(); } }
+        /// <summary>
+        /// The lock state as text; state holds a KeyLockCtrlMode value (0 locked, 1 unlocked).
+        /// </summary>
+        public string StateString
+        {
+            get
+            {
+                string retval = "--";
+                if (state.available)
+                {
+                    switch ((KeyLockCtrlMode)Convert.ToInt32(state.value))
+                    {
+                        case KeyLockCtrlMode.LOCKED: retval = "Låst"; break;
+                        case KeyLockCtrlMode.OPEN: retval = "Låst op"; break;
+                        default: retval = "Ukendt"; break;
+                    }
+                }
+                return retval;
+            }
+        }
 
         public keyLockCtrl(CloudKeyLockCtrl cloudKeyLockCtrl)
         {
-            throw new NotImplementedException();
+            cloudKeyLockCtrlObj = cloudKeyLockCtrl;
+            deviceId = cloudKeyLockCtrlObj.Device.Id;
+            name = cloudKeyLockCtrlObj.Device.Name;
+
+            state = NewMeasuredValue(cloudKeyLockCtrlObj.State);
+            ctrlSource = NewMeasuredValue(cloudKeyLockCtrlObj.CtrlSource);
         }
 
+        /// <summary>
+        /// Pushes the configuration to the cloud and then reads it back.
+        /// </summary>
         public void ConfigChanged()
         {
-            throw new NotImplementedException();
+            Global.solrito.SendKeyLockCtrl(cloudKeyLockCtrlObj);
+            ReloadCloudCnf();
         }
 
         public void ReloadCloudCnf()
         {
-            throw new NotImplementedException();
+            // Like the other devices, the sync reload assigns whatever the cloud returns.
+            cloudKeyLockCtrlObj = Global.solrito.GetKeyLockCtrl(cloudKeyLockCtrlObj.Id);
         }
 
-        public Task ReloadCloudCnfAsync()
+        public async Task ReloadCloudCnfAsync()
         {
-            throw new NotImplementedException();
+            CloudKeyLockCtrl newCkl = await Global.solrito.GetKeyLockCtrlAsync(cloudKeyLockCtrlObj.Id);
+
+            // A null result keeps the previous configuration.
+            if (newCkl != null)
+                cloudKeyLockCtrlObj = newCkl;
+        }
+
+        public void Update()
+        {
+            alarm = AlarmLog.ActiveDeviceAlarms(deviceId);
+            activeAlarms = AlarmLog.GetDeviceAlarms(deviceId, null);
         }
     }
 }

@@ -9,9 +9,19 @@ namespace EnergyControl.GuiComponents
 {
     public class HcTreeNode : EcTreeNode
     {
+        private HeatCtrl hc;
+
         public void SetHc(HeatCtrl heatCtrl)
         {
-            throw new NotImplementedException();
+            hc = heatCtrl;
+            device = heatCtrl;
+        }
+
+        public override void Show(bool flash, bool firstRun)
+        {
+            base.Show(flash, firstRun);
+            SetChildText("TEMPERATURE", TemperatureText(hc.temperature), firstRun);
+            SetChildText("REFERENCE", TemperatureText(hc.reference), firstRun);
         }
     }
 }

@@ -4,16 +4,29 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using EnergyControl.Devices;
+using EnergyControl.Properties;
+using EnergyControl.Util;
 
 namespace EnergyControl.GuiComponents
 {
+    /// <summary>
+    /// Heat meter on the floor plan: shows the total energy in kWh.
+    /// </summary>
     public class HeatMeterPanel : FePanel
     {
         public HeatMeter hm;
 
+        public HeatMeterPanel() : base(Resources.Mixer_Radiator_V1)
+        {
+        }
+
         public void SetHeatMeter(HeatMeter heatMeter)
         {
-            throw new NotImplementedException();
+            hm = heatMeter;
+            device = heatMeter;
         }
+
+        // The energy is kept in watt-seconds.
+        protected override string ValueText { get { return hm.energy.available ? string.Format("{0:N1} kWh", UnitConvert.Energy_Ws_To_kWh(hm.energy.value)) : "--"; } }
     }
 }

@@ -9,9 +9,18 @@ namespace EnergyControl.GuiComponents
 {
     public class HpTreeNode : EcTreeNode
     {
+        private HeatPump hp;
+
         public void SetHp(HeatPump heatPump)
         {
-            throw new NotImplementedException();
+            hp = heatPump;
+            device = heatPump;
+        }
+
+        public override void Show(bool flash, bool firstRun)
+        {
+            base.Show(flash, firstRun);
+            SetChildText("TEMPERATURE", TemperatureText(hp.temperature), firstRun);
         }
     }
 }

@@ -9,9 +9,18 @@ namespace EnergyControl.GuiComponents
 {
     public class KeyLockCtrlTreeNode : EcTreeNode
     {
+        private keyLockCtrl kl;
+
         public void SetKeyLockCtrl(keyLockCtrl keyLockCtrl)
         {
-            throw new NotImplementedException();
+            kl = keyLockCtrl;
+            device = keyLockCtrl;
+        }
+
+        public override void Show(bool flash, bool firstRun)
+        {
+            base.Show(flash, firstRun);
+            SetChildText("STATE", kl.StateString, firstRun);
         }
     }
 }

@@ -9,9 +9,18 @@ namespace EnergyControl.GuiComponents
 {
     public class PriceAwareEnergySwitchTreeNode : EcTreeNode
     {
+        private PriceAwareEnergySwitch paes;
+
         public void SetPriceAwareEnergySwitch(PriceAwareEnergySwitch priceAwareEnergySwitch)
         {
-            throw new NotImplementedException();
+            paes = priceAwareEnergySwitch;
+            device = priceAwareEnergySwitch;
+        }
+
+        public override void Show(bool flash, bool firstRun)
+        {
+            base.Show(flash, firstRun);
+            SetChildText("STATE", paes.StateString, firstRun);
         }
     }
 }

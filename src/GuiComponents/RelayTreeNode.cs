@@ -9,9 +9,18 @@ namespace EnergyControl.GuiComponents
 {
     public class RelayTreeNode : EcTreeNode
     {
+        private Relay relay;
+
         public void SetRelay(Relay relay)
         {
-            throw new NotImplementedException();
+            this.relay = relay;
+            device = relay;
+        }
+
+        public override void Show(bool flash, bool firstRun)
+        {
+            base.Show(flash, firstRun);
+            SetChildText("STATE", relay.StateString, firstRun);
         }
     }
 }

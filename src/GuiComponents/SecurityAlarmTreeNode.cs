@@ -9,9 +9,18 @@ namespace EnergyControl.GuiComponents
 {
     public class SecurityAlarmTreeNode : EcTreeNode
     {
+        private SecurityAlarm sa;
+
         public void SetSecurityAlarm(SecurityAlarm securityAlarm)
         {
-            throw new NotImplementedException();
+            sa = securityAlarm;
+            device = securityAlarm;
+        }
+
+        public override void Show(bool flash, bool firstRun)
+        {
+            base.Show(flash, firstRun);
+            SetChildText("STATE", sa.StateString, firstRun);
         }
     }
 }

@@ -4,19 +4,37 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using EnergyControl.Devices;
+using EnergyControl.Properties;
 
 namespace EnergyControl.GuiComponents
 {
+    /// <summary>
+    /// A special parameter on the floor plan: shows the text of its chosen value, or the value
+    /// itself when the parameter has no matching choice.
+    /// </summary>
     public class SpPanel : FePanel
     {
-        public SpPanel(SpecialPar specialPar)
+        private SpecialPar sp;
+
+        public SpPanel(SpecialPar specialPar) : base(Resources.Tool_16)
         {
-            throw new NotImplementedException();
+            SetSp(specialPar);
         }
 
         public void SetSp(SpecialPar specialPar)
         {
-            throw new NotImplementedException();
+            sp = specialPar;
+        }
+
+        protected override string PanelName { get { return sp.sp.Texte; } }
+
+        protected override string ValueText
+        {
+            get
+            {
+                CloudSpecialParameterEnum choice = sp.spEnums.FirstOrDefault(e => e.Value == (int)sp.sp.Value);
+                return choice != null ? choice.Text : string.Format("{0:0.##}", sp.sp.Value);
+            }
         }
     }
 }

@@ -9,9 +9,18 @@ namespace EnergyControl.GuiComponents
 {
     public class StageComponentTreeNode : EcTreeNode
     {
+        private StageComponent sc;
+
         public void SetStageComponent(StageComponent stageComponent)
         {
-            throw new NotImplementedException();
+            sc = stageComponent;
+            device = stageComponent;
+        }
+
+        public override void Show(bool flash, bool firstRun)
+        {
+            base.Show(flash, firstRun);
+            SetChildText("STATE", sc.StateString, firstRun);
         }
     }
 }

@@ -7,11 +7,14 @@ using EnergyControl.Devices;
 
 namespace EnergyControl.GuiComponents
 {
+    /// <summary>
+    /// Has no child nodes; the base Show blinks the node while the device is in alarm.
+    /// </summary>
     public class WaterMeterTreeNode : EcTreeNode
     {
         public void SetWaterMeter(WaterMeter waterMeter)
         {
-            throw new NotImplementedException();
+            device = waterMeter;
         }
     }
 }

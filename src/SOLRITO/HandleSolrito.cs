@@ -206,6 +206,10 @@ namespace EnergyControl.SOLRITO
                         mv.value = dp.Value;
                         mv.available = dp.Quality;
                         mv.timeStamp = dp.TimeStamp;
+                        // Values that a device class made from its own data point get the point's
+                        // name and type, by which a data-point panel shows and opens them.
+                        mv.name = mv.name ?? dp.NamePlacement;
+                        mv.type = dp.DataPointType?.Id ?? mv.type;
                     }
                 }
             }
@@ -480,6 +484,12 @@ namespace EnergyControl.SOLRITO
 
         public void SendHeatPump(CloudHeatPump c) { Wait(() => PutAsync<CloudHeatPump>(c.Id, c)); }
 
+        public CloudventilationCtrl GetVentilationCtrl(int id) { return Wait(() => GetVentilationCtrlAsync(id)); }
+
+        public Task<CloudventilationCtrl> GetVentilationCtrlAsync(int id) { return GetByIdAsync<CloudventilationCtrl>(id); }
+
+        public void SendVentilationCtrl(CloudventilationCtrl c) { Wait(() => PutAsync<CloudventilationCtrl>(c.Id, c)); }
+
         public CloudSecurityAlarmCtrl GetSecurityAlarm(int id) { return Wait(() => GetSecurityAlarmAsync(id)); }
 
         public Task<CloudSecurityAlarmCtrl> GetSecurityAlarmAsync(int id) { return GetByIdAsync<CloudSecurityAlarmCtrl>(id); }
@@ -520,6 +530,10 @@ namespace EnergyControl.SOLRITO
 
         public Task SendEnOceanAsync(CloudEnOceanScc c) { return PutAsync<CloudEnOceanScc>(c.Id, c); }
 
+        public CloudKeyLockCtrl GetKeyLockCtrl(int id) { return Wait(() => GetKeyLockCtrlAsync(id)); }
+
+        public Task<CloudKeyLockCtrl> GetKeyLockCtrlAsync(int id) { return GetByIdAsync<CloudKeyLockCtrl>(id); }
+
         public void SendKeyLockCtrl(CloudKeyLockCtrl c) { Wait(() => PutAsync<CloudKeyLockCtrl>(c.Id, c)); }
 
         public void SendKeyLockCtrlCode(CloudKeyLockCodes c) { Wait(() => PostAsync(c)); }
@@ -527,6 +541,10 @@ namespace EnergyControl.SOLRITO
         public void UpdateKeyLockCtrlCode(CloudKeyLockCodes c) { Wait(() => PutAsync<CloudKeyLockCodes>(c.Id, c)); }
 
         public void DeleteKeyLockCtrlCode(int id) { Wait(() => DeleteAsync<CloudKeyLockCodes>(id)); }
+
+        public void SendAlarmLimit(CloudAlarmLimit c) { Wait(() => PutAsync<CloudAlarmLimit>(c.Id, c)); }
+
+        public bool SendWaterLeakage(CloudWaterLeakage c) { return Wait(() => PutAsync<CloudWaterLeakage>(c.Id, c)); }
 
         public void SendSpecialPar(SpecialPar p) { Wait(() => PutAsync<CloudSpecialParameter>(p.sp.Id, p.sp)); }
 

@@ -6,13 +6,28 @@ using System.Threading.Tasks;
 
 namespace EnergyControl.SOLRITO
 {
+    /// <summary>
+    /// Server tasks started by the device forms. While any of them runs, the forms show the main
+    /// form's progress bar.
+    /// </summary>
     public static class ProgressTaskHandler
     {
         public static List<Task> RunningTask = new List<Task>();
 
-        public static Task RunTasks()
+        /// <summary>
+        /// Awaits every task now in RunningTask and then removes the finished ones, also when one
+        /// of them failed. Tasks added meanwhile stay until they are finished.
+        /// </summary>
+        public static async Task RunTasks()
         {
-            throw new NotImplementedException();
+            try
+            {
+                await Task.WhenAll(RunningTask.ToList());
+            }
+            finally
+            {
+                RunningTask.RemoveAll(t => t.IsCompleted);
+            }
         }
     }
 }

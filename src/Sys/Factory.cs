@@ -120,8 +120,8 @@ namespace EnergyControl.Sys
             Global.solrito = solrito;
             Global.factory = this;
 
-            // The send thread starts before the lists are cleared and never ends; calling
-            // LoadDataAsync again starts one more sender on the same solrito queue.
+            // The send thread starts before the lists are cleared and ends once a reload has
+            // made another factory the current one, so one sender runs at a time.
             Thread sendToCloudThread = new Thread(SendChangesToCloud);
             sendToCloudThread.IsBackground = true;
             sendToCloudThread.SetApartmentState(ApartmentState.STA);
@@ -212,11 +212,13 @@ namespace EnergyControl.Sys
                 LoadIoModulesAsync()
             });
             // Security alarms and relays are loaded only after the SCC units were added to
-            // components in the batch above.
+            // components in the batch above; the water leakages before the TempSens5 sensors
+            // that link them.
             await Task.WhenAll(new List<Task>
             {
                 LoadSecurityAlarmsAsync(), // Needs SCC
-                LoadRelaysAsync() // Needs SCC
+                LoadRelaysAsync(), // Needs SCC
+                LoadWaterLeakageAsync() // Needed by TempSens5
              });
             // Sensors and triggers are fetched before the controllers that read them are built.
             ReloadSensors();
@@ -242,7 +244,6 @@ namespace EnergyControl.Sys
                 LoadStageComponentsAsync(),
                 LoadTempSens5Async(),
                 LoadVentilationCtrlAsync(),
-                LoadWaterLeakageAsync(), //OK
                 LoadWaterMetersAsync(), //OK
                 LoadWeatherStationAsync(),
                 LoadPowerNetworkAsync(),
@@ -446,9 +447,8 @@ namespace EnergyControl.Sys
 
             foreach (CloudTempSens5 cloudTempSens5 in cloudTempSens5s)
             {
-                // The water-leakage list is passed in as it stands when this runs, and
-                // LoadWaterLeakageAsync runs in the same batch, so it may still be empty or partly
-                // filled.
+                // The water-leakage list is complete here: LoadWaterLeakageAsync runs in the batch
+                // before this one.
                 TempSens5 tempSens = new TempSens5(cloudTempSens5,waterLeakages);
 
                 tempSens5.Add(tempSens);
@@ -1117,9 +1117,10 @@ namespace EnergyControl.Sys
             // keeps running.
             while (true)
             {
-                if(!Global.User.IsUserLoggedOn)
+                if(!Global.User.IsUserLoggedOn || Global.factory != this)
                 {
-                    // On logout the handle is replaced before the thread aborts itself, so any
+                    // On logout, or when a reload has made another factory the current one, the
+                    // handle is replaced before the thread aborts itself, so any
                     // later use of this factory's solrito gets a fresh HandleSolrito.
                     solrito = new HandleSolrito();   // get a new HandleSolrito
                     solritoThread.Abort();      // close down the thread
@@ -1235,7 +1236,7 @@ namespace EnergyControl.Sys
         /// </summary>
         public void SendChangesToCloud()
         {
-            while (true)
+            while (Global.factory == this)
             {
                 // Peek leaves the entry queued; it is removed only after the PUT succeeds, so a
                 // failed send is retried on the next pass with the same entry at the head.
@@ -1422,6 +1423,10 @@ namespace EnergyControl.Sys
             foreach (StageComponent c in stageComponents)
             {
                 c.Update();
+            }
+            foreach (keyLockCtrl keyLock in keyLockCtrls)
+            {
+                keyLock.Update();
             }
             if (weatherStation != null)
             {

@@ -24,9 +24,20 @@ namespace EnergyControl.Util
 
         public List<TempSensNode> Child = new List<TempSensNode>();
 
+        /// <summary>
+        /// Adds a selectable sensor leaf under this node. The handlers build the module and port
+        /// levels themselves (e.g. SC.IM.04 module -> "Channel n" -> T1..T20), so port and module
+        /// only repeat where the leaf sits in that tree; the leaf keeps name, long name, index and
+        /// component.
+        /// </summary>
         public void AddTempSensNode(string name, string nameLong, int idx, int port, string module = "", Component item = null)
         {
-            throw new NotImplementedException();
+            Child.Add(new TempSensNode(name)
+            {
+                NameLong = nameLong,
+                Idx = idx,
+                Item = item
+            });
         }
     }
 }

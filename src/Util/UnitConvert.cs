@@ -6,16 +6,20 @@ using System.Threading.Tasks;
 
 namespace EnergyControl.Util
 {
+    /// <summary>
+    /// Conversions between the SI units the cloud stores (kelvin, watt-seconds, m³/s) and the
+    /// units the program shows.
+    /// </summary>
     public static class UnitConvert
     {
         public static double Temp_1K_To_C(double kelvin)
         {
-            throw new NotImplementedException();
+            return kelvin - 273.15;
         }
 
         public static double Temp_1C_To_K(double celsius)
         {
-            throw new NotImplementedException();
+            return celsius + 273.15;
         }
 
         public static double Temp_001K_To_C(double centiKelvin)
@@ -30,17 +34,20 @@ namespace EnergyControl.Util
 
         public static double Energy_Ws_To_kWh(double ws)
         {
-            throw new NotImplementedException();
+            return ws / 3600000.0;
         }
 
         public static double Energy_kWh_To_Ws(double kWh)
         {
-            throw new NotImplementedException();
+            return kWh * 3600000.0;
         }
 
+        /// <summary>
+        /// A flow in m³/s as m³/h.
+        /// </summary>
         public static double Flow_M3_H(double flow)
         {
-            throw new NotImplementedException();
+            return flow * 3600.0;
         }
     }
 }

@@ -6,6 +6,11 @@ using System.Threading.Tasks;
 
 namespace EnergyControl.Util
 {
+    /// <summary>
+    /// Packs a heat pump mode and a temperature into the single float value of a programme event.
+    /// The mode takes the thousands and the temperature in kelvin (always below 1000) the rest, so
+    /// mode 3 with 294.15 K is stored as 3294.15.
+    /// </summary>
     public static class ValueConvert
     {
         public struct ValuePair
@@ -14,14 +19,17 @@ namespace EnergyControl.Util
             public float temperature;
         }
 
+        private const float ModeFactor = 1000f;
+
         public static ValuePair CalcValuePair(float combinedValue)
         {
-            throw new NotImplementedException();
+            byte mode = (byte)(combinedValue / ModeFactor);
+            return new ValuePair { mode = mode, temperature = combinedValue - mode * ModeFactor };
         }
 
         public static float CalcCombinedValue(ValuePair pair)
         {
-            throw new NotImplementedException();
+            return pair.mode * ModeFactor + pair.temperature;
         }
     }
 }
