@@ -664,7 +664,17 @@ namespace EnergyControl.SOLRITO
 
         public Task<ApiResult<List<CloudFeSpGUI>>> GetFESpGuiLocationsAsync(int instId) { return GetResultAsync<CloudFeSpGUI>(instId); }
 
-        public Task<bool> SendNewGUICoordsAsync(CloudFEGUI g) { return PutAsync<CloudFEGUI>(g.Id, g); }
+        /// <summary>
+        /// A panel that had no stored position (Id 0) gets a new record, whose Id it keeps.
+        /// </summary>
+        public async Task<bool> SendNewGUICoordsAsync(CloudFEGUI g)
+        {
+            if (g.Id != 0)
+                return await PutAsync<CloudFEGUI>(g.Id, g);
+            CloudFEGUI created = await PostAsync(g);
+            g.Id = created?.Id ?? 0;
+            return created != null;
+        }
 
         public Task<bool> SendNewGuiDpCoordsAsync(CloudFeDpGUI g) { return PutAsync<CloudFeDpGUI>(g.Id, g); }
 

@@ -17,7 +17,7 @@ namespace EnergyControl.Tests
     /// The main window against the stand-in server: started, logged in and out through its own
     /// controls and dialogs as a user does it.
     /// </summary>
-    public sealed class FormMainTests : IClassFixture<EcapiFixture>, IDisposable
+    public sealed partial class FormMainTests : IClassFixture<EcapiFixture>, IDisposable
     {
         private readonly EcapiFixture ecapi;
         private readonly FormMain form;

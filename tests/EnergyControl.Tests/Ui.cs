@@ -20,6 +20,11 @@ namespace EnergyControl.Tests
             return (T)owner.GetType().GetField(field, Private).GetValue(owner);
         }
 
+        public static void Set(object owner, string field, object value)
+        {
+            owner.GetType().GetField(field, Private).SetValue(owner, value);
+        }
+
         public static object Call(object owner, string method, params object[] args)
         {
             return owner.GetType().GetMethod(method, Private).Invoke(owner, args);
