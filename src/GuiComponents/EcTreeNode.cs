@@ -75,13 +75,5 @@ namespace EnergyControl.GuiComponents
         {
             return mv != null ? FePanel.TemperatureText(mv) : "--";
         }
-
-        /// <summary>
-        /// A reading in Ws as kWh with one decimal, or "--" when it is not available.
-        /// </summary>
-        protected static string EnergyText(MeasuredValue mv)
-        {
-            return mv.available ? string.Format("{0:N1} kWh", UnitConvert.Energy_Ws_To_kWh(mv.value)) : "--";
-        }
     }
 }

@@ -143,6 +143,13 @@ namespace EnergyControl.GuiComponents
         }
 
         /// <summary>
+        /// A reading in Ws as kWh with one decimal, or "--" when it is not available.
+        /// </summary>
+        internal static string EnergyText(MeasuredValue mv)
+        {
+            return mv.available ? string.Format("{0:N1} kWh", UnitConvert.Energy_Ws_To_kWh(mv.value)) : "--";
+        }
+        /// <summary>
         /// Puts a 24 pixel icon and an autosized label on a lime, single-bordered panel sized to
         /// them. Mouse events on the two are passed to the given panel methods, with the position
         /// in the panel's coordinates, so clicking or dragging them acts on the panel.

@@ -41,8 +41,8 @@ namespace EnergyControl.GuiComponents
             SetChildText("POWER_IN", house.powerIn ? "Tændt" : "Slukket", firstRun);
             SetChildText("POWER_OUT", house.powerOut ? "Tændt" : "Slukket", firstRun);
             SetChildText("HEAT", house.heat ? "Tændt" : "Slukket", firstRun);
-            SetChildText("POWER_METER_PRI", EnergyText(house.powerMeterPri.value), firstRun);
-            SetChildText("POWER_METER_SEC", EnergyText(house.powerMeterSec.value), firstRun);
+            SetChildText("POWER_METER_PRI", FePanel.EnergyText(house.powerMeterPri.value), firstRun);
+            SetChildText("POWER_METER_SEC", FePanel.EnergyText(house.powerMeterSec.value), firstRun);
             SetChildText("HEAT_PUMP", house.heatPump.running ? "Kører" : "Stoppet", firstRun);
         }
     }

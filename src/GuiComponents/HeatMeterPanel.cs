@@ -5,7 +5,6 @@ using System.Text;
 using System.Threading.Tasks;
 using EnergyControl.Devices;
 using EnergyControl.Properties;
-using EnergyControl.Util;
 
 namespace EnergyControl.GuiComponents
 {
@@ -26,7 +25,6 @@ namespace EnergyControl.GuiComponents
             device = heatMeter;
         }
 
-        // The energy is kept in watt-seconds.
-        protected override string ValueText { get { return hm.energy.available ? string.Format("{0:N1} kWh", UnitConvert.Energy_Ws_To_kWh(hm.energy.value)) : "--"; } }
+        protected override string ValueText { get { return EnergyText(hm.energy); } }
     }
 }
