@@ -1,17 +1,15 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Text;
-using System.Threading.Tasks;
-using System.Windows.Forms;
+using EnergyControl.Util;
 
 namespace EnergyControl.Charts
 {
-    public class FormChartTemperatureDp : Form
+    /// <summary>
+    /// Chart of a logged temperature data point; the log holds kelvin, shown as °C.
+    /// </summary>
+    public class FormChartTemperatureDp : FormChartDp
     {
         public FormChartTemperatureDp(int dataPointId, string caption)
+            : base(dataPointId, caption, "°C", UnitConvert.Temp_1K_To_C)
         {
-            throw new NotImplementedException();
         }
     }
 }

@@ -702,7 +702,7 @@ namespace EnergyControl.DeviceForms
                     }
 
                     // Vis samles som multi valgmuligheder
-                    FormMultiDeviceSelect form = new FormMultiDeviceSelect(ref SelectList, "Vælg klokker", DeviceType.HeatCtrl1, false);
+                    FormMultiDeviceSelect form = new FormMultiDeviceSelect(ref SelectList, "Vælg klokker", DeviceType.BellCtrl, false);
                     if (form.ShowDialog() == DialogResult.OK)
                     {
                         // Opsamler valgte muligheder

@@ -963,7 +963,7 @@ namespace EnergyControl.DeviceForms
                         }
                     }
 
-                    FormMultiDeviceSelect dsel = new FormMultiDeviceSelect(ref items, "Vælg varmepumper", DeviceType.HeatCtrl1, false);
+                    FormMultiDeviceSelect dsel = new FormMultiDeviceSelect(ref items, "Vælg varmepumper", DeviceType.HeatPump, false);
                     if (dsel.ShowDialog() == DialogResult.OK)
                     {
                         List<int> deviceIds = new List<int>();
@@ -1100,7 +1100,7 @@ namespace EnergyControl.DeviceForms
                         }
                     }
 
-                    FormMultiDeviceSelect dsel = new FormMultiDeviceSelect(ref items, "Vælg varmepumpe", DeviceType.HeatCtrl1, false);
+                    FormMultiDeviceSelect dsel = new FormMultiDeviceSelect(ref items, "Vælg varmepumpe", DeviceType.HeatPump, false);
                     if (dsel.ShowDialog() == DialogResult.OK)
                     {
                         List<int> deviceIds = new List<int>();
@@ -1153,7 +1153,7 @@ namespace EnergyControl.DeviceForms
                 }
             }
 
-            FormMultiDeviceSelect dsel = new FormMultiDeviceSelect(ref items, "Vælg varmepumpe", DeviceType.HeatCtrl1, false);
+            FormMultiDeviceSelect dsel = new FormMultiDeviceSelect(ref items, "Vælg varmepumpe", DeviceType.HeatPump, false);
             if (dsel.ShowDialog() == DialogResult.OK)
             {
                 List<int> deviceIds = new List<int>();

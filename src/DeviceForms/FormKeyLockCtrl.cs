@@ -288,7 +288,7 @@ namespace EnergyControl.DeviceForms
         private void WeekPrgPanelMouseDBL_DoubleClick(object sender, EventArgs e)
         {
             WeekPrgPanel wpp = sender as WeekPrgPanel;
-            FormDiv.FormWeekPrgEventEdit fwpee = new FormWeekPrgEventEdit(wpp.wpe,(int)DeviceType.KeyLockCtrl, 0, 0f, 100f);
+            FormDiv.FormWeekPrgEventEdit fwpee = new FormWeekPrgEventEdit(wpp.wpe,6, 0, 0f, 100f);
             if (fwpee.ShowDialog() == DialogResult.OK)
             {
                 CloudWeekProgrammeEvent2 wpe = fwpee.GetEvent();
@@ -353,7 +353,7 @@ namespace EnergyControl.DeviceForms
         {
             CloudOneTimeEvent1 ote = (sender as OneTimeEventPanel).ote;
 
-            FormDiv.FormOnetimeEventEdit foteef = new FormOnetimeEventEdit(ote,(int)DeviceType.KeyLockCtrl, 0, 0f, 100f);
+            FormDiv.FormOnetimeEventEdit foteef = new FormOnetimeEventEdit(ote,6, 0, 0f, 100f);
             if (foteef.ShowDialog() == DialogResult.OK)
             {
                 CloudOneTimeEvent1 ote2 = foteef.GetEvent();
@@ -648,7 +648,7 @@ namespace EnergyControl.DeviceForms
                 time = new DateTime(2000,1,1,12,0,0),
                 Value = 1
             };
-            FormDiv.FormWeekPrgEventEdit fwpee = new FormWeekPrgEventEdit(wpeInit,(int)DeviceType.KeyLockCtrl, 0, 0f, 100f);
+            FormDiv.FormWeekPrgEventEdit fwpee = new FormWeekPrgEventEdit(wpeInit,6, 0, 0f, 100f);
 
             if (fwpee.ShowDialog() == DialogResult.OK)
             {
@@ -815,7 +815,7 @@ namespace EnergyControl.DeviceForms
                 value = (float)UnitConvert.Temp_1C_To_K(20)
             };
 
-            FormDiv.FormOnetimeEventEdit foteef = new FormOnetimeEventEdit(oteInit,(int)DeviceType.KeyLockCtrl, 0, 0f, 100f);
+            FormDiv.FormOnetimeEventEdit foteef = new FormOnetimeEventEdit(oteInit,6, 0, 0f, 100f);
 
             if (foteef.ShowDialog() == DialogResult.OK)
             {
@@ -1037,6 +1037,7 @@ namespace EnergyControl.DeviceForms
                 newCloudKeycode.KeyLockCtrl = this.keyLockCtrlObj.cloudKeyLockCtrlObj;
                 Sys.Global.solrito.SendKeyLockCtrlCode(newCloudKeycode);
                 this.keyLockCtrlObj.ReloadCloudCnf();
+                this.ShowKeys();
             }
         }
 

@@ -23,14 +23,14 @@ namespace EnergyControl.FormDiv
         int minRefValue;
 
         private IContainer components;
-        private DateTimePicker dateTimePickerTime;
+        protected DateTimePicker dateTimePickerTime;
         private NumericUpDown numericUpDownReference;
-        private Button buttonCancel;
-        private Button buttonApply;
-        private Panel panel1;
+        protected Button buttonCancel;
+        protected Button buttonApply;
+        protected Panel panel1;
         private Label labelReference;
         private Label label1;
-        private DateTimePicker dateTimePickerDate;
+        protected DateTimePicker dateTimePickerDate;
         private ComboBox comboBoxRef;
         private Label labelMode;
         private ComboBox comboBoxMode;
@@ -236,7 +236,7 @@ namespace EnergyControl.FormDiv
                     }
                 }
             }
-            else if (type == 7 || type == 9)
+            else if (type == 6 || type == 7 || type == 9)
             {
                 // Any non-zero stored value shows as the second item.
                 comboBoxRef.SelectedIndex = ote.value == 0? 0 : 1;
@@ -495,8 +495,7 @@ namespace EnergyControl.FormDiv
             comboBoxRef.Items.Clear();
             comboBoxRef.Items.Add("Lås");
             comboBoxRef.Items.Add("Lås op");
-            // Lock is preselected. ShowEventData has no type 6 branch, so this selection is what
-            // the dialog opens with.
+            // Lock is preselected; ShowEventData then selects the event's own value.
             comboBoxRef.SelectedIndex = 0;
         }
 

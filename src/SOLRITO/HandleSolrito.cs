@@ -580,8 +580,9 @@ namespace EnergyControl.SOLRITO
         public Task DeleteWeekPrgEvent2Async(int id) { return DeleteAsync<CloudWeekProgrammeEvent2>(id); }
 
         /// <summary>
-        /// Copies the events EventIds into each programme of EventListIds. CopyProgram replaces
-        /// the programme's events with the copies, CopyEvents adds them.
+        /// Copies the events EventIds into each programme of EventListIds. The forms send
+        /// CopyEvents with all events of a programme ("copy programme"), which replaces the
+        /// target's events, and CopyProgram with the marked events, which are added.
         /// </summary>
         public async Task ModifyWeekPrgEvent2Async(CloudEventUpdate u)
         {
@@ -590,7 +591,7 @@ namespace EnergyControl.SOLRITO
                 events.Add(await GetByIdAsync<CloudWeekProgrammeEvent2>(id).ConfigureAwait(false));
             foreach (int listId in u.EventListIds)
             {
-                if (u.State == ProgrammeUpdateState.CopyProgram)
+                if (u.State == ProgrammeUpdateState.CopyEvents)
                 {
                     CloudWeekProgramme2 wp = await GetByIdAsync<CloudWeekProgramme2>(listId).ConfigureAwait(false);
                     foreach (CloudWeekProgrammeEvent2 old in wp?.WeekProgrammeEvents ?? new List<CloudWeekProgrammeEvent2>())
@@ -623,7 +624,7 @@ namespace EnergyControl.SOLRITO
                 events.Add(await GetByIdAsync<CloudOneTimeEvent1>(id).ConfigureAwait(false));
             foreach (int listId in u.EventListIds)
             {
-                if (u.State == ProgrammeUpdateState.CopyProgram)
+                if (u.State == ProgrammeUpdateState.CopyEvents)
                 {
                     CloudOneTimeEventList list = await GetByIdAsync<CloudOneTimeEventList>(listId).ConfigureAwait(false);
                     foreach (CloudOneTimeEvent1 old in list?.Events ?? new List<CloudOneTimeEvent1>())

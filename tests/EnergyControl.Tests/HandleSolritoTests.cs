@@ -110,7 +110,7 @@ namespace EnergyControl.Tests
             {
                 EventIds = source.WeekProgramme.WeekProgrammeEvents.Select(e => e.Id).ToList(),
                 EventListIds = new List<int> { target.WeekProgramme.Id },
-                State = ProgrammeUpdateState.CopyProgram
+                State = ProgrammeUpdateState.CopyEvents
             };
 
             solrito.ModifyWeekPrgEvent2Async(update).Wait();
