@@ -1,9 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.Linq;
-using System.Text;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using EnergyControl.SOLRITO;
 using EnergyControl.Util;
@@ -19,7 +15,7 @@ namespace EnergyControl.GuiComponents
     public class OneTimeEventPanelRelay : OneTimeEventPanel
     {
         private int type;
-        private Label labelMode = new Label();
+        private Label labelMode;
         private Panel panelColor = new Panel();
 
         public OneTimeEventPanelRelay(int type)
@@ -30,12 +26,7 @@ namespace EnergyControl.GuiComponents
             {
                 labelValue.Location = new Point(115, 3);
 
-                labelMode.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-                labelMode.AutoSize = true;
-                labelMode.Location = new Point(115, 17);
-                labelMode.Name = "labelMode";
-                labelMode.TabIndex = 4;
-                Controls.Add(labelMode);
+                labelMode = AddLabel(115, 17, FontStyle.Regular, 7F);
             }
             if (type == 4)
             {
