@@ -8,6 +8,8 @@ namespace EnergyControl
 {
     public class CloudCustomerType
     {
+        public int Id { get; set; }
 
+        public string Name { get; set; }
     }
 }

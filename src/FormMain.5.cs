@@ -894,7 +894,9 @@ namespace EnergyControl
             }
             if (childForm != null)
             {
-                childForm.MdiParent = this;
+                // A form with an MDI parent cannot be added to a panel: it is docked in the panel
+                // as a child control instead.
+                childForm.TopLevel = false;
                 childForm.Location = new Point(0, 0);
                 childForm.FormBorderStyle = FormBorderStyle.None;
                 childForm.Dock = DockStyle.Fill;

@@ -1,17 +1,13 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Text;
-using System.Threading.Tasks;
-using System.Windows.Forms;
-
 namespace EnergyControl.Charts
 {
-    public class FormChartDimlessDp : Form
+    /// <summary>
+    /// Chart of a logged data point shown as the plain number it is logged as.
+    /// </summary>
+    public class FormChartDimlessDp : FormChartDp
     {
         public FormChartDimlessDp(int dataPointId, string caption)
+            : base(dataPointId, caption, "", v => v)
         {
-            throw new NotImplementedException();
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using EnergyControl.Sys;
@@ -10,15 +11,16 @@ using EnergyControl.Util;
 namespace EnergyControl.Charts
 {
     /// <summary>
-    /// Chart of the logged values of one data point as a line over a time window of 8 hours,
-    /// 24 hours, a week or a month, which can be stepped back and forth or started at a chosen
-    /// date. The log is loaded two months at a time around the window and reloaded when the
-    /// window nears the edge of what is loaded. The subclasses give the unit shown on the Y axis
-    /// and the conversion of the logged value into that unit.
+    /// Chart of the logged values of one or more data points, one line each, over a time window
+    /// of 8 hours, 24 hours, a week or a month, which can be stepped back and forth or started at
+    /// a chosen date. The week shows hourly means and the month daily means. The log is loaded
+    /// two months at a time around the window and reloaded when the window nears the edge of
+    /// what is loaded. The subclasses give the data points, the unit shown on the Y axis and the
+    /// conversion of the logged values into that unit.
     /// </summary>
     public class FormChartDp : Form
     {
-        private readonly int dpId;
+        private readonly int[] dpIds;
 
         private readonly string caption;
 
@@ -26,7 +28,11 @@ namespace EnergyControl.Charts
 
         private readonly Func<double, double> convert;
 
-        private List<MeasuredValue> data = new List<MeasuredValue>();
+        // The loaded log of each data point.
+        private List<MeasuredValue>[] data;
+
+        // Length in minutes of the periods whose means are shown; 0 shows every value.
+        private int meanMinutes;
 
         private DateTime chartStart;
 
@@ -72,12 +78,42 @@ namespace EnergyControl.Charts
         private BackgroundWorker backgroundWorkerGetData;
 
         protected FormChartDp(int dataPointId, string caption, string unit, Func<double, double> convert)
+            : this(caption, unit, convert, new[] { dataPointId }, new[] { caption })
         {
-            dpId = dataPointId;
+        }
+
+        /// <summary>
+        /// One line per data point, named in the legend by the name at the same index.
+        /// </summary>
+        protected FormChartDp(string caption, string unit, Func<double, double> convert, int[] dataPointIds, string[] names)
+        {
+            dpIds = dataPointIds;
             this.caption = caption;
             this.unit = unit;
             this.convert = convert;
+            data = NoData();
             InitializeComponent();
+            for (int i = 0; i < dpIds.Length; i++)
+            {
+                chart1.Series.Add(new Series
+                {
+                    Name = "Series" + (i + 1),
+                    LegendText = names[i],
+                    BorderWidth = 2,
+                    ChartArea = "ChartArea1",
+                    ChartType = SeriesChartType.Line,
+                    XValueType = ChartValueType.DateTime
+                });
+            }
+            if (dpIds.Length > 1)
+            {
+                chart1.Legends.Add(new Legend { Name = "Legend1" });
+            }
+        }
+
+        private List<MeasuredValue>[] NoData()
+        {
+            return Array.ConvertAll(dpIds, id => new List<MeasuredValue>());
         }
 
         private void FormChartDp_Load(object sender, EventArgs e)
@@ -105,25 +141,50 @@ namespace EnergyControl.Charts
         }
 
         /// <summary>
-        /// Shows the available values within the window, together with the last one before it
-        /// and the first one after it, so the line runs on to both edges.
+        /// Shows for each data point the available values (or their means) within the window,
+        /// together with the last one before it and the first one after it, so the line runs on
+        /// to both edges.
         /// </summary>
         private void CopyDataToChartPoints()
         {
             DateTime chartEnd = chartStart.AddMinutes(stepLarge);
-            List<MeasuredValue> values = data.FindAll(mv => mv.available);
-            int first = Math.Max(0, values.FindLastIndex(mv => mv.timeStamp.ToLocalTime() < chartStart));
-            int last = values.FindIndex(mv => mv.timeStamp.ToLocalTime() > chartEnd);
-            if (last < 0)
+            for (int s = 0; s < dpIds.Length; s++)
             {
-                last = values.Count - 1;
+                List<MeasuredValue> values = meanMinutes > 0 ? Means(data[s], meanMinutes) : data[s].FindAll(mv => mv.available);
+                int first = Math.Max(0, values.FindLastIndex(mv => mv.timeStamp.ToLocalTime() < chartStart));
+                int last = values.FindIndex(mv => mv.timeStamp.ToLocalTime() > chartEnd);
+                if (last < 0)
+                {
+                    last = values.Count - 1;
+                }
+                DataPointCollection points = chart1.Series[s].Points;
+                points.Clear();
+                for (int i = first; i <= last; i++)
+                {
+                    points.AddXY(values[i].timeStamp.ToLocalTime(), convert(values[i].value));
+                }
             }
-            DataPointCollection points = chart1.Series["Series1"].Points;
-            points.Clear();
-            for (int i = first; i <= last; i++)
-            {
-                points.AddXY(values[i].timeStamp.ToLocalTime(), convert(values[i].value));
-            }
+        }
+
+        /// <summary>
+        /// The mean of the available values in each period of the given minutes (an hour or a
+        /// day of local time), placed at the middle of the period.
+        /// </summary>
+        private static List<MeasuredValue> Means(List<MeasuredValue> values, int minutes)
+        {
+            return values.Where(mv => mv.available)
+                .GroupBy(mv =>
+                {
+                    DateTime t = mv.timeStamp.ToLocalTime();
+                    return t.Date.AddMinutes((int)t.TimeOfDay.TotalMinutes / minutes * minutes);
+                })
+                .Select(g => new MeasuredValue
+                {
+                    available = true,
+                    timeStamp = g.Key.AddMinutes(minutes / 2.0),
+                    value = g.Average(mv => mv.value)
+                })
+                .ToList();
         }
 
         /// <summary>
@@ -153,18 +214,19 @@ namespace EnergyControl.Charts
         private void backgroundWorkerGetData_DoWork(object sender, DoWorkEventArgs e)
         {
             DateTime from = (DateTime)e.Argument;
-            e.Result = Global.solrito.GetLogDataPointsFromAzure(new LogDataPointFilter
+            // One log request per data point.
+            e.Result = Array.ConvertAll(dpIds, id => Global.solrito.GetLogDataPointsFromAzure(new LogDataPointFilter
             {
                 From = from,
                 To = from.AddMonths(2),
-                DataPointId = dpId
-            });
+                DataPointId = id
+            }));
         }
 
         private void backgroundWorkerGetData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             UseWaitCursor = false;
-            data = (e.Error == null ? e.Result as List<MeasuredValue> : null) ?? new List<MeasuredValue>();
+            data = e.Error == null ? (List<MeasuredValue>[])e.Result : NoData();
             DrawChart();
             if (loadedStart != dataStart)
             {
@@ -184,18 +246,21 @@ namespace EnergyControl.Charts
             {
                 stepLarge = 480;
                 stepSmall = 60;
+                meanMinutes = 0;
                 axisX.LabelStyle.Format = "HH:mm";
             }
             else if (radioButton == radioButtonHour24)
             {
                 stepLarge = 1440;
                 stepSmall = 60;
+                meanMinutes = 0;
                 axisX.LabelStyle.Format = "HH:mm\nddd";
             }
             else if (radioButton == radioButtonWeek1)
             {
                 stepLarge = 10080;
                 stepSmall = 1440;
+                meanMinutes = 60;
                 axisX.LabelStyle.Format = "ddd\nd. MMM";
             }
             else
@@ -203,6 +268,7 @@ namespace EnergyControl.Charts
                 // A month is shown as 30 days.
                 stepLarge = 43200;
                 stepSmall = 1440;
+                meanMinutes = 1440;
                 axisX.LabelStyle.Format = "ddd\nd. MMM";
             }
             DrawChart();
@@ -243,7 +309,6 @@ namespace EnergyControl.Charts
         private void InitializeComponent()
         {
             ChartArea chartArea1 = new ChartArea();
-            Series series1 = new Series();
             Title title1 = new Title();
             chart1 = new Chart();
             groupBox1 = new GroupBox();
@@ -281,12 +346,6 @@ namespace EnergyControl.Charts
             chart1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             chart1.Location = new Point(12, 12);
             chart1.Name = "chart1";
-            series1.BorderWidth = 2;
-            series1.ChartArea = "ChartArea1";
-            series1.ChartType = SeriesChartType.Line;
-            series1.Name = "Series1";
-            series1.XValueType = ChartValueType.DateTime;
-            chart1.Series.Add(series1);
             chart1.Size = new Size(800, 470);
             chart1.TabIndex = 0;
             title1.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold);

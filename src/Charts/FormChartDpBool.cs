@@ -108,6 +108,10 @@ namespace EnergyControl.Charts
 		{
 			ca = chart1.ChartAreas[0];
 			ca.AxisY.TextOrientation = TextOrientation.Horizontal;
+			// The states 0 and 1 and the "--" above them get one label each (chart1_Customize).
+			ca.AxisY.Minimum = 0;
+			ca.AxisY.Maximum = 2;
+			ca.AxisY.Interval = 1;
 			// Removes the points that InitializeComponent adds to Series1.
 			chart1.Series["Series1"].Points.Clear();
 			data[0] = new List<MeasuredValue>();
@@ -317,8 +321,7 @@ namespace EnergyControl.Charts
 				// the left edge. Last() throws when there is none, and the empty catch then just
 				// leaves out this leading point.
 				MeasuredValue measuredValue = measuredValues.Where((MeasuredValue mv) => mv.available && mv.timeStamp.ToLocalTime() < chartStart).Last();
-				string yValue = GetYValue(measuredValue.value);
-				chart1.Series["Series1"].Points.AddXY(measuredValue.timeStamp.ToLocalTime(), yValue);
+				chart1.Series["Series1"].Points.AddXY(measuredValue.timeStamp.ToLocalTime(), measuredValue.value);
 			}
 			catch
 			{
@@ -327,8 +330,7 @@ namespace EnergyControl.Charts
 			{
 				if (item.available && item.timeStamp.ToLocalTime() > chartStart && item.timeStamp.ToLocalTime() < chartStart.AddMinutes(stepLarge))
 				{
-					string yValue2 = GetYValue(item.value);
-					chart1.Series["Series1"].Points.AddXY(item.timeStamp.ToLocalTime(), yValue2);
+					chart1.Series["Series1"].Points.AddXY(item.timeStamp.ToLocalTime(), item.value);
 				}
 			}
 			try
@@ -337,64 +339,18 @@ namespace EnergyControl.Charts
 				// the right edge. First() throws when there is none, and the point is then left
 				// out.
 				MeasuredValue measuredValue2 = measuredValues.Where((MeasuredValue mv) => mv.available && mv.timeStamp.ToLocalTime() > chartStart.AddMinutes(stepLarge)).First();
-				string yValue3 = GetYValue(measuredValue2.value);
-				chart1.Series["Series1"].Points.AddXY(measuredValue2.timeStamp.ToLocalTime(), yValue3);
+				chart1.Series["Series1"].Points.AddXY(measuredValue2.timeStamp.ToLocalTime(), measuredValue2.value);
 			}
 			catch
 			{
 			}
 		}
 
-		private string GetYValue(double xValue)
-		{
-			// For types 0 to 2 only 0 and 1 have a label, and every other value shows "--". Any
-			// other type shows the number itself.
-			string result = "--";
-			if (dpType == 0)
-			{
-				if (xValue == 0.0)
-				{
-					result = "Lukket";
-				}
-				else if (xValue == 1.0)
-				{
-					result = "Åben";
-				}
-			}
-			else if (dpType == 1)
-			{
-				if (xValue == 0.0)
-				{
-					result = "Varmegenvinding";
-				}
-				else if (xValue == 1.0)
-				{
-					result = "Normal";
-				}
-			}
-			else if (dpType == 2)
-			{
-				if (xValue == 0.0)
-				{
-					result = "Stoppet";
-				}
-				else if (xValue == 1.0)
-				{
-					result = "Kører";
-				}
-			}
-			else
-			{
-				result = xValue.ToString();
-			}
-			return result;
-		}
-
 		/// <summary>
 		/// Groups available values into one-hour buckets. The first bucket starts at the first
 		/// element's time stamp. Each finished bucket is stored as its mean at bucket start + 30
 		/// min. With 10:05=1, 10:40=0, 11:20=1, the 11:20 value closes a bucket stored as
-		/// 10:35=0.5. A mean that is neither 0 nor 1 shows as "--" in GetYValue.
+		/// 10:35=0.5, drawn between the two states.
 		/// </summary>
 		private void DownSample()
 		{
@@ -452,8 +408,8 @@ namespace EnergyControl.Charts
 		}
 
 		/// <summary>
-		/// Renames the first three Y-axis custom labels in collection order with the same state
-		/// texts as GetYValue. Any further labels keep their text.
+		/// Renames the first three Y-axis custom labels in collection order with the state texts
+		/// of the type (0 and 1 named, 2 "--"). Any further labels keep their text.
 		/// </summary>
 		private void chart1_Customize(object sender, EventArgs e)
 		{

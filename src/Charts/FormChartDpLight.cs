@@ -1,17 +1,13 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Text;
-using System.Threading.Tasks;
-using System.Windows.Forms;
-
 namespace EnergyControl.Charts
 {
-    public class FormChartDpLight : Form
+    /// <summary>
+    /// Chart of a logged light data point in lux.
+    /// </summary>
+    public class FormChartDpLight : FormChartDp
     {
         public FormChartDpLight(int dataPointId, string caption)
+            : base(dataPointId, caption, "lux", v => v)
         {
-            throw new NotImplementedException();
         }
     }
 }

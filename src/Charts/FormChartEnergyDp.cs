@@ -1,17 +1,15 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Text;
-using System.Threading.Tasks;
-using System.Windows.Forms;
+using EnergyControl.Util;
 
 namespace EnergyControl.Charts
 {
-    public class FormChartEnergyDp : Form
+    /// <summary>
+    /// Chart of a logged energy data point; the log holds Ws, shown as kWh.
+    /// </summary>
+    public class FormChartEnergyDp : FormChartDp
     {
         public FormChartEnergyDp(int dataPointId, string caption)
+            : base(dataPointId, caption, "kWh", UnitConvert.Energy_Ws_To_kWh)
         {
-            throw new NotImplementedException();
         }
     }
 }

@@ -1,17 +1,17 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Text;
-using System.Threading.Tasks;
-using System.Windows.Forms;
+using EnergyControl.Util;
 
 namespace EnergyControl.Charts
 {
-    public class FormChartHeatCtrl : Form
+    /// <summary>
+    /// Chart of a heat control's logged temperature and its reference, both kelvin shown as °C.
+    /// </summary>
+    public class FormChartHeatCtrl : FormChartDp
     {
         public FormChartHeatCtrl(string caption, int temperatureDataPointId, int referenceDataPointId)
+            : base(caption, "°C", UnitConvert.Temp_1K_To_C,
+                new[] { temperatureDataPointId, referenceDataPointId },
+                new[] { "Temperatur", "Reference" })
         {
-            throw new NotImplementedException();
         }
     }
 }

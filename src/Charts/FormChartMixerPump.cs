@@ -1,18 +1,19 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Text;
-using System.Threading.Tasks;
-using System.Windows.Forms;
 using EnergyControl.Devices;
+using EnergyControl.Util;
 
 namespace EnergyControl.Charts
 {
-    public class FormChartMixerPump : Form
+    /// <summary>
+    /// Chart of a mixer pump's logged forward, return and reference temperatures (kelvin shown
+    /// as °C).
+    /// </summary>
+    public class FormChartMixerPump : FormChartDp
     {
         public FormChartMixerPump(MixerPump mixerPump)
+            : base(mixerPump.name, "°C", UnitConvert.Temp_1K_To_C,
+                new[] { mixerPump.tempFor.DataPointId, mixerPump.tempRev.DataPointId, mixerPump.tempRef.DataPointId },
+                new[] { "Fremløb", "Returløb", "Reference" })
         {
-            throw new NotImplementedException();
         }
     }
 }

@@ -1,17 +1,13 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Text;
-using System.Threading.Tasks;
-using System.Windows.Forms;
-
 namespace EnergyControl.Charts
 {
-    public class FormChartPowerDp : Form
+    /// <summary>
+    /// Chart of a logged power data point in W.
+    /// </summary>
+    public class FormChartPowerDp : FormChartDp
     {
         public FormChartPowerDp(int dataPointId, string caption)
+            : base(dataPointId, caption, "W", v => v)
         {
-            throw new NotImplementedException();
         }
     }
 }

@@ -1553,10 +1553,10 @@ namespace EnergyControl.DeviceForms
         private void labelHeaterPump_DoubleClick(object sender, EventArgs e)
         {
             // Type 8 hides this label, so the double-click does nothing for it. Type 5 charts
-            // HeaterSetpoint as an on/off series.
+            // HeaterState, which the label shows, as an on/off series.
             if (vent.cv.Type == 5)
             {
-                FormChartDpBool formChart = new FormChartDpBool(vent.HeaterSetpoint.DataPointId, "Pumpe, varmekreds", 1);
+                FormChartDpBool formChart = new FormChartDpBool(vent.HeaterState.DataPointId, "Pumpe, varmekreds", 1);
                 formChart.ShowDialog();
             }
             else if (vent.cv.Type != 8) //not Exhausto
