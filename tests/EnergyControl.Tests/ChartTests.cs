@@ -89,17 +89,15 @@ namespace EnergyControl.Tests
                     continue;
                 Form opened = null;
                 bool closed = false;
+                Func<double, double> convert = type.Key == 28 ? UnitConvert.Temp_1K_To_C : (Func<double, double>)(v => v);
                 form.BeginInvoke(new Action(() => { Ui.Call(panel, "OnDoubleClick", EventArgs.Empty); closed = true; }));
-                Ui.PumpUntil(() => closed, dialog =>
+                Ui.PumpUntil(() => closed, Chart<FormChartDp>(chart =>
                 {
-                    if (dialog is FormChartDp chart && opened == null)
-                    {
-                        opened = chart;
-                        Func<double, double> convert = type.Key == 28 ? UnitConvert.Temp_1K_To_C : (Func<double, double>)(v => v);
-                        Assert.Equal(Logged(chart, panel.dp.DataPointId, convert), Shown(chart));
-                        chart.Close();
-                    }
-                });
+                    opened = chart;
+                    Assert.Equal(Logged(chart, panel.dp.DataPointId, convert), Shown(chart));
+                }, s => { }));
+                if (chartFailure != null)
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(chartFailure).Throw();
                 Assert.IsType(type.Value, opened);
             }
         }
