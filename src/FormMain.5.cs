@@ -73,6 +73,7 @@ namespace EnergyControl
                                 .ToList().Count;
                         newMacro.GuiAppMacro.Order = allMacros + 1;
                     }
+                    macroFromCloudApp.GuiAppMacro = newMacro.GuiAppMacro;
                     var cloudMacro = this.solrito.CreateMacroes(macroFromCloudApp);
                     if (cloudMacro != null)
                     {
@@ -388,6 +389,8 @@ namespace EnergyControl
         {
             var formSelectMacroIcon = new FormSelectMacroIcon(this.solrito, icons, isOwnList);
             var selectIconRes = formSelectMacroIcon.ShowDialog();
+            // Icons uploaded in the dialog were added to this list only; keep them in Factory.icons.
+            Factory.icons.AddRange(icons.Except(Factory.icons).ToList());
             if (selectIconRes == DialogResult.OK)
             {
                 var icon = formSelectMacroIcon.GetIcon();

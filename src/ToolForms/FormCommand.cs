@@ -204,7 +204,7 @@ namespace EnergyControl.ToolForms
                 {
                     // The stored parameter is cast to ushort before conversion, so only its low 16
                     // bits are read.
-                    int paraValue = (int)UnitConvert.Temp_001K_To_C((ushort)selectedParameterId);
+                    decimal paraValue = (decimal)UnitConvert.Temp_001K_To_C((ushort)selectedParameterId);
                     // Same range as the designer: Minimum is -100 there (sign bit in the decimal
                     // flags), and Maximum keeps the default 100.
                     numericUpDownRef.Minimum = -100;

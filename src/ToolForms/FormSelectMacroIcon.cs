@@ -34,6 +34,9 @@ namespace EnergyControl.ToolForms
         /// </summary>
         private void LoadIconList()
         {
+            // A reload after an upload replaces the buttons instead of adding them a second time.
+            _buttonList.ForEach(b => b.Dispose());
+            _buttonList.Clear();
             int diffTop = 1;
             int diffRows = 0;
             // Icons without a Path are skipped, as are icons whose image fails to load. Neither

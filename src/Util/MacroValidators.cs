@@ -8,9 +8,12 @@ namespace EnergyControl.Util
 {
     public static class MacroValidators
     {
+        /// <summary>
+        /// A pin code is valid when it is not empty ("Pinkoden må ikke være tom").
+        /// </summary>
         public static bool IsPinCodeValid(string pinCode)
         {
-            throw new NotImplementedException();
+            return !string.IsNullOrEmpty(pinCode);
         }
     }
 }

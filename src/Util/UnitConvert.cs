@@ -24,12 +24,12 @@ namespace EnergyControl.Util
 
         public static double Temp_001K_To_C(double centiKelvin)
         {
-            return centiKelvin / 100.0 - 273.15;
+            return (centiKelvin - 27315.0) / 100.0;
         }
 
         public static double Temp_C_To_001K(double celsius)
         {
-            return (celsius + 273.15) * 100.0;
+            return celsius * 100.0 + 27315.0;
         }
 
         public static double Energy_Ws_To_kWh(double ws)
