@@ -12,6 +12,7 @@ using EnergyControl.Alarm;
 using EnergyControl.Components;
 using EnergyControl.Devices;
 using EnergyControl.Model;
+using EnergyControl.Model.Authorization;
 using EnergyControl.Sys;
 using EnergyControl.Util;
 using Newtonsoft.Json;
@@ -1037,6 +1038,28 @@ namespace EnergyControl.SOLRITO
         {
             Version own = Assembly.GetExecutingAssembly().GetName().Version;
             return GetVersions().Any(v => v.State == State.Mandatory && new Version(v.Version) > own);
+        }
+
+        #endregion
+
+        #region Users
+
+        /// <summary>
+        /// The installation's users with their roles.
+        /// </summary>
+        public List<User> GetUsers(int instId)
+        {
+            return Wait(() => GetListAsync<User>(instId));
+        }
+
+        /// <summary>
+        /// Gives the user a new password, after which the old one no longer logs in; a first
+        /// log-in is over with it. False when the server did not take it.
+        /// </summary>
+        public bool ChangePassword(string userName, string password)
+        {
+            User user = Wait(() => CallAsync<List<User>>(HttpMethod.Get, $"api/User?UserName={Uri.EscapeDataString(userName)}"))?.FirstOrDefault();
+            return user != null && Wait(() => PutAsync<User>(user.Id, new { Password = password, FirstLogin = false }));
         }
 
         #endregion

@@ -85,6 +85,10 @@ namespace EcapiServer
                 else if (!property.Name.StartsWith("_") && property.Value is JArray docs)
                     _resources[property.Name] = docs;
             }
+            // A seeded download path is relative to this server; the program gets it in full.
+            foreach (var version in Docs("ApplicationVersion"))
+                if (version.GetValue("DownloadURL", IgnoreCase) is JValue url && url.Type == JTokenType.String && !((string)url).Contains("://"))
+                    url.Value = $"http://127.0.0.1:{_port}/{(string)url}";
             // Logs are moved by (now - _seededAt) so they stay "over the last days".
             if (TimeOf(seed["_seededAt"]) is DateTime seededAt && seed["_shift"] is JArray shift)
             {
@@ -153,6 +157,9 @@ namespace EcapiServer
         private Reply Handle(string method, string absolutePath, NameValueCollection query, string apikey, byte[] body)
         {
             string path = absolutePath.TrimStart('/');
+            // Installer files (image store "installers/...") are downloaded without logging in, as from a file server.
+            if (method == "GET" && path.StartsWith("installers/", IgnoreCase))
+                return Image(method, Uri.UnescapeDataString(path), null, null, body);
             if (!path.StartsWith("api/", IgnoreCase))
                 return Error(404, "Not found");
             string[] parts = path.Substring(4).TrimEnd('/').Split('/');

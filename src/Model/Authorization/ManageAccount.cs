@@ -21,17 +21,7 @@ namespace EnergyControl.Model.Authorization
         {
             public string Token { get; set; }
             public DateTimeOffset Expires { get; set; }
-            public LoginUser User { get; set; }
-        }
-
-        private class LoginUser
-        {
-            public string UserName { get; set; }
-            public string Name { get; set; }
-            public string Email { get; set; }
-            public ValmeRaRoles Role { get; set; }
-            public int InstallationId { get; set; }
-            public bool FirstLogin { get; set; }
+            public User User { get; set; }
         }
 
         /// <summary>
