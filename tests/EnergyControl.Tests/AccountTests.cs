@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using EnergyControl.LoginForm;
-using EnergyControl.Model.Authorization;
 using EnergyControl.Services;
 using EnergyControl.SOLRITO;
 using EnergyControl.Sys;
