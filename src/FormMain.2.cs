@@ -139,10 +139,10 @@ namespace EnergyControl
                     tabControlEnergyControl.TabPages.Add(tp);
 
 
-                    // Admin enables every page. The User role enables only pages with AccessLevel
-                    // 1, and RestrictedUser only pages with AccessLevel 0. A user holding only
-                    // User therefore gets AccessLevel 0 pages disabled, and any other level (for
-                    // example 2) is enabled for Admin alone. The tab is added either way; only the
+                    // Admin enables every page. The User role enables pages with AccessLevel 1
+                    // and 0 (IsUserAllowed includes the lower roles), RestrictedUser only pages
+                    // with AccessLevel 0, and any other level (for example 2) is enabled for
+                    // Admin alone. The tab is added either way; only the
                     // page model's IsEnabled flag changes.
                     if (Global.User.IsUserAllowed(ValmeRaRoles.Admin) || (Global.User.IsUserAllowed(ValmeRaRoles.User) && feTabPage.AccessLevel == 1) || (Global.User.IsUserAllowed(ValmeRaRoles.RestrictedUser) && feTabPage.AccessLevel == 0))
                         feTabPage.IsEnabled = true;

@@ -271,6 +271,23 @@ namespace EnergyControl.Alarm
         }
 
         /// <summary>
+        /// Acknowledges the alarm in the user's name. Factory.SendChangesToCloud sends it with
+        /// PUT api/AlarmLog/{id}; the same alarm in the full log is acknowledged at once, so the
+        /// bell follows without a reload.
+        /// </summary>
+        public static void Acknowledge(AlarmEntry ae, string init)
+        {
+            ae.Ack = true;
+            ae.Init = init;
+            Sys.Global.solrito.alarmEntriesToUpdate.PostItem(ae);
+            foreach (AlarmEntry full in fullAlarmLog?.Where(x => x.id == ae.id) ?? Enumerable.Empty<AlarmEntry>())
+            {
+                full.Ack = true;
+                full.Init = init;
+            }
+        }
+
+        /// <summary>
         /// Test if an installation has any active alarm
         /// </summary>
         /// <returns></returns>
@@ -283,7 +300,8 @@ namespace EnergyControl.Alarm
             {
                 foreach (AlarmEntry ae in fullAlarmLog)
                 {
-                    if (ae.Disappeared == false)
+                    // An acknowledged alarm no longer sounds the bell, also while it is present.
+                    if (ae.Disappeared == false && ae.Ack == false)
                     {
                         // The comparison keeps the smallest enum value. This assumes lower
                         // AlarmPriority values are more severe and that NO_ALARM is the largest

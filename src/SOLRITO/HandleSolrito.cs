@@ -1007,6 +1007,26 @@ namespace EnergyControl.SOLRITO
 
         public void DeleteCloudNotificationReceiver(int id) { Wait(() => DeleteAsync<CloudNotificationReceiver>(id)); }
 
+        public List<CloudSms> GetSms()
+        {
+            return Wait(() => GetListAsync<CloudSms>(Global.User.InstallationID));
+        }
+
+        public List<CloudSMSPhoneBook> GetSMSPhoneBook()
+        {
+            return Wait(() => GetListAsync<CloudSMSPhoneBook>(Global.User.InstallationID));
+        }
+
+        public void CreateSMSPhoneBook(CloudSMSPhoneBook p)
+        {
+            p.Installation = p.Installation ?? new CloudInstallation { Id = Global.User.InstallationID };
+            Wait(() => PostAsync(p));
+        }
+
+        public void UpdateSMSPhoneBook(CloudSMSPhoneBook p) { Wait(() => PutAsync<CloudSMSPhoneBook>(p.Id, p)); }
+
+        public void DeleteSMSPhoneBook(int id) { Wait(() => DeleteAsync<CloudSMSPhoneBook>(id)); }
+
         private static List<CloudApplicationVersion> GetVersions()
         {
             return Wait(() => CallAsync<List<CloudApplicationVersion>>(HttpMethod.Get, $"api/ApplicationVersion?ApplicationName={(int)ApplicationName.FrontEnd}"))
