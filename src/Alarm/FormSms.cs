@@ -18,7 +18,7 @@ namespace EnergyControl.Alarm
     public class FormSms : Form
     {
         private HandleSolrito solrito;
-        private List<int> deletedIds = new List<int>();
+        private List<CloudSMSPhoneBook> phoneBook;
 
         private IContainer components;
         private GroupBox groupBoxPhoneBook;
@@ -48,7 +48,8 @@ namespace EnergyControl.Alarm
 
         private void FormSms_Load(object sender, EventArgs e)
         {
-            foreach (CloudSMSPhoneBook p in (solrito.GetSMSPhoneBook() ?? new List<CloudSMSPhoneBook>()).OrderBy(x => x.Sequence))
+            phoneBook = solrito.GetSMSPhoneBook() ?? new List<CloudSMSPhoneBook>();
+            foreach (CloudSMSPhoneBook p in phoneBook.OrderBy(x => x.Sequence))
             {
                 int row = dataGridViewPhoneBook.Rows.Add(p.Name, p.Number, p.Priority, p.Sequence, p.Active);
                 dataGridViewPhoneBook.Rows[row].Tag = p;
@@ -67,24 +68,18 @@ namespace EnergyControl.Alarm
             }
         }
 
-        private void dataGridViewPhoneBook_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
-        {
-            if (e.Row.Tag is CloudSMSPhoneBook p)
-            {
-                deletedIds.Add(p.Id);
-            }
-        }
-
         private void buttonApply_Click(object sender, EventArgs e)
         {
             dataGridViewPhoneBook.EndEdit();
 
-            foreach (int id in deletedIds)
+            // The entries whose rows the user has deleted.
+            List<DataGridViewRow> rows = dataGridViewPhoneBook.Rows.Cast<DataGridViewRow>().ToList();
+            foreach (CloudSMSPhoneBook p in phoneBook.Where(x => !rows.Any(r => r.Tag == x)))
             {
-                solrito.DeleteSMSPhoneBook(id);
+                solrito.DeleteSMSPhoneBook(p.Id);
             }
 
-            foreach (DataGridViewRow row in dataGridViewPhoneBook.Rows)
+            foreach (DataGridViewRow row in rows)
             {
                 if (row.IsNewRow)
                 {
@@ -177,7 +172,6 @@ namespace EnergyControl.Alarm
             this.dataGridViewPhoneBook.RowHeadersWidth = 25;
             this.dataGridViewPhoneBook.Size = new Size(540, 150);
             this.dataGridViewPhoneBook.TabIndex = 0;
-            this.dataGridViewPhoneBook.UserDeletingRow += new DataGridViewRowCancelEventHandler(this.dataGridViewPhoneBook_UserDeletingRow);
             // 
             // ColumnName
             // 
@@ -257,7 +251,7 @@ namespace EnergyControl.Alarm
             // columnHeaderTime
             // 
             this.columnHeaderTime.Text = "Tid";
-            this.columnHeaderTime.Width = 100;
+            this.columnHeaderTime.Width = 110;
             // 
             // columnHeaderDirection
             // 
@@ -277,7 +271,7 @@ namespace EnergyControl.Alarm
             // columnHeaderMessage
             // 
             this.columnHeaderMessage.Text = "Besked";
-            this.columnHeaderMessage.Width = 180;
+            this.columnHeaderMessage.Width = 170;
             // 
             // buttonApply
             // 
