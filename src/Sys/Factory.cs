@@ -173,6 +173,8 @@ namespace EnergyControl.Sys
             // Setting feUiSuccess writes all four GUI load flags at once; each Reload* method can
             // only clear its own flag, so the getter is true only if every GUI load succeeded.
             feUiSuccess = true;
+            // The bell and the devices read the alarms of the installation now logged in.
+            AlarmLog.GetAllAlarmLogs();
 
             var tasks = new List<Task>
             {
