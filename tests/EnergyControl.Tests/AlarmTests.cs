@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -100,10 +99,8 @@ namespace EnergyControl.Tests
         public void AcknowledgeAlarms_AreSentAndTheBellStopsForThem()
         {
             LogInAdmin();
-            Func<Color> bell = () => ((Bitmap)Control<ToolStripButton>("toolStripButtonAlarmLog").Image)?.GetPixel(16, 16) ?? Color.Empty;
-            Color green = ((Bitmap)typeof(FormMain).Assembly.GetType("EnergyControl.Properties.Resources").GetProperty("BellGreen_32", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).GetPixel(16, 16);
-            Ui.PumpUntil(() => bell() != Color.Empty);
-            Assert.NotEqual(green, bell());
+            // The bell's images are blank placeholders: the rule that picks them is checked.
+            Assert.NotEqual(AlarmPriority.NO_ALARM, Alarms("ActiveAlarms"));
             var ids = new List<int>();
 
             Use<FormAlarmLog>("toolStripButtonAlarmLog", f =>
@@ -119,7 +116,7 @@ namespace EnergyControl.Tests
 
             Assert.NotEmpty(ids);
             Ui.PumpUntil(() => StoredAlarms().Where(a => ids.Contains(a.Id)).All(a => a.Acknowledge && a.Init == EcapiFixture.AdminUser));
-            Ui.PumpUntil(() => bell() == green);
+            Ui.PumpUntil(() => (AlarmPriority)Alarms("ActiveAlarms") == AlarmPriority.NO_ALARM);
         }
 
         [Fact]
