@@ -5,19 +5,321 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using EnergyControl.Devices;
+using EnergyControl.FormDiv;
+using EnergyControl.GuiComponents;
+using EnergyControl.SOLRITO;
+using EnergyControl.Sys;
 
 namespace EnergyControl.DeviceForms
 {
-    public class FormStageComponent : Form
+    /// <summary>
+    /// Dør/vindue (stage component): tilstand, programtilstand og alarmer, valg af ugeprogram,
+    /// ugeprogrammets og engangsprogrammets events (editortype 9) samt navn og type.
+    /// </summary>
+    public partial class FormStageComponent : Form
     {
+        private StageComponent stageComponent;
+        private FormMain mainformobj;
+        /// <summary>
+        /// Sat mens formen selv skriver i felterne, så deres change-handlere ikke tager det for
+        /// brugerens ændring.
+        /// </summary>
+        private bool doNotSendConfiguration = false;
+        private bool wpDeleteMode = false;
+        private bool oeDeleteMode = false;
+
         public FormStageComponent(FormMain mainForm)
         {
-            throw new NotImplementedException();
+            mainformobj = mainForm;
+            InitializeComponent();
+            DeactivateButtons();
         }
 
         public void SetStageComponent(StageComponent stageComponent)
         {
-            throw new NotImplementedException();
+            this.stageComponent = stageComponent;
+        }
+
+        private void DeactivateButtons()
+        {
+            // Brugere med kun læseadgang ser programmer og konfiguration, men kan ikke ændre dem.
+            if (Global.User.IsReadOnly())
+            {
+                groupBoxPrgSelect.Enabled = false;
+                toolStripWeekPrg.Enabled = false;
+                toolStripOnetime.Enabled = false;
+                groupBoxIdent.Enabled = false;
+            }
+        }
+
+        private void FormStageComponent_Load(object sender, EventArgs e)
+        {
+            Text = string.Format("Dør/vindue - {0}", stageComponent.name);
+            UpdateStatus();
+            UpdateConfig();
+        }
+
+        private void UpdateStatus()
+        {
+            labelState.Text = stageComponent.StateString;
+            labelPrgState.Text = stageComponent.AlarmStateString;
+
+            listBoxAlarms.Items.Clear();
+            if (stageComponent.activeAlarms != null)
+            {
+                foreach (var alarm in stageComponent.activeAlarms)
+                {
+                    listBoxAlarms.Items.Add(string.Format("{0:g}  {1}", alarm.TimeAppear.ToLocalTime(), alarm.Text));
+                }
+            }
+        }
+
+        private void UpdateConfig()
+        {
+            doNotSendConfiguration = true;
+            if (stageComponent.Cloud.ActiveWeekProgramme == 1)
+            {
+                radioButtonWeekPrg1.Checked = true;
+            }
+            else
+            {
+                radioButtonNoWeekPrg.Checked = true;
+            }
+            textBoxName.Text = stageComponent.Cloud.Device.Name;
+            // Listen følger StageComponentType: 0 generel, 1 dør, 2 vindue; en ukendt type vælger intet.
+            comboBoxType.SelectedIndex = stageComponent.Cloud.Type >= 0 && stageComponent.Cloud.Type < comboBoxType.Items.Count ? stageComponent.Cloud.Type : -1;
+            doNotSendConfiguration = false;
+
+            toolStripButtonWeepPrgSelectApply.Enabled = false;
+            toolStripButtonWeepPrgSelectCancel.Enabled = false;
+            toolStripButtonIdentifikationApply.Enabled = false;
+            toolStripButtonIdentifikationCancel.Enabled = false;
+
+            ShowWeekPrg();
+            ShowOnetimeEvents();
+        }
+
+        private void ShowWeekPrg()
+        {
+            flowLayoutPanelWeekPrg.Controls.Clear();
+            foreach (var wpe in stageComponent.Cloud.WeekProgramme.WeekProgrammeEvents.OrderBy(w => w.time))
+            {
+                WeekPrgPanelStageComponent wpp = new WeekPrgPanelStageComponent();
+                wpp.SetWeekPrgEvent(wpe);
+                wpp.SetSelectMode(wpDeleteMode);
+                if (!Global.User.IsReadOnly())
+                {
+                    wpp.DoubleClick += new EventHandler(WeekPrgPanelMouseDBL_DoubleClick);
+                }
+                flowLayoutPanelWeekPrg.Controls.Add(wpp);
+            }
+        }
+
+        private void ShowOnetimeEvents()
+        {
+            flowLayoutPanelOnetimeEvents.Controls.Clear();
+            foreach (var ote in stageComponent.Cloud.OneTimeEvents.Events.OrderBy(o => o.time))
+            {
+                OneTimeEventPanelStageComponent otep = new OneTimeEventPanelStageComponent();
+                otep.SetOneTimeEvent(ote);
+                otep.SetSelectMode(oeDeleteMode);
+                if (!Global.User.IsReadOnly())
+                {
+                    otep.DoubleClick += new EventHandler(OnetimeEventPanelMouseDBL_DoubleClick);
+                }
+                flowLayoutPanelOnetimeEvents.Controls.Add(otep);
+            }
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            UpdateStatus();
+            if (ProgressTaskHandler.RunningTask != null && !Task.WhenAll(ProgressTaskHandler.RunningTask).IsCompleted)
+            {
+                mainformobj.ShowMainFromProgressbar();
+            }
+        }
+
+        private void radioButtonWeekPrg_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!doNotSendConfiguration)
+            {
+                toolStripButtonWeepPrgSelectApply.Enabled = true;
+                toolStripButtonWeepPrgSelectCancel.Enabled = true;
+            }
+        }
+
+        private void toolStripButtonWeepPrgSelectApply_Click(object sender, EventArgs e)
+        {
+            stageComponent.Cloud.ActiveWeekProgramme = radioButtonWeekPrg1.Checked ? 1 : 0;
+            stageComponent.ConfigChanged();
+            UpdateConfig();
+        }
+
+        private void toolStripButtonWeepPrgSelectCancel_Click(object sender, EventArgs e)
+        {
+            UpdateConfig();
+        }
+
+        private void WeekPrgPanelMouseDBL_DoubleClick(object sender, EventArgs e)
+        {
+            FormWeekPrgEventEdit fwpe = new FormWeekPrgEventEdit(((WeekPrgPanel)sender).wpe, 9);
+            if (fwpe.ShowDialog() == DialogResult.OK)
+            {
+                Global.solrito.SendWeekPrgEvent2(fwpe.GetEvent());
+                stageComponent.ReloadCloudCnf();
+                ShowWeekPrg();
+            }
+            fwpe.Close();
+        }
+
+        private void OnetimeEventPanelMouseDBL_DoubleClick(object sender, EventArgs e)
+        {
+            FormOnetimeEventEdit foote = new FormOnetimeEventEdit(((OneTimeEventPanel)sender).ote, 9);
+            if (foote.ShowDialog() == DialogResult.OK)
+            {
+                Global.solrito.SendOnetimeEvent1(foote.GetEvent());
+                stageComponent.ReloadCloudCnf();
+                ShowOnetimeEvents();
+            }
+            foote.Close();
+        }
+
+        private async void toolStripButtonAddEvent_Click(object sender, EventArgs e)
+        {
+            // Et nyt event tilkobler kl. 12:00 alle ugens dage.
+            CloudWeekProgrammeEvent2 wpeAdd = new CloudWeekProgrammeEvent2 { Id = 0, Enabled = true, time = new DateTime(2000, 1, 1, 12, 0, 0), Mon = true, Tue = true, Wed = true, Thu = true, Fri = true, Sat = true, Sun = true, Value = 1 };
+            FormWeekPrgEventEdit fwpe = new FormWeekPrgEventEdit(wpeAdd, 9);
+            if (fwpe.ShowDialog() == DialogResult.OK)
+            {
+                await stageComponent.AddNewWeekPrgAsync(1, fwpe.GetEvent());
+                ShowWeekPrg();
+            }
+            fwpe.Close();
+        }
+
+        private async void toolStripButtonOneTimeEventAdd_Click(object sender, EventArgs e)
+        {
+            DateTime dtNow = DateTime.UtcNow.AddDays(1);
+            CloudOneTimeEvent1 otAdd = new CloudOneTimeEvent1 { Id = 0, time = new DateTime(dtNow.Year, dtNow.Month, dtNow.Day, 12, 0, 0), value = 1 };
+            FormOnetimeEventEdit foote = new FormOnetimeEventEdit(otAdd, 9);
+            if (foote.ShowDialog() == DialogResult.OK)
+            {
+                await stageComponent.AddNewOneTimeEventAsync(foote.GetEvent());
+                ShowOnetimeEvents();
+            }
+            foote.Close();
+        }
+
+        private void toolStripButtonDeleteEvents_Click(object sender, EventArgs e)
+        {
+            SetWeekPrgDeleteMode(true);
+        }
+
+        private void toolStripButtonWeekPrgCancel_Click(object sender, EventArgs e)
+        {
+            SetWeekPrgDeleteMode(false);
+        }
+
+        private void SetWeekPrgDeleteMode(bool deleteMode)
+        {
+            wpDeleteMode = deleteMode;
+            toolStripButtonAddEvent.Enabled = !deleteMode;
+            toolStripButtonDeleteEvents.Enabled = !deleteMode;
+            toolStripButtonWeekPrgApply.Enabled = deleteMode;
+            toolStripButtonWeekPrgCancel.Enabled = deleteMode;
+            foreach (WeekPrgPanel wpp in flowLayoutPanelWeekPrg.Controls)
+            {
+                wpp.SetSelectMode(deleteMode);
+            }
+        }
+
+        private async void toolStripButtonWeekPrgApply_Click(object sender, EventArgs e)
+        {
+            if (ProgressTaskHandler.RunningTask == null) { ProgressTaskHandler.RunningTask = new List<Task>(); }
+            foreach (WeekPrgPanel wpp in flowLayoutPanelWeekPrg.Controls)
+            {
+                if (wpp.selected)
+                {
+                    ProgressTaskHandler.RunningTask.Add(Global.solrito.DeleteWeekPrgEvent2Async(wpp.wpe.Id));
+                }
+            }
+            await ProgressTaskHandler.RunTasks();
+            SetWeekPrgDeleteMode(false);
+            stageComponent.ReloadCloudCnf();
+            ShowWeekPrg();
+        }
+
+        private void toolStripButtonOneTimeEventDelete_Click(object sender, EventArgs e)
+        {
+            SetOneTimeEventDeleteMode(true);
+        }
+
+        private void toolStripButtonOeWeekPrgCancel_Click(object sender, EventArgs e)
+        {
+            SetOneTimeEventDeleteMode(false);
+        }
+
+        private void SetOneTimeEventDeleteMode(bool deleteMode)
+        {
+            oeDeleteMode = deleteMode;
+            toolStripButtonOneTimeEventAdd.Enabled = !deleteMode;
+            toolStripButtonOneTimeEventDelete.Enabled = !deleteMode;
+            toolStripButtonOeWeekPrgApply.Enabled = deleteMode;
+            toolStripButtonOeWeekPrgCancel.Enabled = deleteMode;
+            foreach (OneTimeEventPanel otep in flowLayoutPanelOnetimeEvents.Controls)
+            {
+                otep.SetSelectMode(deleteMode);
+            }
+        }
+
+        private async void toolStripButtonOeWeekPrgApply_Click(object sender, EventArgs e)
+        {
+            if (ProgressTaskHandler.RunningTask == null) { ProgressTaskHandler.RunningTask = new List<Task>(); }
+            foreach (OneTimeEventPanel otep in flowLayoutPanelOnetimeEvents.Controls)
+            {
+                if (otep.selected)
+                {
+                    ProgressTaskHandler.RunningTask.Add(Global.solrito.DeleteOneTimeEvent1Async(otep.ote.Id));
+                }
+            }
+            await ProgressTaskHandler.RunTasks();
+            SetOneTimeEventDeleteMode(false);
+            stageComponent.ReloadCloudCnf();
+            ShowOnetimeEvents();
+        }
+
+        /// <summary>
+        /// Navn og type deler Udfør/Fortryd.
+        /// </summary>
+        private void textBoxName_TextChanged(object sender, EventArgs e)
+        {
+            if (!doNotSendConfiguration)
+            {
+                toolStripButtonIdentifikationApply.Enabled = true;
+                toolStripButtonIdentifikationCancel.Enabled = true;
+            }
+        }
+
+        private void toolStripButtonIdentifikationApply_Click(object sender, EventArgs e)
+        {
+            if (textBoxName.Text.Trim().Length == 0)
+            {
+                MessageBox.Show("Dør/vindue skal have et navn.", "Dør/vindue", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            stageComponent.Cloud.Device.Name = textBoxName.Text;
+            if (comboBoxType.SelectedIndex >= 0)
+            {
+                stageComponent.Cloud.Type = comboBoxType.SelectedIndex;
+            }
+            stageComponent.ConfigChanged();
+            UpdateConfig();
+        }
+
+        private void toolStripButtonIdentifikationCancel_Click(object sender, EventArgs e)
+        {
+            UpdateConfig();
         }
     }
 }
