@@ -88,6 +88,7 @@ namespace EnergyControl.DeviceForms
             // listBoxAlarms
             // 
             this.listBoxAlarms.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listBoxAlarms.IntegralHeight = false;
             this.listBoxAlarms.Name = "listBoxAlarms";
             this.listBoxAlarms.TabIndex = 0;
             // 

@@ -42,11 +42,13 @@ namespace EnergyControl.Devices
                 if (DpState.available == true)
                 {
                     // Convert.ToInt32 throws if the value is not numeric. An available value that
-                    // matches neither case gives an empty string, not "--".
+                    // matches neither case gives an empty string, not "--". The data point holds 0
+                    // for off and 1 for on, as a relay's state and this switch's panel read it (the
+                    // OnOffMode numbers are the other way round).
                     switch (Convert.ToInt32(DpState.value))
                     {
-                        case (int)OnOffMode.OFF: state = "Slukket"; break;
-                        case (int)OnOffMode.ON: state = "Tændt"; break;
+                        case 0: state = "Slukket"; break;
+                        case 1: state = "Tændt"; break;
                     }
                 }
                 else state = "--";
@@ -66,8 +68,8 @@ namespace EnergyControl.Devices
                 {
                     switch (Convert.ToInt32(DpState.value))
                     {
-                        case (int)OnOffMode.OFF: OOMode = OnOffMode.OFF; break;
-                        case (int)OnOffMode.ON: OOMode = OnOffMode.ON; break;
+                        case 0: OOMode = OnOffMode.OFF; break;
+                        case 1: OOMode = OnOffMode.ON; break;
                     }
                 }
                 else OOMode = OnOffMode.UNKNOWN;
