@@ -72,11 +72,6 @@ namespace EnergyControl.DeviceForms
 
         private void toolStripButtonIdentifikationApply_Click(object sender, EventArgs e)
         {
-            if (textBoxName.Text.Trim().Length == 0)
-            {
-                MessageBox.Show("Kontakten skal have et navn.", "Elprisstyring", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
             priceAwareEnergySwitch.Cloud.Device.Name = textBoxName.Text;
             priceAwareEnergySwitch.ConfigChanged();
             UpdateConfig();

@@ -328,11 +328,6 @@ namespace EnergyControl.DeviceForms
 
         private void toolStripButtonIdentifikationApply_Click(object sender, EventArgs e)
         {
-            if (textBoxName.Text.Trim().Length == 0)
-            {
-                MessageBox.Show("Tyverialarmen skal have et navn.", "Tyverialarm", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
             securityAlarm.csa.Device.Name = textBoxName.Text;
             securityAlarm.csa.RelayOutput = (int)numericUpDownRelayOutput.Value;
             securityAlarm.csa.RelayOutputTime = (int)numericUpDownRelayOutputTime.Value;

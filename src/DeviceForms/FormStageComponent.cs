@@ -303,11 +303,6 @@ namespace EnergyControl.DeviceForms
 
         private void toolStripButtonIdentifikationApply_Click(object sender, EventArgs e)
         {
-            if (textBoxName.Text.Trim().Length == 0)
-            {
-                MessageBox.Show("Dør/vindue skal have et navn.", "Dør/vindue", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
             stageComponent.Cloud.Device.Name = textBoxName.Text;
             if (comboBoxType.SelectedIndex >= 0)
             {

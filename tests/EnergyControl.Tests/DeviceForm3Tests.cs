@@ -108,22 +108,17 @@ namespace EnergyControl.Tests
         }
 
         [Fact]
-        public void PriceAwareSwitchForm_ShowsItOnAndRenamesItButNotToNothing()
+        public void PriceAwareSwitchForm_ShowsItOnAndRenamesIt()
         {
             LogInAdmin();
             PriceAwareEnergySwitch on = Factory.priceAwareEnergySwitches.First(s => s.DpState.value == 1);
-            string before = on.Cloud.Device.Name, name = before + " VVB";
+            string name = on.Cloud.Device.Name + " VVB";
             Func<string> stored = () => Global.solrito.GetPriceAwareEnergySwitch(on.Cloud.Id).Device.Name;
 
             Open<FormPriceAwareEnergySwitch>(Panel<PriceAwareEnergySwitchPanel>(p => p.PriceAwareEnergySwitch == on), f =>
             {
                 Assert.Equal("Tændt", Ui.Get<Label>(f, "labelState").Text);
-                TextBox box = Ui.Get<TextBox>(f, "textBoxName");
-                box.Text = " ";
-                Click(f, "toolStripButtonIdentifikationApply");
-                Assert.Equal(1, messages);
-                Assert.Equal(before, stored());
-                box.Text = name;
+                Ui.Get<TextBox>(f, "textBoxName").Text = name;
                 Click(f, "toolStripButtonIdentifikationApply");
             });
 
