@@ -1577,7 +1577,7 @@ namespace EnergyControl
             this.toolStripButton19.Name = "toolStripButton19";
             this.toolStripButton19.Size = new System.Drawing.Size(24, 24);
             this.toolStripButton19.Text = "Graf over temperatur";
-            this.toolStripButton19.Click += new System.EventHandler(this.toolStripButton19_Click);
+            this.toolStripButton19.Click += new System.EventHandler(this.button3_Click);
             // 
             // groupBoxCarCharger
             // 

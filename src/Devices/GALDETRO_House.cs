@@ -547,6 +547,23 @@ namespace EnergyControl.Devices
             Global.solrito.SendHouseConfiguration(this);
         }
         /// <summary>
+        /// Sends one of the house's commands to its controller.
+        /// </summary>
+        public void SendCommand(Commands cmd, int argument)
+        {
+            SOLRITO.HandleSolrito.SendCommand(new SOLRITO.DeviceCommand { deviceId = deviceId, command = (int)cmd, argument = argument });
+        }
+        /// <summary>
+        /// Sets a meter (0 the primary, 1 the secondary) to a new reading in kWh. As for the power
+        /// meter device, the argument carries two decimals, truncated: 10234.567 kWh sends 1023456.
+        /// </summary>
+        public void NewMeterValue(int meterIdx, double kWh)
+        {
+            PowerMeterConfig pmc = meterIdx == 0 ? cnf.powerMeterPriCnf : cnf.powerMeterSecCnf;
+            pmc.newValue = (float)kWh;
+            SendCommand(meterIdx == 0 ? Commands.POWER_METER_PRI_NEW_VAL : Commands.POWER_METER_SEC_NEW_VAL, (int)(kWh * 100));
+        }
+        /// <summary>
         /// Changes only the local configuration. SendConfiguration must be called for the cloud to
         /// receive it.
         /// </summary>
