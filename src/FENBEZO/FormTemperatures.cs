@@ -77,6 +77,7 @@ namespace EnergyControl.FENBEZO
 
         private void buttonApply_Click(object sender, EventArgs e)
         {
+            dataGridViewFloors.EndEdit();
             foreach (DataGridViewRow row in dataGridViewFloors.Rows)
             {
                 GALDETRO_House.FloorTempConfig f = (GALDETRO_House.FloorTempConfig)row.Tag;
