@@ -19,7 +19,15 @@ namespace EnergyControl.Tests
     /// </summary>
     public sealed partial class FormMainTests
     {
-        private GALDETRO_House House(string name) => Factory.galdetroHouses.Single(h => h.name == name);
+        /// <summary>
+        /// The house, once the main screen's updates have given it the state of its data point.
+        /// </summary>
+        private GALDETRO_House House(string name)
+        {
+            GALDETRO_House house = Factory.galdetroHouses.Single(h => h.name == name);
+            Ui.PumpUntil(() => house.houseStateDp.available && house.state == (GALDETRO_HOUSE_STATE)(int)house.houseStateDp.value);
+            return house;
+        }
 
         private CloudEvdeMexHouseConfiguration StoredCnf(GALDETRO_House house) =>
             ecapi.Get<List<CloudEvdeMexHouse>>("api/EvdeMexHouse?InstallationId=1").Single(h => h.Id == house.CloudID).Configuration;
