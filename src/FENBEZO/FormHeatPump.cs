@@ -33,11 +33,6 @@ namespace EnergyControl.FENBEZO
 
         private void buttonApply_Click(object sender, EventArgs e)
         {
-            if (numericUpDownAlarmLow.Value >= numericUpDownAlarmHigh.Value)
-            {
-                MessageBox.Show("Den lave alarmgrænse skal være under den høje.", "Varmepumpe", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
             house.cnf.heatPumpCtrlMode = (CtrlMode)comboBoxMode.SelectedIndex;
             house.cnf.HeatPumpAlarmLimLo = (float)UnitConvert.Temp_1C_To_K((double)numericUpDownAlarmLow.Value);
             house.cnf.HeatPumpAlarmLimHi = (float)UnitConvert.Temp_1C_To_K((double)numericUpDownAlarmHigh.Value);

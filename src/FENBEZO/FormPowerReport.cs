@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -15,12 +14,11 @@ namespace EnergyControl.FENBEZO
     /// <summary>
     /// Report of the energy used by each house in a period, on its primary meter or its car charger
     /// (houses without a charger are left out): the first and last logged reading in the period and
-    /// their difference. Gem writes the rows to a CSV file for Excel.
+    /// their difference.
     /// </summary>
     public class FormPowerReport : Form
     {
         private ConsumptionMeterType meterType;
-        private List<PowerConsumption> consumptions = new List<PowerConsumption>();
 
         public FormPowerReport(ConsumptionMeterType meterType)
         {
@@ -64,18 +62,7 @@ namespace EnergyControl.FENBEZO
 
         private void buttonCalculate_Click(object sender, EventArgs e)
         {
-            consumptions = GetConsumptions(meterType, dateTimePickerFrom.Value, dateTimePickerTo.Value);
-            dataGridViewReport.DataSource = consumptions;
-        }
-
-        private void buttonSave_Click(object sender, EventArgs e)
-        {
-            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
-            {
-                var lines = new List<string> { "Hus;Start;Slut;Forbrug" };
-                lines.AddRange(consumptions.Select(pc => String.Join(";", pc.house, pc.start, pc.end, pc.consumption)));
-                File.WriteAllLines(saveFileDialog1.FileName, lines, Encoding.UTF8);
-            }
+            dataGridViewReport.DataSource = GetConsumptions(meterType, dateTimePickerFrom.Value, dateTimePickerTo.Value);
         }
 
         protected override void Dispose(bool disposing)
@@ -94,9 +81,7 @@ namespace EnergyControl.FENBEZO
         private DateTimePicker dateTimePickerTo;
         private Button buttonCalculate;
         private DataGridView dataGridViewReport;
-        private Button buttonSave;
         private Button buttonClose;
-        private SaveFileDialog saveFileDialog1;
         private DataGridViewTextBoxColumn ColumnHouse;
         private DataGridViewTextBoxColumn ColumnStart;
         private DataGridViewTextBoxColumn ColumnEnd;
@@ -110,9 +95,7 @@ namespace EnergyControl.FENBEZO
             this.dateTimePickerTo = new DateTimePicker();
             this.buttonCalculate = new Button();
             this.dataGridViewReport = new DataGridView();
-            this.buttonSave = new Button();
             this.buttonClose = new Button();
-            this.saveFileDialog1 = new SaveFileDialog();
             this.ColumnHouse = new DataGridViewTextBoxColumn();
             this.ColumnStart = new DataGridViewTextBoxColumn();
             this.ColumnEnd = new DataGridViewTextBoxColumn();
@@ -177,16 +160,6 @@ namespace EnergyControl.FENBEZO
             this.dataGridViewReport.Size = new Size(480, 200);
             this.dataGridViewReport.TabIndex = 5;
             // 
-            // buttonSave
-            // 
-            this.buttonSave.Location = new Point(306, 257);
-            this.buttonSave.Name = "buttonSave";
-            this.buttonSave.Size = new Size(90, 28);
-            this.buttonSave.TabIndex = 6;
-            this.buttonSave.Text = "Gem";
-            this.buttonSave.UseVisualStyleBackColor = true;
-            this.buttonSave.Click += new EventHandler(this.buttonSave_Click);
-            // 
             // buttonClose
             // 
             this.buttonClose.DialogResult = DialogResult.Cancel;
@@ -196,11 +169,6 @@ namespace EnergyControl.FENBEZO
             this.buttonClose.TabIndex = 7;
             this.buttonClose.Text = "Luk";
             this.buttonClose.UseVisualStyleBackColor = true;
-            // 
-            // saveFileDialog1
-            // 
-            this.saveFileDialog1.DefaultExt = "csv";
-            this.saveFileDialog1.Filter = "CSV-fil (*.csv)|*.csv";
             // 
             // ColumnHouse
             // 
@@ -247,7 +215,6 @@ namespace EnergyControl.FENBEZO
             this.Controls.Add(this.dateTimePickerTo);
             this.Controls.Add(this.buttonCalculate);
             this.Controls.Add(this.dataGridViewReport);
-            this.Controls.Add(this.buttonSave);
             this.Controls.Add(this.buttonClose);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;

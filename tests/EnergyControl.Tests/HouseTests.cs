@@ -139,24 +139,17 @@ namespace EnergyControl.Tests
         }
 
         [Fact]
-        public void HeatPumpForm_RefusesCrossedAlarmLimitsThenSendsThemAndResets()
+        public void HeatPumpForm_SendsItsAlarmLimitAndResets()
         {
             LogInAdmin();
             GALDETRO_House house = House("Hus 12");
-            float low = StoredCnf(house).CfgHeatPumpAlarmLimTempLow;
             int before = Commands(house.deviceId).Count;
-            int shown = messages;
 
             FromHouse<FENBEZO.FormHeatPump>("toolStripButton4", d =>
             {
                 Assert.Equal(string.Format("{0:0.0} °C", UnitConvert.Temp_1K_To_C(house.heatPump.temperatureForward.value)), Ui.Get<Label>(d, "labelTemperatureValue").Text);
-                NumericUpDown lowLimit = Ui.Get<NumericUpDown>(d, "numericUpDownAlarmLow");
-                lowLimit.Value = Ui.Get<NumericUpDown>(d, "numericUpDownAlarmHigh").Value;
-                Ui.Get<Button>(d, "buttonApply").PerformClick();
-                Assert.Equal(shown + 1, messages);
-                Assert.Equal(low, StoredCnf(house).CfgHeatPumpAlarmLimTempLow);
                 Ui.Get<Button>(d, "buttonReset").PerformClick();
-                lowLimit.Value = 4.5m;
+                Ui.Get<NumericUpDown>(d, "numericUpDownAlarmLow").Value = 4.5m;
                 Ui.Get<Button>(d, "buttonApply").PerformClick();
             });
 
