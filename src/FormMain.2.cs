@@ -1353,7 +1353,7 @@ namespace EnergyControl
                                 };
                             }
                             if (tn != null)
-                                temperatures.Add(tn);
+                                temperaturesHumidity.Add(tn);
                         }
                         break;
                     case Components.ComponentTypes.SmokeDetector:

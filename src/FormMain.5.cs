@@ -1,4 +1,4 @@
-#region
+﻿#region
 
 using System;
 using System.Collections.Generic;
@@ -787,7 +787,9 @@ namespace EnergyControl
             }
             if (childForm != null)
             {
-                childForm.MdiParent = this;
+                // A form with an MDI parent cannot be added to a panel: it is docked in the panel
+                // as a child control instead.
+                childForm.TopLevel = false;
                 childForm.Location = new Point(0, 0);
                 // With no border and docked to fill, the child form appears as part of the panel
                 // rather than as a separate window.

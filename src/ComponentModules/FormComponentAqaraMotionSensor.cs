@@ -218,6 +218,14 @@ namespace EnergyControl.ComponentModules
         {
             if (!chart.IsDisposed)
             {
+                if (dataType == DataType.OCCUPIED)
+                {
+                    // The states 0 and 1 and the "--" above them get one label each
+                    // (chartOccupied_Customize).
+                    chart.ChartAreas[0].AxisY.Minimum = 0;
+                    chart.ChartAreas[0].AxisY.Maximum = 2;
+                    chart.ChartAreas[0].AxisY.Interval = 1;
+                }
                 chart.Series[0].Points.Clear();
                 chart.Series[0].XValueType = ChartValueType.DateTime;
                 foreach (var point in data)
@@ -303,9 +311,9 @@ namespace EnergyControl.ComponentModules
 
         private void chartOccupied_Customize(object sender, EventArgs e)
         {
-            // Y-axis custom labels are renamed by position. Only the first three get these texts,
-            // and any further labels keep their own.
-            string[] end1state = { "--", "Låst", "Låst op" };
+            // Y-axis custom labels are renamed by position: not occupied (0), occupied (1) and
+            // "--" (2), as the form shows the state. Any further labels keep their own.
+            string[] end1state = { "Nej", "Ja", "--" };
             int i = 0;
             foreach (CustomLabel item in chartOccupied.ChartAreas[0].AxisY.CustomLabels)
             {

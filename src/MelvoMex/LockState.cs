@@ -6,9 +6,13 @@ using System.Threading.Tasks;
 
 namespace MelvoMex
 {
+    /// <summary>
+    /// The lock's state as its data point holds it: 1 locked, 2 unlocked (FormChartDpLockState
+    /// plots it on a 1..2 axis with "Låst" at the bottom and "Låst op" at the top).
+    /// </summary>
     public enum LockState
     {
-        UNLOCKED = 0,
         LOCKED = 1,
+        UNLOCKED = 2,
     }
 }

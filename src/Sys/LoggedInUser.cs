@@ -40,11 +40,12 @@ namespace EnergyControl.Sys
         public AuthTokens Tokens { get; set; }
 
         /// <summary>
-        /// True when the user holds exactly this role.
+        /// True when the user holds this role or a higher one (an administrator may do what a
+        /// user may).
         /// </summary>
         public bool IsUserAllowed(ValmeRaRoles role)
         {
-            return Role == role;
+            return Role >= role;
         }
 
         /// <summary>
