@@ -125,19 +125,19 @@ namespace EnergyControl.DeviceForms
 
         private void labelPrimaryHumidity_Click(object sender, EventArgs e)
         {
-            object page = labelPrimaryHumidity.Tag;
+            object page = (labelPrimaryHumidity.Tag as TemperatureSensor)?.Item;
             GoToComponent(page);
         }
 
         private void labelPrimaryActuator_Click(object sender, EventArgs e)
         {
-            object page = labelPrimaryActuator.Tag;
+            object page = (labelPrimaryActuator.Tag as TemperatureSensor)?.Item;
             GoToComponent(page);
         }
 
         private void labelPrimaryTemperatureSensor_Click(object sender, EventArgs e)
         {
-            object page = labelPrimaryTemperatureSensor.Tag;
+            object page = (labelPrimaryTemperatureSensor.Tag as TemperatureSensor)?.Item;
             GoToComponent(page);
         }
 

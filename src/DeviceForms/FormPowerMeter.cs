@@ -104,6 +104,7 @@ namespace EnergyControl.DeviceForms
         {
             doNotSendConfiguration = true;
             UpdateAddressCnf();
+            UpdatePulseCnf();
             doNotSendConfiguration = false;
         }
 
@@ -373,9 +374,9 @@ namespace EnergyControl.DeviceForms
             // keeps the current reading.
             if (editNewMeterValue)
             {
-                // The field is in kWh and the meter counts watt-seconds, so 1 kWh becomes
-                // 3,600,000 Ws.
-                double value = UnitConvert.Energy_kWh_To_Ws((double)numericUpDownPulseValue.Value);
+                // The field is in kWh, and newValue sends it in hundredths of a kWh, so 1 kWh
+                // becomes 100.
+                double value = (double)numericUpDownPulseValue.Value;
                 pm.newValue(value);
             }
             editNewMeterValue = false;
