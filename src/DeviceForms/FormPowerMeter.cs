@@ -628,7 +628,6 @@ namespace EnergyControl.DeviceForms
             groupBox1.TabIndex = 2;
             groupBox1.TabStop = false;
             groupBox1.Text = "Puls";
-            groupBox1.Visible = false;
             // 
             // toolStrip2
             // 
