@@ -125,6 +125,8 @@ namespace EnergyControl.DeviceForms
 
         private void labelPrimaryHumidity_Click(object sender, EventArgs e)
         {
+            // A label's Tag is its TemperatureSensor (Label_MouseHover shows its NameLong), so the
+            // page is the sensor's component, as in ListBox_Click.
             object page = (labelPrimaryHumidity.Tag as TemperatureSensor)?.Item;
             GoToComponent(page);
         }
