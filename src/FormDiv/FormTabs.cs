@@ -255,8 +255,9 @@ namespace EnergyControl.FormDiv
 
             if (guisToDelete)
             {
-                // Only pages other than the one being deleted are offered as targets.
-                List<CloudFeTabPage> tabPages = Factory.feTabPages.Where(x => x.Id != dbIdToDelete).ToList();
+                // Only pages other than the one being deleted are offered as targets, from this
+                // form's list: Factory's was read at log-in and lacks pages added or moved since.
+                List<CloudFeTabPage> tabPages = _feTabPages.Where(x => x.Id != dbIdToDelete).ToList();
 
                 FormSelectTab ft = new FormSelectTab(tabPages);
 
@@ -358,7 +359,11 @@ namespace EnergyControl.FormDiv
 
         private void toolStripButtonConfigUse_Click(object sender, EventArgs e)
         {
-            if (_tpSelected != null)
+            if (_tpSelected != null && string.IsNullOrWhiteSpace(this.textBoxText.Text))
+            {
+                MessageBox.Show("Fanen skal have en tekst");
+            }
+            else if (_tpSelected != null)
             {
                 Task t = UpdateConfig();
                 AddTask(t);
@@ -500,6 +505,9 @@ namespace EnergyControl.FormDiv
             // reloads the pages from the database.
             if (_tasksToRun != null && Task.WhenAll(_tasksToRun).IsCompleted)
             {
+                // Under Mono hiding a modal form does not end its ShowDialog; the dialog result
+                // does, here as on Windows.
+                _progressBarForm.DialogResult = DialogResult.OK;
                 _progressBarForm.Hide();
                 _tasksToRun = null;
                 await this.LoadPagesAsync();
@@ -538,20 +546,25 @@ namespace EnergyControl.FormDiv
         async Task MoveComponentsAsync(CloudFeTabPage tabPage1, CloudFeTabPage tabPage2)
         {
             //Hent gui komponenter
+            // Each element's FeTabPage is its own copy of the page from the layout list, so it is
+            // pointed at the moved page, whose Idx is already swapped, before TabPage is set from it.
             List<CloudFEGUI> feGuisToMove = Factory.feGuis.Where(x => x.FeTabPage.Id == tabPage1.Id || x.FeTabPage.Id == tabPage2.Id).ToList();
             List<CloudFeDpGUI> dpGuisToMove = Factory.feDpGuis.Where(x => x.FeTabPage.Id == tabPage1.Id || x.FeTabPage.Id == tabPage2.Id).ToList();
             List<CloudFeSpGUI> spGuisToMove = Factory.feSpGuis.Where(x => x.FeTabPage.Id == tabPage1.Id || x.FeTabPage.Id == tabPage2.Id).ToList();
 
             foreach (CloudFEGUI gui in feGuisToMove)
             {
+                gui.FeTabPage = gui.FeTabPage.Id == tabPage1.Id ? tabPage1 : tabPage2;
                 await MoveFeGuis(gui);
             }
             foreach (CloudFeDpGUI gui in dpGuisToMove)
             {
+                gui.FeTabPage = gui.FeTabPage.Id == tabPage1.Id ? tabPage1 : tabPage2;
                 await MoveDpGuis(gui);
             }
             foreach (CloudFeSpGUI gui in spGuisToMove)
             {
+                gui.FeTabPage = gui.FeTabPage.Id == tabPage1.Id ? tabPage1 : tabPage2;
                 await MoveSpGuis(gui);
             }
         }

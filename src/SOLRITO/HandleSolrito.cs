@@ -1007,6 +1007,12 @@ namespace EnergyControl.SOLRITO
 
         public void DeleteCloudNotificationReceiver(int id) { Wait(() => DeleteAsync<CloudNotificationReceiver>(id)); }
 
+        public Task<List<CloudApiKey>> GetApiKeysAsync(int instId) { return GetListAsync<CloudApiKey>(instId); }
+
+        public Task<CloudApiKey> CreateApiKeyAsync(CloudApiKey k) { return PostAsync(k); }
+
+        public Task<bool> DeleteApiKeyAsync(int id) { return DeleteAsync<CloudApiKey>(id); }
+
         private static List<CloudApplicationVersion> GetVersions()
         {
             return Wait(() => CallAsync<List<CloudApplicationVersion>>(HttpMethod.Get, $"api/ApplicationVersion?ApplicationName={(int)ApplicationName.FrontEnd}"))

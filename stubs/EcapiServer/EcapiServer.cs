@@ -307,7 +307,27 @@ namespace EcapiServer
                 copy.Doc.Remove();
                 Touch(copy.Inst);
             }
+            if (resource.Equals("FeTabPage", IgnoreCase))
+                CloseTabGap(copies[0].Doc, copies[0].Inst);
             return Json(Hide(copies[0].Doc));
+        }
+
+        // An installation's tab pages stay numbered 1..n: the pages after a deleted one move one
+        // place down, and the screen elements on them (FeTabPage and the 0-based TabPage) with them.
+        private void CloseTabGap(JObject deleted, int? inst)
+        {
+            int idx = (int)deleted.GetValue("Idx", IgnoreCase);
+            var pages = Docs("FeTabPage").Where(p => InstallationOf("FeTabPage", p) == inst && (int)p.GetValue("Idx", IgnoreCase) > idx)
+                .ToDictionary(p => IdOf(p) ?? 0);
+            foreach (var page in pages.Values)
+                page.Property("Idx", IgnoreCase).Value = (int)page.GetValue("Idx", IgnoreCase) - 1;
+            foreach (var gui in new[] { "FEGUI", "FeDpGUI", "FeSpGUI" }.SelectMany(Docs))
+                if (gui.GetValue("FeTabPage", IgnoreCase) is JObject tab && IdOf(tab) is int id && pages.TryGetValue(id, out var page))
+                {
+                    int newIdx = (int)page.GetValue("Idx", IgnoreCase);
+                    tab["Idx"] = newIdx;
+                    gui["TabPage"] = newIdx - 1;
+                }
         }
 
         private Reply InstallationChange(string value, int? own)
