@@ -16,7 +16,7 @@ namespace EnergyControl
     {
         /// <summary>
         /// Brings the screen in line with Global.User: the user label, the log-in and log-out
-        /// controls and the easy-login list. A logged-on user gets the installation loaded again
+        /// controls, the administrator menus and the easy-login list. A logged-on user gets the installation loaded again
         /// (after a log-in, a change of user or a refresh) and timer1 started; a logged-off user
         /// keeps the empty screen that LogOutAsync left.
         /// </summary>
