@@ -54,12 +54,6 @@ namespace EnergyControl
 
         private void administrationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Only an administrator manages the installation's users.
-            if (!Global.User.IsUserAllowed(ValmeRaRoles.Admin))
-            {
-                MessageBox.Show("Administrationen er kun for administratorer", "Administration");
-                return;
-            }
             var f = new FormManageUsers();
             f.ShowDialog();
         }

@@ -44,8 +44,8 @@ namespace EnergyControl
                 // A failed load has logged the user out already.
                 timer1.Enabled = CheckForLoggedIn();
             }
-            // Tabs and API keys are administrator jobs.
-            ToolStripMenuItemTabs.Enabled = ToolStripMenuItemApiKey.Enabled = CheckForLoggedIn() && Global.User.IsUserAllowed(ValmeRaRoles.Admin);
+            // Tabs, API keys and the users are administrator jobs.
+            ToolStripMenuItemTabs.Enabled = ToolStripMenuItemApiKey.Enabled = ToolStripMenuItemAdministration.Enabled = CheckForLoggedIn() && Global.User.IsUserAllowed(ValmeRaRoles.Admin);
             UpdateEasyLoginList(CheckForLoggedIn(), loginType);
             IsBusy = false;
         }

@@ -81,15 +81,6 @@ namespace EnergyControl.Tests
         }
 
         [Fact]
-        public void Administration_IsRefusedToARestrictedUser()
-        {
-            LogIn(EcapiFixture.RestrictedUser, EcapiFixture.RestrictedPassword);
-
-            Assert.False(Menu<FormManageUsers>("ToolStripMenuItemAdministration"));
-            Assert.Equal(1, messages);
-        }
-
-        [Fact]
         public void MyProfile_ShowsTheLoggedInUsersNameEmailAndRole()
         {
             LogIn(EcapiFixture.RestrictedUser, EcapiFixture.RestrictedPassword);

@@ -151,6 +151,7 @@ namespace EnergyControl.Tests
                 Assert.Equal(new[] { true, false, false, true }, pages.Select(p => p.IsEnabled));
                 Assert.False(Control<ToolStripMenuItem>("ToolStripMenuItemTabs").Enabled);
                 Assert.False(Control<ToolStripMenuItem>("ToolStripMenuItemApiKey").Enabled);
+                Assert.False(Control<ToolStripMenuItem>("ToolStripMenuItemAdministration").Enabled);
             });
         }
 
