@@ -80,11 +80,19 @@ namespace EnergyControl.Alarm
                 item.SubItems.Add(ae.Text);
                 item.SubItems.Add(prioHelp.FromIdx((int)ae.Priority));
                 item.SubItems.Add(ae.Ack ? "Ja " + ae.Init : "Nej");
-                item.BackColor = ae.Disappeared ? Color.White : (ae.Ack ? Color.Khaki : Color.LightCoral);
+                item.BackColor = RowColor(ae);
                 item.Tag = ae;
                 listViewAlarms.Items.Add(item);
             }
             listViewAlarms.EndUpdate();
+        }
+
+        /// <summary>
+        /// A present alarm is red until it is acknowledged, then khaki; a disappeared one white.
+        /// </summary>
+        private static Color RowColor(AlarmEntry ae)
+        {
+            return ae.Disappeared ? Color.White : (ae.Ack ? Color.Khaki : Color.LightCoral);
         }
 
         private void FormAlarmLog_Load(object sender, EventArgs e)
@@ -109,7 +117,7 @@ namespace EnergyControl.Alarm
                 {
                     AlarmLog.Acknowledge(ae, Global.User.UserName);
                     item.SubItems[5].Text = "Ja " + ae.Init;
-                    item.BackColor = ae.Disappeared ? Color.White : Color.Khaki;
+                    item.BackColor = RowColor(ae);
                 }
             }
         }
