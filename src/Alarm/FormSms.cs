@@ -44,6 +44,7 @@ namespace EnergyControl.Alarm
         {
             InitializeComponent();
             this.solrito = solrito;
+            buttonApply.Enabled = !Global.User.IsReadOnly();
         }
 
         private void FormSms_Load(object sender, EventArgs e)

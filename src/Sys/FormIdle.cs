@@ -1,14 +1,19 @@
 using System.Drawing;
 using System.Windows.Forms;
+using EnergyControl.Util;
 
 namespace EnergyControl.Sys
 {
     /// <summary>
-    /// The warning that the session will soon end for want of use. FormMain closes it as soon
-    /// as the user is active again, or when it logs the user out.
+    /// The warning that the session will soon end for want of use. FormMain shows it modally from
+    /// its timer, which does not tick meanwhile under Mono, so the warning checks by a timer of its
+    /// own and closes itself as soon as the user is active again or the log-out time is reached;
+    /// FormMain's timer then logs the user out.
     /// </summary>
     public class FormIdle : Form
     {
+        private readonly Timer timerIdle = new Timer { Interval = 1000 };
+
         public FormIdle(FormMain owner)
         {
             Owner = owner;
@@ -27,6 +32,15 @@ namespace EnergyControl.Sys
                 Size = new Size(310, 45)
             });
             Controls.Add(buttonContinue);
+            timerIdle.Tick += (s, e) =>
+            {
+                if (!Idle.IsIdle() || Idle.IsIdle2())
+                {
+                    Close();
+                }
+            };
+            Shown += (s, e) => timerIdle.Start();
+            FormClosed += (s, e) => timerIdle.Stop();
         }
     }
 }

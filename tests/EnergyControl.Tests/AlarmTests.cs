@@ -235,6 +235,15 @@ namespace EnergyControl.Tests
             Assert.Equal(!before[1].Active, after.Single(p => p.Id == before[1].Id).Active);
             Assert.Contains(after, p => p.Name == "Nabo" && p.Number == "+4511223344" && p.Sequence == 9 && p.Active);
             Assert.Equal(45, ecapi.Get<CloudInstallation>("api/Installation/1").SmsAlarmAckTime);
+
+            // A read-only user sends nothing from the form.
+            Click(Control<ToolStripButton>("toolStripButtonChangeUser"), () => Loaded(EcapiFixture.RestrictedUser), Answer(EcapiFixture.RestrictedUser, EcapiFixture.RestrictedPassword));
+            Use<FormSms>("toolStripButtonSms", f =>
+            {
+                Ui.Get<NumericUpDown>(f, "numericUpDownAckTime").Value = 50;
+                Ui.Get<Button>(f, "buttonApply").PerformClick();
+            });
+            Assert.Equal(45, ecapi.Get<CloudInstallation>("api/Installation/1").SmsAlarmAckTime);
         }
 
         /// <summary>

@@ -5,6 +5,7 @@ using EnergyControl.DeviceForms;
 using EnergyControl.Devices;
 using EnergyControl.FormDiv;
 using EnergyControl.GuiComponents;
+using EnergyControl.Model;
 using EnergyControl.Sys;
 using EnergyControl.Util;
 using Xunit;
@@ -29,6 +30,9 @@ namespace EnergyControl.Tests
             {
                 Assert.Equal(string.Format("{0:0.0}°C", UnitConvert.Temp_1K_To_C(hc.temperature.value)), Ui.Get<Label>(f, "labelTemperature").Text);
                 Assert.Equal(hc.chc.WeekProgramme1.WeekProgrammeEvents.Count, Ui.Get<FlowLayoutPanel>(f, "flowLayoutPanelWeekPrg").Controls.Count);
+                // The event subscription names its component by Idx and SquidLink/SCC device.
+                TriggerEventCnf trigger = Ui.Get<ListBox>(f, "listBoxTriggers").Items.Cast<TriggerEventCnf>().Single();
+                Assert.Equal(Assert.IsAssignableFrom<EnergyControl.Components.Component>(trigger.Item).Name, trigger.panelname);
                 Ui.Get<NumericUpDown>(f, "numericUpDownComfortHeat").Value = (decimal)level;
                 Ui.Get<ComboBox>(f, "comboBoxMixer").SelectedIndex = 2;
                 Click(f, "toolStripButtonComfortHeatApply");

@@ -280,5 +280,44 @@ namespace EnergyControl.Tests
                 Idle.LogOutAfter = logOut;
             }
         }
+
+        /// <summary>
+        /// timer1 shows the idle warning modally and does not tick meanwhile under Mono: the warning
+        /// closes itself when the log-out time is reached, and the tick then logs the user out.
+        /// </summary>
+        [Fact]
+        public void Tick_IdleWarningClosesItselfAtTheLogOutTime()
+        {
+            LogIn(EcapiFixture.AdminUser, EcapiFixture.AdminPassword);
+            Global.User.Isstayigned = false;
+            TimeSpan warn = Idle.WarnAfter, logOut = Idle.LogOutAfter;
+            DateTime shown = DateTime.MaxValue;
+            try
+            {
+                Idle.WarnAfter = TimeSpan.Zero;
+                Idle.LogOutAfter = TimeSpan.FromHours(1);
+                Ui.PumpUntil(() => !Global.User.IsUserLoggedOn && !form.IsBusy, dialog =>
+                {
+                    if (!(dialog is FormIdle) || !dialog.Visible)
+                        return;
+                    if (shown == DateTime.MaxValue)
+                    {
+                        shown = DateTime.Now;
+                        Idle.LogOutAfter = TimeSpan.Zero;
+                    }
+                    // A warning that does not close itself is closed here, too late.
+                    else if (DateTime.Now - shown > TimeSpan.FromSeconds(10))
+                        dialog.Close();
+                });
+                Assert.True(DateTime.Now - shown < TimeSpan.FromSeconds(10));
+                Assert.True(Ui.Get<FormIdle>(form, "formIdle").IsDisposed);
+                Assert.Equal(0, Tabs);
+            }
+            finally
+            {
+                Idle.WarnAfter = warn;
+                Idle.LogOutAfter = logOut;
+            }
+        }
     }
 }

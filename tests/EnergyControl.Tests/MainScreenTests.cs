@@ -109,7 +109,10 @@ namespace EnergyControl.Tests
         {
             LogInAdmin();
             var tabs = Control<TabControl>("tabControlEnergyControl");
-            FePanel panel = Panels.OfType<RelayPanel>().First(p => p.tabPage.Idx == 1);
+            // On "1. sal": the tab drawn last gives the plan that a drag keeps to.
+            tabs.SelectedIndex = 1;
+            tabs.Refresh();
+            FePanel panel = Panels.First(p => p.FeGui != null && p.tabPage.Idx == 2);
             CloudFEGUI stored = ecapi.Get<List<CloudFEGUI>>("api/FEGUI?InstallationId=1").Single(g => g.Id == panel.FeGui.Id);
             try
             {

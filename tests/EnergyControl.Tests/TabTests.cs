@@ -181,12 +181,12 @@ namespace EnergyControl.Tests
             LogInAdmin();
             KeepingLayout(() =>
             {
-                byte[] image = TabImage(1);
+                byte[] image = TabImage(1), second = TabImage(2);
                 EditTabs(null, tabs => { Select(tabs, 0); Click(tabs, "toolStripButtonMoveDown"); });
 
                 Assert.Equal(new[] { 2, 1 }, new[] { (int)Page(1)["Idx"], (int)Page(2)["Idx"] });
                 Assert.Equal(image, TabImage(2));
-                Assert.Null(TabImage(1));
+                Assert.Equal(second, TabImage(1));
                 Assert.All(Stored("FeDpGUI").Where(g => (int)g["FeTabPage"]["Id"] == 1), g => Assert.Equal(1, (int)g["TabPage"]));
                 Assert.Equal(new[] { "1. sal", "Stue", "Teknik" }, MainTabs);
                 Assert.All(Panels.Where(p => p.FeDpGui?.FeTabPage.Id == 1), p => Assert.Equal(1, TabOf(p)));
