@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace EnergyControl.Util
@@ -13,6 +14,8 @@ namespace EnergyControl.Util
         public static TimeSpan LogOutAfter = TimeSpan.FromMinutes(30);
 
         private static DateTime lastInput = DateTime.Now;
+
+        private static Point lastPosition;
 
         static Idle()
         {
@@ -32,10 +35,18 @@ namespace EnergyControl.Util
         private class InputFilter : IMessageFilter
         {
             /// <summary>
-            /// Keyboard messages (0x100-0x109) and mouse messages (0x200-0x20E) count as input.
+            /// Keyboard messages (0x100-0x109) and mouse messages (0x200-0x20E) count as input. A
+            /// window that appears under the resting pointer (the idle warning) gets a mouse move
+            /// too, so a move counts only when the pointer has moved.
             /// </summary>
             public bool PreFilterMessage(ref Message m)
             {
+                if (m.Msg == 0x200)
+                {
+                    if (Cursor.Position == lastPosition)
+                        return false;
+                    lastPosition = Cursor.Position;
+                }
                 if ((m.Msg >= 0x100 && m.Msg <= 0x109) || (m.Msg >= 0x200 && m.Msg <= 0x20E))
                     lastInput = DateTime.Now;
                 return false;

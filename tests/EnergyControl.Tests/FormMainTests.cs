@@ -319,5 +319,33 @@ namespace EnergyControl.Tests
                 Idle.LogOutAfter = logOut;
             }
         }
+
+        /// <summary>
+        /// Only a moved pointer is input: the mouse move that a window appearing under the resting
+        /// pointer gets (the idle warning itself) does not keep the session.
+        /// </summary>
+        [Fact]
+        public void Idle_AMouseMoveCountsOnlyWhenThePointerMoved()
+        {
+            var filter = (IMessageFilter)Activator.CreateInstance(typeof(Idle).GetNestedType("InputFilter", System.Reflection.BindingFlags.NonPublic));
+            Message move = Message.Create(IntPtr.Zero, 0x200, IntPtr.Zero, IntPtr.Zero);
+            TimeSpan warn = Idle.WarnAfter;
+            try
+            {
+                Idle.WarnAfter = TimeSpan.FromMilliseconds(100);
+                filter.PreFilterMessage(ref move);
+                Thread.Sleep(200);
+                filter.PreFilterMessage(ref move);
+                Assert.True(Idle.IsIdle());
+
+                Cursor.Position = new System.Drawing.Point(Cursor.Position.X + 1, Cursor.Position.Y + 1);
+                filter.PreFilterMessage(ref move);
+                Assert.False(Idle.IsIdle());
+            }
+            finally
+            {
+                Idle.WarnAfter = warn;
+            }
+        }
     }
 }
