@@ -43,9 +43,10 @@ namespace EnergyControl.Util
             {
                 if (m.Msg == 0x200)
                 {
-                    if (Cursor.Position == lastPosition)
+                    Point position = Cursor.Position;
+                    if (position == lastPosition)
                         return false;
-                    lastPosition = Cursor.Position;
+                    lastPosition = position;
                 }
                 if ((m.Msg >= 0x100 && m.Msg <= 0x109) || (m.Msg >= 0x200 && m.Msg <= 0x20E))
                     lastInput = DateTime.Now;
