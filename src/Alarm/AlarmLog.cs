@@ -92,12 +92,12 @@ namespace EnergyControl.Alarm
                         x => x.ComponentType == Components.ComponentTypes.SC_CC_01 ||
                              x.ComponentType == Components.ComponentTypes.SC_CC_03).ToList();
                     // If no SC_CC_01/SC_CC_03 component has this deviceId, sccG120 is null. The
-                    // queries below then throw when they are enumerated.
+                    // queries below then match nothing.
                     var sccG120 = (Components.SccG120)sccList.Where(g => g.DeviceId == ae.deviceId).FirstOrDefault();
                     // Modules are matched by their address as text against Extra and by the parent
                     // controller. The switch then picks the module type expected for each source.
-                    var modules = Sys.Factory.im04Modules.Where(c => c.Address.ToString() == ae.Extra && c.SccG120.Id == sccG120.Component.Id);
-                    var enOceans = Sys.Factory.enOceans.Where(x => x.Name == ae.Extra && x.Scc.Id == sccG120.Component.Id);
+                    var modules = Sys.Factory.im04Modules.Where(c => c.Address.ToString() == ae.Extra && c.SccG120.Id == sccG120?.Component.Id);
+                    var enOceans = Sys.Factory.enOceans.Where(x => x.Name == ae.Extra && x.Scc.Id == sccG120?.Component.Id);
                     switch (ae.alarmSource)
                     {
                         case ALARM_SOURCE.SC_IM_04:
@@ -423,11 +423,11 @@ namespace EnergyControl.Alarm
                                 foreach (var subdev in subDevices)
                                 {
                                     // subdev.Extra is inserted into the pattern without escaping,
-                                    // so regex metacharacters in it change the match. There is no
-                                    // leading boundary, so "12" also matches inside "112". An
+                                    // so regex metacharacters in it change the match. A leading
+                                    // boundary keeps "12" from matching inside "112". An
                                     // alarm that matches several sub-devices is added once per
                                     // match.
-                                    if (subdev.Extra != null && ae.Extra != null && subdev.DeviceId == ae.deviceId && System.Text.RegularExpressions.Regex.Match(ae.Extra, @"(" + subdev.Extra + ")(?:,|\n|\\s|$)").Success)
+                                    if (subdev.Extra != null && ae.Extra != null && subdev.DeviceId == ae.deviceId && System.Text.RegularExpressions.Regex.Match(ae.Extra, @"(?<!\w)(" + subdev.Extra + ")(?:,|\n|\\s|$)").Success)
                                     {
                                         alarms.Add(ae);
                                     }

@@ -76,6 +76,27 @@ namespace EnergyControl.Tests
         }
 
         /// <summary>
+        /// A controller alarm whose controller is not among the loaded ones is still listed, named
+        /// by its Extra.
+        /// </summary>
+        [Fact]
+        public void AlarmLog_ListsAnAlarmOfAControllerThatIsNotLoaded()
+        {
+            LogInAdmin();
+            var alarm = ecapi.Send<Newtonsoft.Json.Linq.JObject>(System.Net.Http.HttpMethod.Post, "api/AlarmLog", new
+            {
+                Extra = "EnOcean PIR gang", AlarmSource = 400, AlarmCode = 10, TimeAppear = DateTime.UtcNow.AddHours(-1), Priority = 2,
+                Device = new { Id = 99, Name = "G120 anneks", DeviceType = new { Id = 9, Name = "SccG120" }, Installation = new { Id = 1 } },
+                InstallationId = 1
+            });
+            try
+            {
+                Use<FormAlarmLog>("toolStripButtonAlarmLog", f => Assert.Contains((int)alarm["Id"], Listed(f)));
+            }
+            finally { ecapi.Send<Newtonsoft.Json.Linq.JObject>(System.Net.Http.HttpMethod.Delete, "api/AlarmLog/" + alarm["Id"]); }
+        }
+
+        /// <summary>
         /// The window runs from the start of the first day to the end of the last, so the alarms
         /// of a single day are all of that day's.
         /// </summary>
