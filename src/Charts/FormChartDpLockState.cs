@@ -29,6 +29,7 @@ namespace EnergyControl.Charts
         int stepLarge;
         int dpId;
         ChartArea ca;
+        bool reloadPending;
 
         public FormChartDpLockState(int aDpId, string aCaption)
         {
@@ -166,18 +167,22 @@ namespace EnergyControl.Charts
 
         private void dateTimePicker1_ValueChanged(object sender, EventArgs e)
         {
-            chartStart = dateTimePicker1.Value.ToUniversalTime();
+            chartStart = dateTimePicker1.Value;
             DrawChart();
         }
 
         private void LoadData()
         {
-            // A request made while a load is running is dropped, but dataStart has already been
-            // moved by the caller.
+            // A request made while a load is running is repeated when that load completes, since
+            // dataStart has already been moved by the caller.
             if (!backgroundWorkerGetData.IsBusy)
             {
                 this.UseWaitCursor = true;
                 backgroundWorkerGetData.RunWorkerAsync();
+            }
+            else
+            {
+                reloadPending = true;
             }
         }
 
@@ -197,6 +202,11 @@ namespace EnergyControl.Charts
         {
             UseWaitCursor = false;
 
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
             for (int i = 0; i < 1; i++)
             {
                 // A null result becomes an empty list so the LINQ queries in CopyDataToChartPoints
@@ -209,6 +219,12 @@ namespace EnergyControl.Charts
 
             DownSample();
             DrawChart();
+
+            if (reloadPending)
+            {
+                reloadPending = false;
+                LoadData();
+            }
         }
 
         private void CheckDataInterval()
