@@ -174,13 +174,12 @@ namespace EnergyControl.Charts
 
         private void dateTimePicker1_ValueChanged(object sender, EventArgs e)
             {
-            chartStart = dateTimePicker1.Value.ToUniversalTime();
+            chartStart = dateTimePicker1.Value;
             DrawChart();
             }
 
         /// <summary>
-        /// A call while the worker is busy starts nothing, but dataStart has already been moved by
-        /// the caller.
+        /// A call while the worker is busy starts nothing.
         /// </summary>
         private void LoadData()
             {
@@ -225,6 +224,12 @@ namespace EnergyControl.Charts
         /// </summary>
         private void CheckDataInterval()
             {
+            // While a load runs, dataStart stays; the completion redraw checks the range again.
+            if (backgroundWorkerGetData.IsBusy)
+                {
+                return;
+                }
+
             //first check data at one-week from the start of chart
             if ((chartStart) < (dataStart.AddDays(7)))
                 {
