@@ -40,6 +40,7 @@ namespace EnergyControl.Charts
         DateTime dataStart;
 
         int dataAct = TEMP;
+        bool loadPending;
 
         /// <summary>
         /// Steps are in minutes. stepLarge is also the visible width, e.g. 43200 is 30 days for the
@@ -213,18 +214,21 @@ namespace EnergyControl.Charts
 
         private void dateTimePicker1_ValueChanged(object sender, EventArgs e)
         {
-            chartStart = dateTimePicker1.Value.ToUniversalTime();
+            chartStart = dateTimePicker1.Value;
             DrawChart();
         }
 
         void LoadData()
         {
-            // A request made while a load runs is skipped, even though dataStart has already moved
-            // by then.
+            // A request made while a load runs is queued and started when that load completes.
             if (!backgroundWorkerGetData.IsBusy)
             {
                 this.UseWaitCursor = true;
                 backgroundWorkerGetData.RunWorkerAsync();
+            }
+            else
+            {
+                loadPending = true;
             }
         }
 
@@ -239,6 +243,15 @@ namespace EnergyControl.Charts
         {
             this.UseWaitCursor = false;
 
+            if (e.Error != null)
+            {
+                // Clearing dataStart makes the next navigation load again.
+                dataStart = new DateTime();
+                loadPending = false;
+                MessageBox.Show(e.Error.Message, this.Text);
+                return;
+            }
+
             for (int i = 0; i < (int)ACT_VAL.VAL_CNT; i++)
             {
                 // A null result becomes an empty list so DownSample and the drawing code can
@@ -252,6 +265,12 @@ namespace EnergyControl.Charts
             // Must run before DrawChart, because week and month views read data_ds.
             DownSample();
             DrawChart();
+
+            if (loadPending)
+            {
+                loadPending = false;
+                LoadData();
+            }
         }
 
         private void CheckDataInterval()
