@@ -21,9 +21,11 @@ namespace EnergyControl
         public CloudSquidlinkGroup DeepCopy()
         {
 
-            // Shallow copy: the clone shares the same squidlinkDevices list, so adding or removing
-            // ids on one shows in the other.
-            return (CloudSquidlinkGroup)this.MemberwiseClone();
+            // The clone gets its own squidlinkDevices list, so adding or removing
+            // ids on one does not show in the other.
+            CloudSquidlinkGroup copy = (CloudSquidlinkGroup)this.MemberwiseClone();
+            if (squidlinkDevices != null) copy.squidlinkDevices = new List<int>(squidlinkDevices);
+            return copy;
         }
 
         public override bool Equals(object obj)
