@@ -36,6 +36,7 @@ namespace EnergyControl.ComponentModules
             InitializeComponent();
             _mainForm = form;
             form.SizeChanged += FormComponentAqaraMotionSensor_SizeChanged;
+            Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentAqaraMotionSensor_SizeChanged;
         }
 
         ~FormComponentAqaraMotionSensor()
