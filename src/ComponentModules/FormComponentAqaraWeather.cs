@@ -47,8 +47,9 @@ namespace EnergyControl.ComponentModules
             _mainForm = form;
 
             // The handler is attached to the main form's SizeChanged, not this form's, so
-            // LoadGraph checks the main form's size. It is detached only in the finalizer.
+            // LoadGraph checks the main form's size. It is detached when this form is disposed.
             form.SizeChanged += FormComponentAqaraWeather_SizeChanged;
+            Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentAqaraWeather_SizeChanged;
         }
 
         #region Opsætning af data
