@@ -36,6 +36,7 @@ namespace EnergyControl.ComponentModules
             // Subscribes to the main form's SizeChanged, so the charts appear or disappear as that
             // window is resized.
             form.SizeChanged += FormComponentAqaraWindowSensor_SizeChanged;
+            Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentAqaraWindowSensor_SizeChanged;
         }
 
         ~FormComponentAqaraWindowSensor()
@@ -249,9 +250,9 @@ namespace EnergyControl.ComponentModules
                     chart.ChartAreas[0].AxisY.Interval = 1.0;
                 }
                 else if (dataType == DataType.BATTERY) {
-                    chart.ChartAreas[0].AxisY.Minimum = 101.0;
-                    chart.ChartAreas[0].AxisY.Maximum = 102.0;
-                    chart.ChartAreas[0].AxisY.Interval = 1.0;
+                    chart.ChartAreas[0].AxisY.Minimum = 0.0;
+                    chart.ChartAreas[0].AxisY.Maximum = 100.0;
+                    chart.ChartAreas[0].AxisY.Interval = 0.0;
                 }
 
                 chart.Series[0].Points.Clear();
