@@ -82,6 +82,7 @@ namespace EnergyControl.ComponentModules
             InitializeComponent();
             _mainForm = form;
             form.SizeChanged += FormComponentButtonGeneric_SizeChanged;
+            Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentButtonGeneric_SizeChanged;
         }
 
         ~FormComponentButtonGeneric()
