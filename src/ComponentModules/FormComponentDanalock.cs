@@ -33,6 +33,7 @@ namespace EnergyControl.ComponentModules
             // LoadGraph gets the main form as sender, so the size test applies to the main form's
             // size, not to this window's.
             form.SizeChanged += FormComponentDanalock_SizeChanged;
+            Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentDanalock_SizeChanged;
         }
 
         ~FormComponentDanalock()
