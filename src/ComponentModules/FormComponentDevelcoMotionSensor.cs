@@ -37,6 +37,7 @@ namespace EnergyControl.ComponentModules
             // Subscribes to the main form rather than this one, so the graphs follow the main
             // window's size, and LoadGraph tests that form's size.
             form.SizeChanged += new EventHandler(FormComponentDevelcoMotionSensor_SizeChanged);
+            Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentDevelcoMotionSensor_SizeChanged;
         }
 
         ~FormComponentDevelcoMotionSensor()
@@ -211,10 +212,10 @@ namespace EnergyControl.ComponentModules
             {
                 CloudSldMotionSensor motionSensor = _motionSensor.Component as CloudSldMotionSensor;
 
-                ShowData(motionSensor.Occupied, chartOccupied, out _occupiedChartArea, out _occupiedData, DataType.OCCUPIED);
-                ShowData(motionSensor.Temperature, chartTemperature, out _temperatureChartArea, out _temperatureData, DataType.TEMPERATURE);
-                ShowData(motionSensor.Light, chartLight, out _lightChartArea, out _lightData, DataType.LIGHT);
-                ShowData(motionSensor.Battery, chartBattery, out _batteryChartArea, out _batteryData, DataType.BATTERY);
+                ShowData(motionSensor.Occupied, chartOccupied, out _occupiedChartArea, out _, DataType.OCCUPIED);
+                ShowData(motionSensor.Temperature, chartTemperature, out _temperatureChartArea, out _, DataType.TEMPERATURE);
+                ShowData(motionSensor.Light, chartLight, out _lightChartArea, out _, DataType.LIGHT);
+                ShowData(motionSensor.Battery, chartBattery, out _batteryChartArea, out _, DataType.BATTERY);
 
                 groupBoxGraph.Visible = true;
             }
@@ -227,7 +228,7 @@ namespace EnergyControl.ComponentModules
         private void ShowData(CloudDataPoint dataPoint, System.Windows.Forms.DataVisualization.Charting.Chart chart, out System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea, out List<MeasuredValue> data, DataType dataType)
         {
             chartArea = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
-            // The out parameters alias the caller's fields, so this empties the stored list, and
+            // The out parameter receives an empty list; the stored field is left to its worker, and
             // the chart shows nothing until its worker completes.
             data = new List<MeasuredValue>();
 
