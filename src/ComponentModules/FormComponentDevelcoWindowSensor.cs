@@ -40,6 +40,7 @@ namespace EnergyControl.ComponentModules
             // Each resize of the main window re-runs LoadGraph, which restarts idle workers and
             // reloads the 24-hour window.
             form.SizeChanged += FormComponentDevelcoWindowSensor_SizeChanged;
+            Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentDevelcoWindowSensor_SizeChanged;
         }
 
         ~FormComponentDevelcoWindowSensor()
