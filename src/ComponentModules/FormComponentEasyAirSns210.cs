@@ -39,6 +39,7 @@ namespace EnergyControl.ComponentModules
             _mainForm = form;
             // The graphs follow the main form's size, not this form's.
             _mainForm.SizeChanged += FormComponentEasyAirSns210_SizeChanged;
+            Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentEasyAirSns210_SizeChanged;
             numericUpDownSetpoint.TextChanged += numericUpDownSetpoint_TextChanged;
         }
 
