@@ -494,7 +494,7 @@ namespace EnergyControl.DeviceForms
             if (foote.ShowDialog() == DialogResult.OK)
             {
                 CloudOneTimeEvent1 tiv = foote.GetEvent();
-                Global.solrito.SendOnetimeEvent1(ote);
+                Global.solrito.SendOnetimeEvent1(tiv);
                 
                 bell.ReloadCloudCnf();
                 ShowOnetimeEvents();
