@@ -1016,6 +1016,18 @@ namespace EnergyControl.DeviceForms
             // week-programme mode.
             hp = ahp;
             this.Text = string.Format("Varmepumpe - {0}", hp.name);
+            editLockReference = false;
+            toolStripButtonReferenceApply.Enabled = false;
+            toolStripButtonReferenceCancel.Enabled = false;
+            editLockFanSwing = false;
+            toolStripButtonFanSwingApply.Enabled = false;
+            toolStripButtonFanSwingCancel.Enabled = false;
+            editLockWeepPrgSelect = false;
+            toolStripButtonWeepPrgSelectApply.Enabled = false;
+            toolStripButtonWeepPrgSelectCancel.Enabled = false;
+            editLockAddressSelect = false;
+            toolStripButtonAddressApply.Enabled = false;
+            toolStripButtonAddressCancel.Enabled = false;
             UpdateStatus();
             UpdateConfig();
             SetWeekPrgEventMode(WeekPrgMode.Normal);

@@ -97,6 +97,26 @@ namespace EnergyControl.Tests
             Assert.Equal((double)setpoint, UnitConvert.Temp_1K_To_C(Global.solrito.GetHeatPump(heatPump.chp.Id).TemperatureSetpoint), 3);
         }
 
+        /// <summary>
+        /// An edit not applied belongs to the pump it was made on: picking another pump shows that
+        /// pump's setpoint, and Apply has nothing to write to it.
+        /// </summary>
+        [Fact]
+        public void HeatPumpForm_PickingAnotherPumpDropsTheUnappliedSetpoint()
+        {
+            LogInAdmin();
+            HeatPump other = Factory.heatPumps[1];
+
+            Open<FormHeatPump>(Panel<HeatPumpPanel>(p => p.hp == Factory.heatPumps[0]), f =>
+            {
+                NumericUpDown setpoint = Ui.Get<NumericUpDown>(f, "numericUpDownRefUser");
+                setpoint.Value += 1;
+                Ui.Get<ToolStripComboBox>(f, "toolStripComboBoxHeatPumps").SelectedItem = other.name;
+                Assert.Equal(UnitConvert.Temp_1K_To_C(other.chp.TemperatureSetpoint), (double)setpoint.Value, 3);
+                Assert.False(Ui.Get<ToolStripButton>(f, "toolStripButtonReferenceApply").Enabled);
+            });
+        }
+
         [Fact]
         public void KeyLockForm_LocksAndAddsAKeyThatItShows()
         {
