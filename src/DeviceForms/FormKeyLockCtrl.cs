@@ -357,7 +357,7 @@ namespace EnergyControl.DeviceForms
             if (foteef.ShowDialog() == DialogResult.OK)
             {
                 CloudOneTimeEvent1 ote2 = foteef.GetEvent();
-                Sys.Global.solrito.SendOnetimeEvent1(ote);
+                Sys.Global.solrito.SendOnetimeEvent1(ote2);
                 this.keyLockCtrlObj.ReloadCloudCnf();
                 this.ShowOnetimeEvents();
             }
