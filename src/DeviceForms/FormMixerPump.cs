@@ -286,6 +286,8 @@ namespace EnergyControl.DeviceForms
                 {
                     checkBoxHeatNeeded.Checked = false;
                 }
+                checkBoxAntiFreze.Checked = (mp.cmp.cfgAntiFreezeMode != 0);
+                checkBoxAntiStuck.Checked = (mp.cmp.cfgAntiStuckMode != 0);
             }
         }
 
@@ -326,11 +328,15 @@ namespace EnergyControl.DeviceForms
 
         private void UpdateHeatReceiversCnf()
         {
-            if (!editLockCtrlMode)
+            if (!editLockReceivers)
             {
                 if (Bits.TestHigh(mp.cmp.cfgFunctions, 0))
                 {
                     checkBoxHeatNeeded.Checked = true;
+                }
+                else
+                {
+                    checkBoxHeatNeeded.Checked = false;
                 }
             }
         }
@@ -526,6 +532,24 @@ namespace EnergyControl.DeviceForms
             {
                 panelGraphics.BackgroundImage = EnergyControl.Properties.Resources.Mixer_Radiator_V1;
             }
+            toolStripButtonAddressApply.Enabled = false;
+            toolStripButtonAddressCancel.Enabled = false;
+            editLockAddressSelect = false;
+            toolStripButtonTempLimitApply.Enabled = false;
+            toolStripButtonTempLimitCancel.Enabled = false;
+            editLockTempLim = false;
+            toolStripButtonFunctionsApply.Enabled = false;
+            toolStripButtonFunctionsCancel.Enabled = false;
+            editLockFunctions = false;
+            toolStripButtonCtrlModeApply.Enabled = false;
+            toolStripButtonCtrlModeCancel.Enabled = false;
+            editLockCtrlMode = false;
+            toolStripButtonForwardParApply.Enabled = false;
+            toolStripButtonForwardParCancel.Enabled = false;
+            editLockForwardPar = false;
+            toolStripButtonReceiversApply.Enabled = false;
+            toolStripButtonReceiversCancel.Enabled = false;
+            editLockReceivers = false;
             UpdateStatus();
             UpdateConfig();
         }
