@@ -254,6 +254,13 @@ namespace EnergyControl.DeviceForms
         private void SetActivePowerMeter(PowerMeter m)
         {
             pm = m;
+            editLockAddressSelect = false;
+            editLockPulseCnfSelect = false;
+            editNewMeterValue = false;
+            toolStripButtonAddressApply.Enabled = false;
+            toolStripButtonAddressCancel.Enabled = false;
+            toolStripButtonPulseApply.Enabled = false;
+            toolStripButtonPulseCancel.Enabled = false;
             Text = string.Format("Elmåler - {0}", pm.name);
             UpdateStatus();
             UpdateConfig();
