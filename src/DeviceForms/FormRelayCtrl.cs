@@ -289,11 +289,11 @@ namespace EnergyControl.DeviceForms
             {
                 if (relay.cr.ActiveWeekProgramme == 1)
                 {
-                    radioButtonWeekPrg1.Select();
+                    radioButtonWeekPrg1.Checked = true;
                 }
                 else
                 {
-                    radioButtonNoWeekPrg.Select();
+                    radioButtonNoWeekPrg.Checked = true;
                 }
             }
         }
@@ -711,7 +711,7 @@ namespace EnergyControl.DeviceForms
             if (f.ShowDialog() == DialogResult.OK)
             {
                 var editote = f.GetEvent();
-                Global.solrito.SendOnetimeEvent1(ote);
+                Global.solrito.SendOnetimeEvent1(editote);
                 relay.ReloadCloudCnf();
                 ShowOnetimeEvents();
             }
@@ -956,6 +956,15 @@ namespace EnergyControl.DeviceForms
         {
             relay = r;
             Text = string.Format("Tænd/sluk - {0}", r.name);
+            editLockWeepPrgSelect = false;
+            editLockAddress = false;
+            editLockCondition = false;
+            toolStripButtonWeepPrgSelectApply.Enabled = false;
+            toolStripButtonWeepPrgSelectCancel.Enabled = false;
+            toolStripButtonAddressApply.Enabled = false;
+            toolStripButtonAddressCancel.Enabled = false;
+            toolStripButtonConditionApply.Enabled = false;
+            toolStripButtonConditionCancel.Enabled = false;
             HideNotNeededConfigs();
             UpdateStatus();
             UpdateConfig();
