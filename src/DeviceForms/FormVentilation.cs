@@ -549,6 +549,22 @@ namespace EnergyControl.DeviceForms
         {
             vent = v;
             this.Text = string.Format("Ventilation - {0}", vent.name);
+            // Unsaved input belongs to the previous unit, so every edit group is released.
+            editLockAddressSelect = false;
+            editLockTemperature = false;
+            editLockWarningAndAlarmLevel = false;
+            editLockProgrammes = false;
+            editLockManualPercentage = false;
+            toolStripButtonAddressApply.Enabled = false;
+            toolStripButtonAddressCancel.Enabled = false;
+            toolStripButtonTempApply.Enabled = false;
+            toolStripButtonTempCancel.Enabled = false;
+            toolStripButtonFilterLevelApply.Enabled = false;
+            toolStripButtonFilterLevelCancel.Enabled = false;
+            toolStripButtonWeepPrgSelectApply.Enabled = false;
+            toolStripButtonWeepPrgSelectCancel.Enabled = false;
+            toolStripButtonManualSave.Enabled = false;
+            toolStripButtonManualCancel.Enabled = false;
             // Status is refreshed before config so both show the new unit. Both run under their
             // own send guard.
             UpdateStatus();
