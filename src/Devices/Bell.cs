@@ -87,13 +87,15 @@ namespace EnergyControl.Devices
 
             if (idx == 1)
             {
-                newWp = new CloudWeekProgramme2 { Id = cb.WeekProgramme1.Id };
                 oldWp = cb.WeekProgramme1;
+                if (oldWp != null)
+                    newWp = new CloudWeekProgramme2 { Id = oldWp.Id };
             }
             if (idx == 2)
             {
-                newWp = new CloudWeekProgramme2 { Id = cb.WeekProgramme2.Id };
                 oldWp = cb.WeekProgramme2;
+                if (oldWp != null)
+                    newWp = new CloudWeekProgramme2 { Id = oldWp.Id };
             }
 
             // With an idx other than 1 or 2, or a missing programme, nothing is deleted, created
@@ -126,11 +128,11 @@ namespace EnergyControl.Devices
         /// </summary>
         public async Task SetNewOneTimeEventListAsync(CloudOneTimeEventList otel)
         {
-            CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = cb.OneTimeEvents.Id };
             CloudOneTimeEventList oldOte = cb.OneTimeEvents;
 
             if (oldOte != null)
             {
+                CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = oldOte.Id };
                 foreach (var ote in oldOte.Events)
                     await Global.solrito.DeleteOneTimeEvent1Async(ote.Id);
                 foreach (var ote in otel.Events)
