@@ -116,10 +116,10 @@ namespace EnergyControl.Devices
 		public void newValue (double val)
 		{
 			SOLRITO.DeviceCommand cmd = new SOLRITO.DeviceCommand { deviceId = deviceId, command = (int)Commands.NEW_VALUE };
-			// Scales by 100 and truncates toward zero, so only two decimals reach the device:
-			// 12.345 sends 1234, -1.239 sends -123. A value above about 21474836.47 does not fit
+			// Scales by 100 and rounds to the nearest integer, so only two decimals reach the
+			// device: 0.29 sends 29, -1.239 sends -124. A value above about 21474836.47 does not fit
 			// in an int.
-			int argument = (int)(val * 100);
+			int argument = (int)Math.Round(val * 100, MidpointRounding.AwayFromZero);
 			cmd.argument = argument;
 			SOLRITO.HandleSolrito.SendCommand(cmd);
 		}

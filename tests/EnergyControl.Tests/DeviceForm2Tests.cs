@@ -135,9 +135,9 @@ namespace EnergyControl.Tests
             Assert.Equal(1234560, command.Parameter);
             Assert.Equal(0.002, Global.solrito.GetPowerMeter(pm.cpm.Id).PulseScale, 6);
 
-            // Only two decimals reach the meter; the rest is cut off, not rounded.
-            pm.newValue(12.349);
-            Assert.Equal(1234, Commands(pm.deviceId).Last().Parameter);
+            // Two decimals reach the meter, rounded: 0.29 * 100 is just below 29 as a double.
+            pm.newValue(0.29);
+            Assert.Equal(29, Commands(pm.deviceId).Last().Parameter);
         }
 
         [Fact]
