@@ -165,9 +165,9 @@ namespace EnergyControl.Devices
                         manual = true;
                     }
                 }
-                // For F18 the same heat-pump mode setting is reported as manual electric heating
-                // instead.
-                if (cnf.heatPumpCtrlMode != CtrlMode.AUTO)
+                // For F18 a non-automatic electric-heating mode is reported as manual electric
+                // heating.
+                if (cnf.elHeatCtrlMode != CtrlMode.AUTO)
                 {
                     if (type == HOUSE_TYPE.F18)
                     {
@@ -260,6 +260,7 @@ namespace EnergyControl.Devices
             public PowerMeterConfig powerMeterSecCnf;
 
             public CtrlMode heatPumpCtrlMode;
+            public CtrlMode elHeatCtrlMode;
             public float HeatPumpAlarmLimLo;
             public float HeatPumpAlarmLimHi;
 
@@ -304,9 +305,8 @@ namespace EnergyControl.Devices
             {
                 houseStateBooking = cskc.CfgHouseStateBooking;
                 alarmAntiFreezeLimitRoomTemp = cskc.CfgTempRoomAlarmLimitAntiFreeze;
-                // This value is overwritten by the heat-pump mode a few lines below, so
-                // heatPumpCtrlMode ends up holding CfgHeatPumpCtrlMode.
-                heatPumpCtrlMode = (CtrlMode)cskc.CfgElHeatCtrlMode;
+                // The electric-heating mode is kept apart from the heat-pump mode set below.
+                elHeatCtrlMode = (CtrlMode)cskc.CfgElHeatCtrlMode;
                 HeatPumpAlarmLimHi = cskc.CfgHeatPumpAlarmLimTempHigh;
                 HeatPumpAlarmLimLo = cskc.CfgHeatPumpAlarmLimTempLow;
                 heatPumpCtrlMode = (CtrlMode)cskc.CfgHeatPumpCtrlMode;

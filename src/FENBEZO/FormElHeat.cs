@@ -10,9 +10,9 @@ using EnergyControl.Util;
 namespace EnergyControl.FENBEZO
 {
     /// <summary>
-    /// The electric heat of a house: whether heat is released, and the control mode. The house has
-    /// one mode for its heat source (GaldetroConfig.heatPumpCtrlMode); for F18 a mode other than
-    /// automatic shows as manual electric heat.
+    /// The electric heat of a house: whether heat is released, and the control mode
+    /// (GaldetroConfig.elHeatCtrlMode); for F18 a mode other than automatic shows as manual
+    /// electric heat.
     /// </summary>
     public class FormElHeat : Form
     {
@@ -24,12 +24,12 @@ namespace EnergyControl.FENBEZO
             this.house = house;
             this.Text = String.Format("El-varme - {0}", house.name);
             labelHeatValue.Text = house.heat ? "Ja" : "Nej";
-            comboBoxMode.SelectedIndex = (int)house.cnf.heatPumpCtrlMode;
+            comboBoxMode.SelectedIndex = (int)house.cnf.elHeatCtrlMode;
         }
 
         private void buttonApply_Click(object sender, EventArgs e)
         {
-            house.cnf.heatPumpCtrlMode = (CtrlMode)comboBoxMode.SelectedIndex;
+            house.cnf.elHeatCtrlMode = (CtrlMode)comboBoxMode.SelectedIndex;
             house.SendConfiguration();
             this.Close();
         }

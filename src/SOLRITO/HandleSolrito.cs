@@ -290,6 +290,7 @@ namespace EnergyControl.SOLRITO
                 ["CfgHeatPumpAlarmLimTempHigh"] = cnf.HeatPumpAlarmLimHi,
                 ["CfgHeatPumpAlarmLimTempLow"] = cnf.HeatPumpAlarmLimLo,
                 ["CfgHeatPumpCtrlMode"] = (int)cnf.heatPumpCtrlMode,
+                ["CfgElHeatCtrlMode"] = (int)cnf.elHeatCtrlMode,
                 ["CfgTempFloorRoomPrgDelaySlope1Time"] = cnf.floorTempConfig[(int)GALDETRO_House.GaldetroConfig.FLOOR_TYPE.ROOM].PrgDelaySlope1Time,
                 ["CfgPowerReleaseInCtrlMode"] = (int)cnf.powerReleaseInCtrlMode,
                 ["CfgPowerReleaseInManTime"] = DateTime.Today.AddSeconds(cnf.powerReleaseInManTime),

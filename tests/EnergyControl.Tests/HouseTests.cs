@@ -162,7 +162,7 @@ namespace EnergyControl.Tests
         {
             LogInAdmin();
             GALDETRO_House house = House("Hus 16");
-            int mode = ((int)house.cnf.heatPumpCtrlMode + 1) % 3;
+            int mode = ((int)house.cnf.elHeatCtrlMode + 1) % 3;
 
             FromHouse<FormElHeat>("toolStripButton16", d =>
             {
@@ -171,7 +171,7 @@ namespace EnergyControl.Tests
                 Ui.Get<Button>(d, "buttonApply").PerformClick();
             }, f => Ui.Get<ToolStripComboBox>(f, "toolStripComboBox1").SelectedItem = "Hus 16");
 
-            Assert.Equal(mode, StoredCnf(house).CfgHeatPumpCtrlMode);
+            Assert.Equal(mode, StoredCnf(house).CfgElHeatCtrlMode);
         }
 
         [Fact]
