@@ -206,9 +206,8 @@ namespace EnergyControl.Devices
 
         public void ReloadCloudCnf()
         {
-            // Replaces Cloud with whatever the service returns, including null, unlike the async
-            // reload.
-            Cloud = Sys.Global.solrito.GetCloudStageComponent(Cloud.Id);
+            // A null result keeps the previous configuration, as in the async reload.
+            Cloud = Sys.Global.solrito.GetCloudStageComponent(Cloud.Id) ?? Cloud;
         }
 
         public async Task ReloadCloudCnfAsync()
