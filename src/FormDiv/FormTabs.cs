@@ -23,6 +23,7 @@ namespace EnergyControl.FormDiv
         List<CloudFeTabPage> _feTabPages;
         CloudFeTabPage _tpSelected = null;
         bool _moveGuiComponentError = false;
+        bool _pageDeleted = false;
         List<Task> _tasksToRun = null;
 
         public FormTabs()
@@ -214,11 +215,14 @@ namespace EnergyControl.FormDiv
 
         async Task DeleteTab()
         {
-            // Order matters: drop the deleted page's image, shift the higher images down, then
-            // delete the page and reload the list.
-            await DeleteImage();
-            await MoveImages();
+            // Order matters: delete the page, and only when that succeeded drop its image and
+            // shift the higher images down, then reload the list.
             await DeletePageAsync();
+            if (_pageDeleted)
+            {
+                await DeleteImage();
+                await MoveImages();
+            }
             await this.LoadPagesAsync();
         }
 
@@ -248,6 +252,7 @@ namespace EnergyControl.FormDiv
 
             bool guisToDelete = false;
             bool moveSuccess = true;
+            _pageDeleted = false;
 
             if(feGuis.Count() > 0) { guisToDelete = true; }
             if(dpGuis.Count() > 0) { guisToDelete = true; }
@@ -309,12 +314,17 @@ namespace EnergyControl.FormDiv
                         }
                     }
                 }
+                else
+                {
+                    return;
+                }
             }
 
             if (moveSuccess)
             {
                 if (await Global.solrito.DeleteCloudFeTabPageAsync(dbIdToDelete))
                 {
+                    _pageDeleted = true;
                     if (guisToDelete)
                     {
                         MessageBox.Show("Enhederne er nu flyttet, og fanen er slettet");

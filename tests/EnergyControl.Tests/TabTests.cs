@@ -236,6 +236,26 @@ namespace EnergyControl.Tests
         /// A tab with panels is deleted after its panels are moved to the chosen tab, which may
         /// be one added after the log-in; the later tabs' images move one place down with them.
         /// </summary>
+        /// <summary>
+        /// Cancelling the choice of a page for the panels of a tab cancels its deletion: the tab,
+        /// its panels and the images stay.
+        /// </summary>
+        [Fact]
+        public void TabsEditor_KeepsATabWhosePanelsHaveNowhereToGo()
+        {
+            LogInAdmin();
+            KeepingLayout(() =>
+            {
+                byte[] image = TabImage(3);
+                EditTabs(dialog => (dialog as FormSelectTab)?.Close(), tabs => { Select(tabs, 2); Click(tabs, "toolStripButtonDeletePage"); });
+
+                Assert.Equal(0, messages);
+                Assert.Equal("Teknik", (string)Page(3)["Text"]);
+                Assert.Equal(image, TabImage(3));
+                Assert.Equal(new[] { "Stue", "1. sal", "Teknik" }, MainTabs);
+            });
+        }
+
         [Fact]
         public void TabsEditor_DeletesATabAfterMovingItsPanels()
         {
