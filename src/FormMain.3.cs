@@ -494,12 +494,15 @@ namespace EnergyControl
 						{
 							flag = true;
 							changeTabPage = i;
-							// changeTabPageTag is only set when a CloudFeTabPage tag exists, so it
-							// may keep the value from an earlier tab. It is cleared only by
-							// ResetMarkedTabPage.
+							// changeTabPageTag follows the tab under the mouse and is null when
+							// that tab has no CloudFeTabPage tag.
 							if (tabControlEnergyControl.TabPages[i].Tag is CloudFeTabPage cloudFeTabPage)
 							{
 								changeTabPageTag = cloudFeTabPage;
+							}
+							else
+							{
+								changeTabPageTag = null;
 							}
 							tabControlEnergyControl.Invalidate();
 						}
