@@ -1269,7 +1269,17 @@ namespace EnergyControl.Sys
                     // Result blocks this background thread until the PUT completes. A failed
                     // status leaves the entry queued, and the loop retries at once without
                     // sleeping.
-                    var task3 = client.PutAsJsonAsync<CloudAlarmLog>("api/AlarmLog/" + sendItem.id, log).Result;
+                    HttpResponseMessage task3;
+                    try
+                    {
+                        task3 = client.PutAsJsonAsync<CloudAlarmLog>("api/AlarmLog/" + sendItem.id, log).Result;
+                    }
+                    catch (Exception)
+                    {
+                        // The entry stays queued and is sent again on a later pass.
+                        Thread.Sleep(1000);
+                        continue;
+                    }
                     if(task3.IsSuccessStatusCode)
                     {
                         // Removes the entry that was just sent. This relies on this thread being
