@@ -229,13 +229,13 @@ namespace EnergyControl.Charts
 
 		private void dateTimePicker1_ValueChanged(object sender, EventArgs e)
 		{
-			chartStart = dateTimePicker1.Value.ToUniversalTime();
+			chartStart = dateTimePicker1.Value;
 			DrawChart();
 		}
 
 		private void LoadData()
 		{
-			// A request made while a load is running is dropped.
+			// A call while a load is running starts nothing.
 			if (!backgroundWorkerGetData.IsBusy)
 			{
 				UseWaitCursor = true;
@@ -256,6 +256,10 @@ namespace EnergyControl.Charts
 		private void backgroundWorkerGetData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			UseWaitCursor = false;
+			if (e.Error != null)
+			{
+				MessageBox.Show(e.Error.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 			for (int i = RELATIVE; i < 1; i++)
 			{
 				// A null result becomes an empty list, so DownSample and CopyDataToChartPoints can
@@ -275,6 +279,11 @@ namespace EnergyControl.Charts
 		/// </summary>
 		private void CheckDataInterval()
 		{
+			// While a load runs, dataStart stays; the completion redraw checks the range again.
+			if (backgroundWorkerGetData.IsBusy)
+			{
+				return;
+			}
 			if (chartStart < dataStart.AddDays(7.0))
 			{
 				// The new range starts one month before the window, plus half a window. For a

@@ -201,6 +201,11 @@ namespace EnergyControl.Charts
             {
             this.UseWaitCursor = false;
 
+            if (e.Error != null)
+                {
+                MessageBox.Show(e.Error.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+
             // Replaces a null result with an empty list so the Where and foreach calls on data do
             // not throw.
             if (data == null)
