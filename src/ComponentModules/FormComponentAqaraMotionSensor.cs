@@ -147,10 +147,9 @@ namespace EnergyControl.ComponentModules
             if (form.Height >= 630 && form.Width >= 1080)
             {
                 var chartData = _motionSensor.Component as CloudSldMotionSensor;
-                // The out arguments replace both lists with empty ones. The workers fill them in
-                // later.
-                ShowData(chartData.Occupied, chartOccupied, out _occupiedChartArea, out _occupiedData, DataType.OCCUPIED);
-                ShowData(chartData.Battery, chartBattery, out _batteryStateChartArea, out _batteryStateData, DataType.BATTERY);
+                // The fetched lists are left to the workers; the empty out lists are discarded.
+                ShowData(chartData.Occupied, chartOccupied, out _occupiedChartArea, out _, DataType.OCCUPIED);
+                ShowData(chartData.Battery, chartBattery, out _batteryStateChartArea, out _, DataType.BATTERY);
                 groupBoxGraph.Visible = true;
             }
             else

@@ -201,12 +201,11 @@ namespace EnergyControl.ComponentModules
             if (control.Height >= 630 && control.Width >= 1080)
             {
                 CloudSldAqaraWeather aqaraWeather = _aqaraWeather.Component as CloudSldAqaraWeather;
-                // The out arguments store each chart area in a field for RunWorkerCompleted. They
-                // also replace each data field with an empty list until its worker assigns the
-                // fetched one.
-                ShowData(aqaraWeather.Temperature, chartTemperature, out _temperatureChartArea, out _temperatureData, DataType.TEMPERATURE);
-                ShowData(aqaraWeather.Humidity, chartHumidity, out _humidityChartArea, out _humidityData, DataType.HUMIDITY);
-                ShowData(aqaraWeather.Pressure, chartPressure, out _pressureChartArea, out _pressureData, DataType.PRESSURE);
+                // The out arguments store each chart area in a field for RunWorkerCompleted. The
+                // data fields are left to the workers.
+                ShowData(aqaraWeather.Temperature, chartTemperature, out _temperatureChartArea, out _, DataType.TEMPERATURE);
+                ShowData(aqaraWeather.Humidity, chartHumidity, out _humidityChartArea, out _, DataType.HUMIDITY);
+                ShowData(aqaraWeather.Pressure, chartPressure, out _pressureChartArea, out _, DataType.PRESSURE);
                 groupBoxGraph.Visible = true;
             }
             else

@@ -164,10 +164,10 @@ namespace EnergyControl.ComponentModules
             {
                 CloudSldAqaraWindowSensor sldAqaraWindowSensor = _aqaraWindowSensor.Component as CloudSldAqaraWindowSensor;
                 CloudDataPoint alarm = sldAqaraWindowSensor.Alarm;
-                ShowData(alarm, chartAlarm, out _alarmChartArea, out _alarmData, DataType.ALARM);
+                ShowData(alarm, chartAlarm, out _alarmChartArea, out _, DataType.ALARM);
 
                 CloudDataPoint battery = sldAqaraWindowSensor.Battery;
-                ShowData(battery, chartBattery, out _batteryStateChartArea, out _batteryStateData, DataType.BATTERY);
+                ShowData(battery, chartBattery, out _batteryStateChartArea, out _, DataType.BATTERY);
 
                 groupBoxGraph.Visible = true;
             }

@@ -221,12 +221,11 @@ namespace EnergyControl.ComponentModules
             if (host.Height >= 630 && host.Width >= 1080)
             {
                 CloudSldButtonGeneric device = _buttonGeneric.Component as CloudSldButtonGeneric;
-                // The out arguments replace the fields. Each chart area field becomes that chart's
-                // first area, and each data field becomes a new empty list until its worker
-                // finishes.
-                ShowData(device.Battery, chartBattery, out _batteryChartArea, out _batteryData, DataType.BATTERY);
-                ShowData(device.EventCnt, chartEventCnt, out _eventCntChartArea, out _eventCntData, DataType.EVENTCNT);
-                ShowData(device.LastButtonEvent, chartLastButtonEvent, out _lastButtonEventChartArea, out _lastButtonEventData, DataType.LASTBUTTONEVENT);
+                // Each chart area field becomes that chart's first area. The data fields are left
+                // to the workers.
+                ShowData(device.Battery, chartBattery, out _batteryChartArea, out _, DataType.BATTERY);
+                ShowData(device.EventCnt, chartEventCnt, out _eventCntChartArea, out _, DataType.EVENTCNT);
+                ShowData(device.LastButtonEvent, chartLastButtonEvent, out _lastButtonEventChartArea, out _, DataType.LASTBUTTONEVENT);
                 groupBoxGraph.Visible = true;
             }
             else

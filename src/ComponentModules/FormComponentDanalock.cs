@@ -163,8 +163,8 @@ namespace EnergyControl.ComponentModules
             if (control.Height >= 630 && control.Width >= 1080)
             {
                 CloudSldDanalock danalock = _danalock.Component as CloudSldDanalock;
-                ShowData(danalock.Battery, chartBattery, out _batteryChartArea, out _batteryData, DataType.BATTERY);
-                ShowData(danalock.Lock, chartLock, out _lockChartArea, out _lockData, DataType.LOCKSTATE);
+                ShowData(danalock.Battery, chartBattery, out _batteryChartArea, out _, DataType.BATTERY);
+                ShowData(danalock.Lock, chartLock, out _lockChartArea, out _, DataType.LOCKSTATE);
                 groupBoxGraph.Visible = true;
             }
             else

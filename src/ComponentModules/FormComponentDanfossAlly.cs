@@ -44,6 +44,7 @@ namespace EnergyControl.ComponentModules
             _mainForm = form;
             // The charts follow the main window's size, not this form's.
             form.SizeChanged += FormComponentDanfossAlly_SizeChanged;
+            Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentDanfossAlly_SizeChanged;
 
             numericUpDownMinTemp.TextChanged += numericUpDownMinTemp_TextChanged;
             numericUpDownMaxTemp.TextChanged += numericUpDownMaxTemp_TextChanged;
@@ -288,9 +289,9 @@ namespace EnergyControl.ComponentModules
             if (control.Height >= 630 && control.Width >= 1080)
             {
                 CloudSldDanfossAlly ally = (CloudSldDanfossAlly)_danfossAlly.Component;
-                ShowData(ally.Temperature, chartTemperature, out _temperatureChartArea, out _temperatureData, DataType.TEMPERATURE);
-                ShowData(ally.Battery, chartBattery, out _batteryStateChartArea, out _batteryStateData, DataType.BATTERY);
-                ShowData(ally.Level, chartHeatingLevel, out _heatingLevelChartArea, out _heatingLevelData, DataType.HEATINGLEVEL);
+                ShowData(ally.Temperature, chartTemperature, out _temperatureChartArea, out _, DataType.TEMPERATURE);
+                ShowData(ally.Battery, chartBattery, out _batteryStateChartArea, out _, DataType.BATTERY);
+                ShowData(ally.Level, chartHeatingLevel, out _heatingLevelChartArea, out _, DataType.HEATINGLEVEL);
 
                 groupBoxGraph.Visible = true;
             }

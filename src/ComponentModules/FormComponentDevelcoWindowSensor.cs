@@ -193,9 +193,9 @@ namespace EnergyControl.ComponentModules
             {
                 var com = _develcoWindowSensor.Component as CloudSldDevelcoWindowSensor;
 
-                ShowData(com.Alarm, chartAlarm, out _alarmChartArea, out _alarmData, DataType.ALARM);
-                ShowData(com.Battery, chartBattery, out _batteryStateChartArea, out _batteryStateData, DataType.BATTERY);
-                ShowData(com.Temperature, chartTemperature, out _temperatureChartArea, out _temperatureData, DataType.TEMPERATURE);
+                ShowData(com.Alarm, chartAlarm, out _alarmChartArea, out _, DataType.ALARM);
+                ShowData(com.Battery, chartBattery, out _batteryStateChartArea, out _, DataType.BATTERY);
+                ShowData(com.Temperature, chartTemperature, out _temperatureChartArea, out _, DataType.TEMPERATURE);
 
                 groupBoxGraph.Visible = true;
             }
@@ -300,11 +300,11 @@ namespace EnergyControl.ComponentModules
                 }
                 else if (dataType == DataType.BATTERY)
                 {
-                    // The battery axis is pinned to 101..102 with a step of 1, and the alarm axis
-                    // to 0..1. Temperature keeps an automatic range from RecalculateAxesScale.
-                    chart.ChartAreas[0].AxisY.Minimum = 101;
-                    chart.ChartAreas[0].AxisY.Maximum = 102;
-                    chart.ChartAreas[0].AxisY.Interval = 1;
+                    // The battery axis is pinned to 0..100 %, and the alarm axis to 0..1.
+                    // Temperature keeps an automatic range from RecalculateAxesScale.
+                    chart.ChartAreas[0].AxisY.Minimum = 0;
+                    chart.ChartAreas[0].AxisY.Maximum = 100;
+                    chart.ChartAreas[0].AxisY.Interval = 0;
                 }
 
                 chart.Series[0].Points.Clear();

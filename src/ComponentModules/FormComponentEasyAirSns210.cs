@@ -223,8 +223,8 @@ namespace EnergyControl.ComponentModules
 
                 // The first ShowData call already starts both workers. The second finds them busy
                 // and starts nothing.
-                ShowData(device.LampLevel, chartLampLevel, out _lampLevelChartArea, out _lampLevelData, DataType.LAMPLEVEL);
-                ShowData(device.Light, chartLight, out _lightChartArea, out _lightData, DataType.LIGHT);
+                ShowData(device.LampLevel, chartLampLevel, out _lampLevelChartArea, out _, DataType.LAMPLEVEL);
+                ShowData(device.Light, chartLight, out _lightChartArea, out _, DataType.LIGHT);
 
                 groupBoxGraph.Visible = true;
             }
