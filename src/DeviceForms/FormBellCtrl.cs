@@ -174,20 +174,20 @@ namespace EnergyControl.DeviceForms
         private void UpdateWeekPrgSelect()
         {
             // While the user has an uncommitted choice, the periodic refresh leaves the radio
-            // buttons alone. The lock is released only by Apply or Cancel.
+            // buttons alone. The lock is released by Apply, Cancel or a change of bell.
             if (!editLockWeepPrgSelect)
             {
                 if (bell.cb.ActiveWeekProgramme == 1)
                 {
-                    radioButtonWeekPrg1.Select();
+                    radioButtonWeekPrg1.Checked = true;
                 }
                 else if (bell.cb.ActiveWeekProgramme == 2)
                 {
-                    radioButtonWeekPrg2.Select();
+                    radioButtonWeekPrg2.Checked = true;
                 }
                 else
                 {
-                    radioButtonNoWeekPrg.Select();
+                    radioButtonNoWeekPrg.Checked = true;
                 }
             }
         }
@@ -757,8 +757,14 @@ namespace EnergyControl.DeviceForms
             bell = b;
             this.Text = string.Format("Klokke - {0}", b.name);
 
-            // Status and configuration are both redrawn for the new bell. Any edit locks still
-            // held keep their fields as they are.
+            // Status and configuration are both redrawn for the new bell; unsaved input belongs
+            // to the previous bell, so the edit locks are released.
+            editLockWeepPrgSelect = false;
+            toolStripButtonWeepPrgSelectApply.Enabled = false;
+            toolStripButtonWeepPrgSelectCancel.Enabled = false;
+            editLockAddressSelect = false;
+            toolStripButtonAddressApply.Enabled = false;
+            toolStripButtonAddressCancel.Enabled = false;
             UpdateStatus();
             UpdateConfig();
             SetWeekPrgEventMode(WeekPrgMode.Normal);

@@ -225,7 +225,7 @@ namespace EnergyControl.DeviceForms
 
         private void UpdateConfig()
         {
-            // UpdateWeekPrgSelect calls Select() on the radio buttons, which raises
+            // UpdateWeekPrgSelect checks the radio buttons, which raises
             // CheckedChanged. Without the flag, every refresh would enable Apply/Cancel and lock
             // the selection against further updates.
             doNotSendConfiguration = true;
@@ -323,11 +323,11 @@ namespace EnergyControl.DeviceForms
             {
                 if (this.keyLockCtrlObj.cloudKeyLockCtrlObj.ActiveWeekProgramme == 1)
                 {
-                    this.radioButtonWeekPrg1.Select();
+                    this.radioButtonWeekPrg1.Checked = true;
                 }
                 else
                 {
-                    this.radioButtonNoWeekPrg.Select();
+                    this.radioButtonNoWeekPrg.Checked = true;
                 }
             }
         }
@@ -396,6 +396,9 @@ namespace EnergyControl.DeviceForms
             keyLockCtrlObj = klc;
             this.Text = string.Format("Dørlås - {0}", klc.name);
             this.textBoxName.Text = klc.name;
+            this.editLockWeepPrgSelect = false;
+            this.toolStripButtonWeepPrgSelectApply.Enabled = false;
+            this.toolStripButtonWeepPrgSelectCancel.Enabled = false;
             this.UpdateStatus();
             this.UpdateConfig();
             this.SetWeekPrgEventMode(WeekPrgMode.Normal);

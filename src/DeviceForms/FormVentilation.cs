@@ -500,15 +500,15 @@ namespace EnergyControl.DeviceForms
                 // Any value other than 1 or 2 selects "Intet".
                 if(vent.cv.ActiveWeekProgramme == 1)
                 {
-                    radioButtonWeekPrg1.Select();
+                    radioButtonWeekPrg1.Checked = true;
                 }
                 else if(vent.cv.ActiveWeekProgramme == 2)
                 {
-                    radioButtonWeekPrg2.Select();
+                    radioButtonWeekPrg2.Checked = true;
                 }
                 else
                 {
-                    radioButtonNoWeekPrg.Select();
+                    radioButtonNoWeekPrg.Checked = true;
                 }
             }
         }
