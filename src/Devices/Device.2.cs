@@ -244,8 +244,9 @@ namespace EnergyControl.Devices
 			switch (idx)
 			{
 				case 1:
-					newWp = new CloudWeekProgramme2 { Id = cr.WeekProgramme.Id };
 					oldWp = cr.WeekProgramme;
+					if (oldWp != null)
+						newWp = new CloudWeekProgramme2 { Id = oldWp.Id };
 					break;
 			}
 
@@ -280,13 +281,11 @@ namespace EnergyControl.Devices
 
 		public async System.Threading.Tasks.Task SetNewOneTimeEventListAsync (CloudOneTimeEventList otel)
 		{
-			CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = cr.OneTimeEvents.Id };
 			CloudOneTimeEventList oldOte = cr.OneTimeEvents;
 
-			// cr.OneTimeEvents has already been dereferenced above, so a null list throws before
-			// this check is reached.
 			if (oldOte != null)
 			{
+				CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = oldOte.Id };
 				foreach (CloudOneTimeEvent1 item in oldOte.Events)
 				{
            await Sys.Global.solrito.DeleteOneTimeEvent1Async (item.Id);

@@ -173,14 +173,12 @@ namespace EnergyControl.Devices
 
         public async System.Threading.Tasks.Task SetNewOneTimeEventListAsync(CloudOneTimeEventList otel)
         {
-            // Reads chc.OneTimeEvents.Id before the null check that follows.
-            CloudOneTimeEventList newOte = new CloudOneTimeEventList() { Id = chc.OneTimeEvents.Id };
-
             // Replaces the whole list: every existing event is deleted before the new ones are
             // created, one awaited call at a time, so a failure partway leaves the list partly
             // rebuilt.
             if (chc.OneTimeEvents != null)
             {
+                CloudOneTimeEventList newOte = new CloudOneTimeEventList() { Id = chc.OneTimeEvents.Id };
                 foreach (CloudOneTimeEvent1 item in chc.OneTimeEvents.Events)
                 {
                     await EnergyControl.Sys.Global.solrito.DeleteOneTimeEvent1Async(item.Id);

@@ -101,13 +101,15 @@ namespace EnergyControl.Devices
 
             if (idx == 1)
             {
-                newWp = new CloudWeekProgramme2 { Id = chp.WeekProgramme1.Id };
                 oldWp = chp.WeekProgramme1;
+                if (oldWp != null)
+                    newWp = new CloudWeekProgramme2 { Id = oldWp.Id };
             }
             if (idx == 2)
             {
-                newWp = new CloudWeekProgramme2 { Id = chp.WeekProgramme2.Id };
                 oldWp = chp.WeekProgramme2;
+                if (oldWp != null)
+                    newWp = new CloudWeekProgramme2 { Id = oldWp.Id };
             }
 
             // If oldWp is null nothing is changed, but unlike the other devices the reload below
@@ -141,11 +143,11 @@ namespace EnergyControl.Devices
         /// </summary>
         public async System.Threading.Tasks.Task SetNewOneTimeEventListAsync(CloudOneTimeEventList otel)
         {
-            CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = chp.OneTimeEvents.Id };
             CloudOneTimeEventList oldOte = chp.OneTimeEvents;
 
             if (oldOte != null)
             {
+                CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = oldOte.Id };
                 foreach (var ote in oldOte.Events)
                     await Global.solrito.DeleteOneTimeEvent1Async(ote.Id);
                 foreach (var ote in otel.Events)

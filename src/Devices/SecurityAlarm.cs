@@ -137,8 +137,9 @@ namespace EnergyControl.Devices
 
             if (idx == 1)
             {
-                newWp = new CloudWeekProgramme2 { Id = csa.WeekProgramme.Id };
                 oldWp = csa.WeekProgramme;
+                if (oldWp != null)
+                    newWp = new CloudWeekProgramme2 { Id = oldWp.Id };
             }
 
             // Old events are deleted before new ones are created; a failure between the two leaves
@@ -165,11 +166,11 @@ namespace EnergyControl.Devices
         }
         public async Task SetNewOneTimeEventListAsync(CloudOneTimeEventList otel)
         {
-            CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = csa.OneTimeEvents.Id };
             CloudOneTimeEventList oldOte = csa.OneTimeEvents;
 
             if (oldOte != null)
             {
+                CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = oldOte.Id };
                 foreach (var ote in oldOte.Events)
                     await Global.solrito.DeleteOneTimeEvent1Async(ote.Id);
                 foreach (var ote in otel.Events)

@@ -150,8 +150,9 @@ namespace EnergyControl.Devices
             // reloaded.
             if (idx == 1)
             {
-                newWp = new CloudWeekProgramme2 { Id = Cloud.WeekProgramme.Id };
                 oldWp = Cloud.WeekProgramme;
+                if (oldWp != null)
+                    newWp = new CloudWeekProgramme2 { Id = oldWp.Id };
             }
             if (oldWp != null)
             {
@@ -179,12 +180,10 @@ namespace EnergyControl.Devices
 
         public async Task SetNewOneTimeEventListAsync(CloudOneTimeEventList otel)
         {
-            // Cloud.OneTimeEvents is dereferenced here, so the null check below cannot guard
-            // against a missing list.
-            CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = Cloud.OneTimeEvents.Id };
             var c = Cloud.OneTimeEvents;
             if (c != null)
             {
+                CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = c.Id };
                 // Existing events are deleted first; a failure during creation leaves the list
                 // without some or all of its events.
                 foreach (var ote in c.Events)
