@@ -27,12 +27,12 @@ namespace EnergyControl.Components
         } //SetComponent
 
         /// <summary>
-        /// Component takes whatever GetDanfossAlly returns. The other fields set in SetComponent
-        /// stay as they were.
+        /// Component takes what GetDanfossAlly returns, unless that is null. The other fields set
+        /// in SetComponent stay as they were.
         /// </summary>
         public void ReloadCloudCnf()
         {
-            Component = Global.solrito.GetDanfossAlly(Component.Id);
+            Component = Global.solrito.GetDanfossAlly(Component.Id) ?? Component;
         }
 
         public void ConfigChanged()

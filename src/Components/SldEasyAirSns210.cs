@@ -27,12 +27,12 @@ namespace EnergyControl.Components
         } //SetComponent
 
         /// <summary>
-        /// Component takes whatever GetEasyAirSns210 returns. Name, Idx and the other fields are
-        /// not refreshed.
+        /// Component takes what GetEasyAirSns210 returns, unless that is null. Name, Idx and the
+        /// other fields are not refreshed.
         /// </summary>
         public void ReloadCloudCnf()
         {
-            Component = Global.solrito.GetEasyAirSns210(Component.Id);
+            Component = Global.solrito.GetEasyAirSns210(Component.Id) ?? Component;
         }
 
         public void ConfigChanged()

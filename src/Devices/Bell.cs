@@ -155,8 +155,7 @@ namespace EnergyControl.Devices
         }
         public void ReloadCloudCnf()
         {
-            // Unlike the async reload, this assigns whatever GetBell returns, including null.
-            cb = Global.solrito.GetBell(cb.Id);
+            cb = Global.solrito.GetBell(cb.Id) ?? cb;
         }
         public async Task ReloadCloudCnfAsync()
         {

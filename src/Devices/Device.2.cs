@@ -103,7 +103,7 @@ namespace EnergyControl.Devices
 		{
 			// Replaces cpm but leaves the MeasuredValue objects built in the constructor
 			// untouched.
-			cpm = Sys.Global.solrito.GetPowerMeter (cpm.Id);
+			cpm = Sys.Global.solrito.GetPowerMeter (cpm.Id) ?? cpm;
 		}
 
 		#region devCommands
@@ -310,9 +310,7 @@ namespace EnergyControl.Devices
 
 		public void ReloadCloudCnf ()
 		{
-			// This replaces cr with whatever comes back. If that is null, the next call on cr.Id
-			// throws.
-			cr = Sys.Global.solrito.GetRelay (cr.Id);
+			cr = Sys.Global.solrito.GetRelay (cr.Id) ?? cr;
 		}
 
     public async System.Threading.Tasks.Task ReloadCloudCnfAsync()
@@ -418,7 +416,7 @@ namespace EnergyControl.Devices
 
 		public void ReloadCloudCnf ()
 		{
-			cmp = Sys.Global.solrito.GetMixerPump (cmp.Id);
+			cmp = Sys.Global.solrito.GetMixerPump (cmp.Id) ?? cmp;
 		}
 
 		public void Update ()

@@ -198,12 +198,9 @@ namespace EnergyControl.Devices
             EnergyControl.Sys.Global.solrito.heatCtrlEntriesToUpdate.PostItem(chc.Clone());
         }
 
-        /// <summary>
-        /// Assigns the result without a null check, unlike the async version.
-        /// </summary>
         public void ReloadCloudCnf()
         {
-            chc = EnergyControl.Sys.Global.solrito.GetHeatCtrl1(chc.Id);
+            chc = EnergyControl.Sys.Global.solrito.GetHeatCtrl1(chc.Id) ?? chc;
         }
 
         public async System.Threading.Tasks.Task ReloadCloudCnfAsync()

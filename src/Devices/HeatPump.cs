@@ -168,8 +168,7 @@ namespace EnergyControl.Devices
         }
         public void ReloadCloudCnf()
         {
-            // Assigns the result directly, so a null from GetHeatPump replaces chp.
-            chp = Global.solrito.GetHeatPump(chp.Id);
+            chp = Global.solrito.GetHeatPump(chp.Id) ?? chp;
         }
         public async System.Threading.Tasks.Task ReloadCloudCnfAsync()
         {

@@ -34,7 +34,7 @@ namespace EnergyControl.Devices
 
         public void ReloadCloudCnf()
         {
-            chw = Sys.Global.solrito.GetHotWaterCtrl(chw.Id);
+            chw = Sys.Global.solrito.GetHotWaterCtrl(chw.Id) ?? chw;
         }
         public void Update()
         {

@@ -192,8 +192,7 @@ namespace EnergyControl.Devices
         }
         public void ReloadCloudCnf()
         {
-            // A null from GetSecurityAlarm replaces csa here, unlike the async reload.
-            csa = Global.solrito.GetSecurityAlarm(csa.Id);
+            csa = Global.solrito.GetSecurityAlarm(csa.Id) ?? csa;
         }
         public async Task ReloadCloudCnfAsync()
         {

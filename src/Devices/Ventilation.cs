@@ -169,8 +169,7 @@ namespace EnergyControl.Devices
 
         public void ReloadCloudCnf()
         {
-            // Like the other devices, the sync reload assigns whatever the cloud returns.
-            cv = Global.solrito.GetVentilationCtrl(cv.Id);
+            cv = Global.solrito.GetVentilationCtrl(cv.Id) ?? cv;
         }
 
         public async Task ReloadCloudCnfAsync()

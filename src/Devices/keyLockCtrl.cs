@@ -65,8 +65,7 @@ namespace EnergyControl.Devices
 
         public void ReloadCloudCnf()
         {
-            // Like the other devices, the sync reload assigns whatever the cloud returns.
-            cloudKeyLockCtrlObj = Global.solrito.GetKeyLockCtrl(cloudKeyLockCtrlObj.Id);
+            cloudKeyLockCtrlObj = Global.solrito.GetKeyLockCtrl(cloudKeyLockCtrlObj.Id) ?? cloudKeyLockCtrlObj;
         }
 
         public async Task ReloadCloudCnfAsync()
