@@ -2,6 +2,7 @@ using EnergyControl.Alarm;
 using EnergyControl.Devices;
 using EnergyControl.Sys;
 using EnergyControl.Util;
+using System;
 using System.Collections.Generic;
 
 namespace EnergyControl.Devices
@@ -555,13 +556,13 @@ namespace EnergyControl.Devices
         }
         /// <summary>
         /// Sets a meter (0 the primary, 1 the secondary) to a new reading in kWh. As for the power
-        /// meter device, the argument carries two decimals, truncated: 10234.567 kWh sends 1023456.
+        /// meter device, the argument carries two decimals, rounded: 10234.567 kWh sends 1023457.
         /// </summary>
         public void NewMeterValue(int meterIdx, double kWh)
         {
             PowerMeterConfig pmc = meterIdx == 0 ? cnf.powerMeterPriCnf : cnf.powerMeterSecCnf;
             pmc.newValue = (float)kWh;
-            SendCommand(meterIdx == 0 ? Commands.POWER_METER_PRI_NEW_VAL : Commands.POWER_METER_SEC_NEW_VAL, (int)(kWh * 100));
+            SendCommand(meterIdx == 0 ? Commands.POWER_METER_PRI_NEW_VAL : Commands.POWER_METER_SEC_NEW_VAL, (int)Math.Round(kWh * 100, MidpointRounding.AwayFromZero));
         }
         /// <summary>
         /// Changes only the local configuration. SendConfiguration must be called for the cloud to

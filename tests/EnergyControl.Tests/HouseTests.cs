@@ -215,17 +215,17 @@ namespace EnergyControl.Tests
         }
 
         [Fact]
-        public void NewMeterValue_CarriesTwoDecimalsTruncated()
+        public void NewMeterValue_CarriesTwoDecimalsRounded()
         {
             LogInAdmin();
             GALDETRO_House house = House("Hus 14");
             int before = Commands(house.deviceId).Count;
 
-            house.NewMeterValue(0, 12.349);
+            house.NewMeterValue(0, 0.29);
 
             CloudDeviceCommand sent = Commands(house.deviceId).Skip(before).Single();
             Assert.Equal((int)GALDETRO_House.Commands.POWER_METER_PRI_NEW_VAL, sent.Command);
-            Assert.Equal(1234, sent.Parameter);
+            Assert.Equal(29, sent.Parameter);
         }
 
         [Fact]
