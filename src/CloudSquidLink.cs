@@ -67,12 +67,12 @@ namespace EnergyControl
             CloudSquidLink csl = (CloudSquidLink)(obj);
 
             // Return true if the fields match:
-            bool retVal = false;
+            bool differs = false;
             // Equality uses only Device.Name and Eui; Id, IpAddress and the other fields are
             // ignored, so a new copy with a negative id still equals its stored form.
-            retVal |= this.Device.Name != csl.Device.Name;
-            retVal |= this.Eui != csl.Eui;
-            if (retVal) return false;
+            differs |= this.Device.Name != csl.Device.Name;
+            differs |= this.Eui != csl.Eui;
+            if (differs) return false;
             return true;
         }
 

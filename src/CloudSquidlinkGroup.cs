@@ -42,15 +42,15 @@ namespace EnergyControl
                 return false;
             }
 
-            CloudSquidlinkGroup csldev = (CloudSquidlinkGroup)(obj);
+            CloudSquidlinkGroup other = (CloudSquidlinkGroup)(obj);
 
             // Return true if the fields match:
-            bool retVal = false;
+            bool differs = false;
             // Groups match on deviceId and Name only; Id, Type, Idx and the member list are
             // ignored.
-            retVal |= this.deviceId != csldev.deviceId;
-            retVal |= this.Name != csldev.Name;
-            if (retVal) return false;
+            differs |= this.deviceId != other.deviceId;
+            differs |= this.Name != other.Name;
+            if (differs) return false;
             return true;
         }
     }

@@ -60,11 +60,11 @@ namespace EnergyControl
 
                 // The stored password is AES-encrypted and only decrypted for this call.
                 var loginResult = await ManageAccount.LogInAsync(selectedLogin.UserName, new AES_ALGORITHM().decryptMessage(selectedLogin.Password, DataSecurity.AES_Key), true, true, false);
-                var changePassword = AcceptLoginResult(loginResult, selectedLogin.UserName);
+                var accepted = AcceptLoginResult(loginResult, selectedLogin.UserName);
 
                 // Either way a session change follows: a full user update on success, a plain
                 // logout otherwise, so no half-signed-in state remains.
-                if (changePassword) 
+                if (accepted) 
                     await UpdateUserAsync(LoginType.ChangeUser);
                 else 
                     await LogOutAsync();
@@ -79,17 +79,17 @@ namespace EnergyControl
         {
             // Stays false on every failure branch, so any outcome other than success ends in a
             // logout below.
-            var changePassword = false;
+            var accepted = false;
             if (loginResult.ResponseType == LoginResponse.Success)
             {
                 // A first login counts as success only if the password reset returns true; if
                 // it is cancelled or fails, the user is logged out.
                 if (loginResult.FirstLogin)
-                    changePassword = ManageAccount.ResetPassword(
+                    accepted = ManageAccount.ResetPassword(
                         "Da vi har øget sikkerheden i vores loginsystem, har vi sendt en mail med en engangskode, så du kan ændre dit kodeord.",
                         Global.User.UserName, false);
                 else
-                    changePassword = true;
+                    accepted = true;
             }
             else if (loginResult.ResponseType == LoginResponse.NoAuth)
             {
@@ -117,7 +117,7 @@ namespace EnergyControl
             {
                 MessageBox.Show("Du har ikke internetforbindelse", "Login fejl");
             }
-            return changePassword;
+            return accepted;
         }
     }
 }

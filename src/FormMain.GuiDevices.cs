@@ -1122,13 +1122,13 @@ namespace EnergyControl
                     case Components.ComponentTypes.KeyLock:
                         {
                             tn = null;
-                            if (component is EnergyControl.Components.SldDanalock danfoss)
+                            if (component is EnergyControl.Components.SldDanalock danalock)
                             {
                                 tn = new ComponentTreeNode()
                                 {
-                                    Name = $"DanfossAlly{danfoss.DeviceId}",
-                                    Text = danfoss.Name ?? "",
-                                    Tag = danfoss
+                                    Name = $"DanfossAlly{danalock.DeviceId}",
+                                    Text = danalock.Name ?? "",
+                                    Tag = danalock
                                 };
                             }
                             if (tn != null)

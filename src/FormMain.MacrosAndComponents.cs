@@ -247,7 +247,7 @@ namespace EnergyControl
                 // Once the command has been stored the flag is cleared. The error box below
                 // therefore shows only when the dialog returned no command or CreateMacroCommand
                 // returned -1.
-                bool success = true;
+                bool failed = true;
                 CloudMacrocmdCust cmdCust = formCommand.GetCommand();
                 if (cmdCust != null)
                 {
@@ -266,13 +266,13 @@ namespace EnergyControl
                     // stored record.
                     if (newCmdId != -1)
                     {
-                        success = false;
+                        failed = false;
                         cmdCust.Id = newCmdId;
                         _selectedMacro.macroCmdCusts.Add(cmdCust);
                         UpdateCommandList();
                     }
                 }
-                if (success)
+                if (failed)
                 {
                     MessageBox.Show("Der opstod en fejl", "Tilføj kommando");
                 }
@@ -489,10 +489,9 @@ namespace EnergyControl
         {
             var listView = (ListView)sender;
             System.Windows.Forms.ListView.SelectedListViewItemCollection items = listView.SelectedItems;
-            // Despite its name, the flag is true when a command was selected. SelectedIndexChanged
-            // also fires when the selection is emptied, and in that case the selected command is
+            // SelectedIndexChanged also fires when the selection is emptied, and in that case the selected command is
             // cleared and the edit/delete buttons are disabled.
-            bool stateIsNotSet = false;
+            bool commandSelected = false;
             if (items != null && items.Count != 0)
             {
                 var listViewItem = items.OfType<ListViewItem>().FirstOrDefault();
@@ -501,10 +500,10 @@ namespace EnergyControl
                     var cmd = (CloudMacrocmdCust)listViewItem.Tag;
                     _selectedCommand = cmd;
                     SetMacroCommandState(true);
-                    stateIsNotSet = true;
+                    commandSelected = true;
                 }
             }
-            if (!stateIsNotSet)
+            if (!commandSelected)
             {
                 _selectedCommand = null;
                 SetMacroCommandState(false);

@@ -190,21 +190,21 @@ namespace EnergyControl.Alarm
                         // Extra holds space-separated sensor indexes. Each one is replaced by the
                         // sensor's long name when found, otherwise kept as is. Example: "3 7"
                         // gives " -> Name3, 7" when only index 3 matches.
-                        var devs = ae.Extra?.Split(' ') ?? new string[0];
+                        var sensorIndexes = ae.Extra?.Split(' ') ?? new string[0];
                         int c = 0;
-                        foreach (var devId in devs)
+                        foreach (var sensorIndex in sensorIndexes)
                         {
-                            var sens = heatCtrl.sensors.All.Where(x => x.Idx.ToString() == devId).FirstOrDefault();
+                            var sens = heatCtrl.sensors.All.Where(x => x.Idx.ToString() == sensorIndex).FirstOrDefault();
                             if (sens!=null)
                             {
                                 exraText += sens.NameLong;
                             }
                             else
                             {
-                                exraText += devId;
+                                exraText += sensorIndex;
                             }
                             // Adds a comma after every item except the last.
-                            if (c<devs.Count()-1)
+                            if (c<sensorIndexes.Count()-1)
                             {
                                 exraText += ", ";
                             }
@@ -217,32 +217,32 @@ namespace EnergyControl.Alarm
                 }
                 else if (ae.Device.DeviceType.Id == 4)
                 {
-                    var temptxt = AlarmDef.GetAlarmSourceString(ae.alarmSource) ?? "";
+                    var sourceText = AlarmDef.GetAlarmSourceString(ae.alarmSource) ?? "";
                     switch (ae.alarmSource)
                     {
                         case ALARM_SOURCE.TS5_TEMPERATURE_SENSOR_1:
                             // TS5 sensors 1–5 take their names from data points 400–404 on the
                             // device. Any other source keeps the generic source text.
-                            temptxt = Sys.Global.solrito.GetDataPointName(ae.deviceId, 400);
+                            sourceText = Sys.Global.solrito.GetDataPointName(ae.deviceId, 400);
                             break;
 
                         case ALARM_SOURCE.TS5_TEMPERATURE_SENSOR_2:
-                            temptxt = Sys.Global.solrito.GetDataPointName(ae.deviceId, 401);
+                            sourceText = Sys.Global.solrito.GetDataPointName(ae.deviceId, 401);
                             break;
 
                         case ALARM_SOURCE.TS5_TEMPERATURE_SENSOR_3:
-                            temptxt = Sys.Global.solrito.GetDataPointName(ae.deviceId, 402);
+                            sourceText = Sys.Global.solrito.GetDataPointName(ae.deviceId, 402);
                             break;
 
                         case ALARM_SOURCE.TS5_TEMPERATURE_SENSOR_4:
-                            temptxt = Sys.Global.solrito.GetDataPointName(ae.deviceId, 403);
+                            sourceText = Sys.Global.solrito.GetDataPointName(ae.deviceId, 403);
                             break;
 
                         case ALARM_SOURCE.TS5_TEMPERATURE_SENSOR_5:
-                            temptxt = Sys.Global.solrito.GetDataPointName(ae.deviceId, 404);
+                            sourceText = Sys.Global.solrito.GetDataPointName(ae.deviceId, 404);
                             break;
                     }
-                    ae.Text = temptxt + " -> " + AlarmDef.GetAlarmCodeTxt(ae.alarmCode);
+                    ae.Text = sourceText + " -> " + AlarmDef.GetAlarmCodeTxt(ae.alarmCode);
                     if (ae.Extra != null && ae.Extra != "")
                     {
                         // When Extra is present, this replaces the named text above with the base

@@ -61,8 +61,8 @@ namespace EnergyControl.ComponentModules
             var MotionSensor = _motionSensor.Component as CloudSldMotionSensor;
             labelDevName.Text = MotionSensor.SquidLinkDevice.Name;
             labelDevType.Text = "Aqara Motion Sensor";
-            var TempInstallation = MotionSensor.SquidLinkDevice.SquidLink.Device.Installation;
-            labelInstallation.Text = string.Format("{0} - {1}", TempInstallation.Id, TempInstallation.Name);
+            var installation = MotionSensor.SquidLinkDevice.SquidLink.Device.Installation;
+            labelInstallation.Text = string.Format("{0} - {1}", installation.Id, installation.Name);
             var dpSignalStrength = MotionSensor.SquidLinkDevice.SignalStrength;
             labelSignalStrength.Text = Common.GetDecibelByDatapoint(dpSignalStrength);
             var dpOccupied = MotionSensor.Occupied;
@@ -146,10 +146,10 @@ namespace EnergyControl.ComponentModules
             // group is hidden and no history is fetched.
             if (form.Height >= 630 && form.Width >= 1080)
             {
-                var chartData = _motionSensor.Component as CloudSldMotionSensor;
+                var motionSensor = _motionSensor.Component as CloudSldMotionSensor;
                 // The fetched lists are left to the workers; the empty out lists are discarded.
-                ShowData(chartData.Occupied, chartOccupied, out _occupiedChartArea, out _, DataType.OCCUPIED);
-                ShowData(chartData.Battery, chartBattery, out _batteryStateChartArea, out _, DataType.BATTERY);
+                ShowData(motionSensor.Occupied, chartOccupied, out _occupiedChartArea, out _, DataType.OCCUPIED);
+                ShowData(motionSensor.Battery, chartBattery, out _batteryStateChartArea, out _, DataType.BATTERY);
                 groupBoxGraph.Visible = true;
             }
             else
@@ -258,15 +258,15 @@ namespace EnergyControl.ComponentModules
 
         private void backgroundWorkerGetOccupied_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            var chartData = _motionSensor.Component as CloudSldMotionSensor;
+            var motionSensor = _motionSensor.Component as CloudSldMotionSensor;
             // This runs on a worker thread and must not touch controls. The result may be null.
-            _occupiedData = HandleSolrito.GetLogData(chartData.Occupied.Id, _chartStart, _chartStart.AddMinutes(_stepLarge));
+            _occupiedData = HandleSolrito.GetLogData(motionSensor.Occupied.Id, _chartStart, _chartStart.AddMinutes(_stepLarge));
         }
 
         private void backgroundWorkerGetBattery_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            var chartData = _motionSensor.Component as CloudSldMotionSensor;
-            _batteryStateData = HandleSolrito.GetLogData(chartData.Battery.Id, _chartStart, _chartStart.AddMinutes(_stepLarge));
+            var motionSensor = _motionSensor.Component as CloudSldMotionSensor;
+            _batteryStateData = HandleSolrito.GetLogData(motionSensor.Battery.Id, _chartStart, _chartStart.AddMinutes(_stepLarge));
         }
 
         private void backgroundWorkerGetOccupied_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)

@@ -789,8 +789,8 @@ namespace EnergyControl.DeviceForms
         {
             // The proposed date is tomorrow by UTC at 12:00. For example, at 23:30 UTC on a given
             // day it proposes 12:00 on the next day.
-            DateTime dtNow = DateTime.UtcNow.AddDays(1);
-            CloudOneTimeEvent1 otPrg = new CloudOneTimeEvent1 { Id = 0, time = new DateTime(dtNow.Year, dtNow.Month, dtNow.Day, 12, 0, 0), value = (float)(UnitConvert.Temp_1C_To_K(20)) };
+            DateTime tomorrow = DateTime.UtcNow.AddDays(1);
+            CloudOneTimeEvent1 otPrg = new CloudOneTimeEvent1 { Id = 0, time = new DateTime(tomorrow.Year, tomorrow.Month, tomorrow.Day, 12, 0, 0), value = (float)(UnitConvert.Temp_1C_To_K(20)) };
 
             FormOnetimeEventEdit foote = new FormOnetimeEventEdit(otPrg, 3, 0, 0.0f, 100.0f);
 

@@ -31,7 +31,7 @@ namespace EnergyControl.DeviceForms
         /// The pump this form shows. The timer and every handler read it.
         /// </summary>
         private HeatPump hp;
-        private DateTime hcChange;
+        private DateTime hpChange;
         /// <summary>
         /// Set while the form itself writes values into its controls. The ValueChanged,
         /// SelectedIndexChanged, CheckedChanged and TextChanged handlers check it, so a refresh
@@ -550,7 +550,7 @@ namespace EnergyControl.DeviceForms
 
             // Cached before the first tick so that timer1_Tick does not treat the loaded
             // configuration as a fresh change.
-            hcChange = hp.chp.Device.LastChanged;
+            hpChange = hp.chp.Device.LastChanged;
 
             toolStripComboBoxHeatPumps.Items.Clear();
             toolStripComboBoxHeatPumps.Sorted = true;
@@ -597,9 +597,9 @@ namespace EnergyControl.DeviceForms
             // Configuration is redrawn only when the device's LastChanged differs from the cached
             // value. The event lists and edit controls are rebuilt on a change, not on every 1500
             // ms tick.
-            if (hp.chp.Device.LastChanged != hcChange)
+            if (hp.chp.Device.LastChanged != hpChange)
             {
-                hcChange = hp.chp.Device.LastChanged;
+                hpChange = hp.chp.Device.LastChanged;
                 UpdateConfig();
 
             }
@@ -1051,12 +1051,12 @@ namespace EnergyControl.DeviceForms
         private void toolStripButtonOneTimeEventAdd_Click(object sender, EventArgs e)
         {
             // Takes tomorrow by the UTC calendar; the time of day is then set to 12:00.
-            DateTime localtime = DateTime.UtcNow.AddDays(1);
+            DateTime tomorrow = DateTime.UtcNow.AddDays(1);
 
             CloudOneTimeEvent1 newevent = new CloudOneTimeEvent1
             {
                 Id = 0,
-                time = new DateTime(localtime.Year, localtime.Month, localtime.Day, 12, 0, 0),
+                time = new DateTime(tomorrow.Year, tomorrow.Month, tomorrow.Day, 12, 0, 0),
                 value = (float)UnitConvert.Temp_1C_To_K(20)
             };
 

@@ -810,11 +810,11 @@ namespace EnergyControl.DeviceForms
         {
             // Tomorrow's UTC date at 12:00:00. Rebuilding the DateTime drops the current time of
             // day and gives a value with Kind Unspecified.
-            DateTime tart = DateTime.UtcNow.AddDays(1d);
+            DateTime tomorrow = DateTime.UtcNow.AddDays(1d);
             CloudOneTimeEvent1 oteInit = new CloudOneTimeEvent1()
             {
                 Id = 0,
-                time = new DateTime(tart.Year, tart.Month, tart.Day, 12, 0, 0),
+                time = new DateTime(tomorrow.Year, tomorrow.Month, tomorrow.Day, 12, 0, 0),
                 value = (float)UnitConvert.Temp_1C_To_K(20)
             };
 

@@ -19,7 +19,7 @@ namespace EnergyControl.DeviceForms
     public class FormPowerMeter : Form
     {
         private PowerMeter pm;
-        private DateTime waterMeterChange;
+        private DateTime powerMeterChange;
         private bool doNotSendConfiguration = false;
         private bool editLockPulseCnfSelect;
         private bool editLockAddressSelect;
@@ -212,16 +212,16 @@ namespace EnergyControl.DeviceForms
         {
             // Snapshot of the device's change time; the timer compares against it to detect
             // configuration changes.
-            waterMeterChange = pm.cpm.Device.LastChanged;
+            powerMeterChange = pm.cpm.Device.LastChanged;
             // Get all powermeters
             // get powerMeters config settings
             toolStripComboBoxPowerMeter.Items.Clear();
             // Sorted is set before adding, so Add returns the item's sorted position.
             toolStripComboBoxPowerMeter.Sorted = true;
-            foreach (PowerMeter waterMeter in Factory.powerMeters)
+            foreach (PowerMeter meter in Factory.powerMeters)
             {
-                int index = toolStripComboBoxPowerMeter.Items.Add(waterMeter.name);
-                if (waterMeter == pm)
+                int index = toolStripComboBoxPowerMeter.Items.Add(meter.name);
+                if (meter == pm)
                 {
                     // This fires SelectedIndexChanged, which already activates the meter.
                     toolStripComboBoxPowerMeter.SelectedIndex = index;
@@ -244,9 +244,9 @@ namespace EnergyControl.DeviceForms
         {
             UpdateStatus();
             // If the meter configuration changed - update form and fields
-            if (pm.cpm.Device.LastChanged != waterMeterChange)
+            if (pm.cpm.Device.LastChanged != powerMeterChange)
             {
-                waterMeterChange = pm.cpm.Device.LastChanged;
+                powerMeterChange = pm.cpm.Device.LastChanged;
                 UpdateConfig();
             }
         }

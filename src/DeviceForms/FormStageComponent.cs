@@ -200,8 +200,8 @@ namespace EnergyControl.DeviceForms
 
         private async void toolStripButtonOneTimeEventAdd_Click(object sender, EventArgs e)
         {
-            DateTime dtNow = DateTime.UtcNow.AddDays(1);
-            CloudOneTimeEvent1 otAdd = new CloudOneTimeEvent1 { Id = 0, time = new DateTime(dtNow.Year, dtNow.Month, dtNow.Day, 12, 0, 0), value = 1 };
+            DateTime tomorrow = DateTime.UtcNow.AddDays(1);
+            CloudOneTimeEvent1 otAdd = new CloudOneTimeEvent1 { Id = 0, time = new DateTime(tomorrow.Year, tomorrow.Month, tomorrow.Day, 12, 0, 0), value = 1 };
             FormOnetimeEventEdit foote = new FormOnetimeEventEdit(otAdd, 9);
             if (foote.ShowDialog() == DialogResult.OK)
             {

@@ -23,7 +23,7 @@ namespace EnergyControl.DeviceForms
 		    /// Last seen Device.LastChanged. It starts at the default DateTime, so the first tick
 		    /// reloads the settings unless the device reports that same value.
 		    /// </summary>
-		    DateTime hcChange;
+		    DateTime deviceChange;
 		    bool doNotSendConfiguration;
 		    TempSens5MeasuredValue _tmv;
 		    TempSens5 _tempSens5;
@@ -248,9 +248,9 @@ namespace EnergyControl.DeviceForms
 
 				// The settings are reloaded only when the device reports a change, so edits still
 				// in progress are not overwritten on every tick.
-				if (_tempSens5.cts5.Device.LastChanged != hcChange)
+				if (_tempSens5.cts5.Device.LastChanged != deviceChange)
 				{
-					hcChange = _tempSens5.cts5.Device.LastChanged;
+					deviceChange = _tempSens5.cts5.Device.LastChanged;
 					UpdateConfig();
 				}
 		    }

@@ -449,13 +449,13 @@ namespace EnergyControl.FormDiv
                 // Only the Idx values are swapped in memory here. MoveAsync then writes them, and
                 // the elements read them.
                 int idx = _feTabPages.IndexOf(_tpSelected);
-                CloudFeTabPage t = _feTabPages[idx - 1];
-                int curr = _tpSelected.Idx;
-                int nxt = t.Idx;
-                _tpSelected.Idx = nxt;
-                t.Idx = curr;
+                CloudFeTabPage neighbour = _feTabPages[idx - 1];
+                int selectedIdx = _tpSelected.Idx;
+                int neighbourIdx = neighbour.Idx;
+                _tpSelected.Idx = neighbourIdx;
+                neighbour.Idx = selectedIdx;
 
-                await MoveAsync(_tpSelected, t);
+                await MoveAsync(_tpSelected, neighbour);
             }
         }
         async Task MoveDown()
@@ -463,13 +463,13 @@ namespace EnergyControl.FormDiv
             if (_tpSelected != null)
             {
                 int idx = _feTabPages.IndexOf(_tpSelected);
-                CloudFeTabPage t = _feTabPages[idx + 1];
-                int curr = t.Idx;
-                int nxt = _tpSelected.Idx;
-                _tpSelected.Idx = curr;
-                t.Idx = nxt;
+                CloudFeTabPage neighbour = _feTabPages[idx + 1];
+                int neighbourIdx = neighbour.Idx;
+                int selectedIdx = _tpSelected.Idx;
+                _tpSelected.Idx = neighbourIdx;
+                neighbour.Idx = selectedIdx;
 
-                await MoveAsync(_tpSelected, t);
+                await MoveAsync(_tpSelected, neighbour);
             }
         }
         async Task MoveAsync(CloudFeTabPage tabPage1, CloudFeTabPage tabPage2)

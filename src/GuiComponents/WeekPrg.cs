@@ -33,23 +33,23 @@ namespace EnergyControl.GuiComponents
             // them, so Value2 is not read here.
             vp = ValueConvert.CalcValuePair(wpe.Value);
 
-            string strOnly = string.Empty;
-            // A mode outside 0..5 has no case, leaving strOnly empty so only the temperature part
+            string modeText = string.Empty;
+            // A mode outside 0..5 has no case, leaving modeText empty so only the temperature part
             // is shown.
             switch (vp.mode)
             {
-                case 0: strOnly = "Sluk"; break;
-                case 1: strOnly = "Frostfri"; break;
-                case 2: strOnly = "Auto"; break;
-                case 3: strOnly = "Varme"; break;
-                case 4: strOnly = "Køle"; break;
-                case 5: strOnly = "Blæse"; break;
+                case 0: modeText = "Sluk"; break;
+                case 1: modeText = "Frostfri"; break;
+                case 2: modeText = "Auto"; break;
+                case 3: modeText = "Varme"; break;
+                case 4: modeText = "Køle"; break;
+                case 5: modeText = "Blæse"; break;
             }
 
             // The format "0" rounds to whole degrees; the leading " : " separates it from the mode
             // text.
-            string strMode = string.Format(" : {0:0}°C", UnitConvert.Temp_1K_To_C(vp.temperature));
-            labelTemperature.Text = strOnly+strMode;
+            string temperatureText = string.Format(" : {0:0}°C", UnitConvert.Temp_1K_To_C(vp.temperature));
+            labelTemperature.Text = modeText+temperatureText;
         }
     }
 
@@ -61,19 +61,19 @@ namespace EnergyControl.GuiComponents
         /// </summary>
         override protected void ShowValue()
         {
-            string strOnly = string.Empty;
+            string modeText = string.Empty;
             // This controller keeps the mode in Value2 and the setpoint in Value; a mode outside
             // 0..3 leaves the text empty.
             switch (wpe.Value2)
             {
-                case 0: strOnly = "Sluk"; break;
-                case 1: strOnly = "Auto"; break;
-                case 2: strOnly = "Varme"; break;
-                case 3: strOnly = "Køle"; break;
+                case 0: modeText = "Sluk"; break;
+                case 1: modeText = "Auto"; break;
+                case 2: modeText = "Varme"; break;
+                case 3: modeText = "Køle"; break;
             }
 
-            string strMode = string.Format(" : {0:0}°C", UnitConvert.Temp_1K_To_C(wpe.Value));
-            labelTemperature.Text = strOnly + strMode;
+            string temperatureText = string.Format(" : {0:0}°C", UnitConvert.Temp_1K_To_C(wpe.Value));
+            labelTemperature.Text = modeText + temperatureText;
         }
     }
 

@@ -717,8 +717,8 @@ namespace EnergyControl.Sys
             List<CloudPowerMeter> cloudPowerMeters = await Global.solrito.GetCloudPowerMetersAsync(Global.User.InstallationID);
             foreach (CloudPowerMeter cloudPowerMeter in cloudPowerMeters)
             {
-                PowerMeter waterMeter = new PowerMeter(cloudPowerMeter);
-                powerMeters.Add(waterMeter);
+                PowerMeter powerMeter = new PowerMeter(cloudPowerMeter);
+                powerMeters.Add(powerMeter);
                 // add device for list used when adding measured datapoints
                 cloudDevices.Add(cloudPowerMeter.Device);
             }

@@ -77,25 +77,25 @@ namespace EnergyControl.ToolForms
                     // (66, 86).
                     Point punkt = new Point(8, 28);
                     int addHoriz = diffTop - 1;
-                    int addVertic = 0;
-                    int addVertic2 = 0;
+                    int offsetX = 0;
+                    int offsetY = 0;
                     if (diffRows == 0)
                     {
                         if (diffTop != 1)
                         {
-                            addVertic = addHoriz * 58;
+                            offsetX = addHoriz * 58;
                         }
                     }
                     else
                     {
                         if (diffTop != 1)
                         {
-                            addVertic = addHoriz * 58;
+                            offsetX = addHoriz * 58;
                         }
-                        addVertic2 = diffRows * 58;
+                        offsetY = diffRows * 58;
                     }
 
-                    macroBtn.Location = new Point(punkt.X + addVertic, punkt.Y + addVertic2);
+                    macroBtn.Location = new Point(punkt.X + offsetX, punkt.Y + offsetY);
 
                     diffTop++;
                     macroBtn.Width = 50;
