@@ -137,25 +137,25 @@ namespace EnergyControl
                 return;
             moving = true;
             mousePos = Control.MousePosition;
-            s_x = -page.AutoScrollPosition.X;
-            s_y = -page.AutoScrollPosition.Y;
+            scrollStartX = -page.AutoScrollPosition.X;
+            scrollStartY = -page.AutoScrollPosition.Y;
         }
 
         private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
         {
             Point pos = Control.MousePosition;
-            if (!moving || (pos.X == m_x && pos.Y == m_y) || !(((Control)sender).Parent is ScrollableControl page))
+            if (!moving || (pos.X == lastMouseX && pos.Y == lastMouseY) || !(((Control)sender).Parent is ScrollableControl page))
                 return;
-            m_x = pos.X;
-            m_y = pos.Y;
-            page.AutoScrollPosition = new Point(s_x - (pos.X - mousePos.X), s_y - (pos.Y - mousePos.Y));
+            lastMouseX = pos.X;
+            lastMouseY = pos.Y;
+            page.AutoScrollPosition = new Point(scrollStartX - (pos.X - mousePos.X), scrollStartY - (pos.Y - mousePos.Y));
         }
 
         private void pictureBox1_MouseUp(object sender, MouseEventArgs e)
         {
             moving = false;
-            m_x = -1;
-            m_y = -1;
+            lastMouseX = -1;
+            lastMouseY = -1;
         }
 
         /// <summary>

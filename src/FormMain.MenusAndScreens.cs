@@ -596,25 +596,25 @@ namespace EnergyControl
                     }
                     else if (device.DeviceType.Id == (int)DeviceType.HeatCtrl1)
                     {
-                        var zhe = Factory.heatCtrls.Where(x => x.deviceId == device.Id).FirstOrDefault();
+                        var heatCtrl = Factory.heatCtrls.Where(x => x.deviceId == device.Id).FirstOrDefault();
                         var tmp = "";
-                        if (zhe.temperature.available)
-                            tmp = string.Format("Temperatur: {0:0.0}°C", UnitConvert.Temp_1K_To_C(zhe.temperature.value));
+                        if (heatCtrl.temperature.available)
+                            tmp = string.Format("Temperatur: {0:0.0}°C", UnitConvert.Temp_1K_To_C(heatCtrl.temperature.value));
                         else
                             tmp = string.Format("Temperatur: --");
                         tmp = tmp + ", ";
-                        if (zhe.reference.available)
-                            tmp += string.Format("Reference: {0:0.0}°C", UnitConvert.Temp_1K_To_C(zhe.reference.value));
+                        if (heatCtrl.reference.available)
+                            tmp += string.Format("Reference: {0:0.0}°C", UnitConvert.Temp_1K_To_C(heatCtrl.reference.value));
                         else
                             tmp += string.Format("Reference: --");
                         result = tmp;
                     }
                     else if (device.DeviceType.Id == (int)DeviceType.HeatPump)
                     {
-                        var zhp = Factory.heatPumps.Where(x => x.deviceId == device.Id).FirstOrDefault();
+                        var heatPump = Factory.heatPumps.Where(x => x.deviceId == device.Id).FirstOrDefault();
                         var tmp = "";
-                        if (zhp.temperature.available)
-                            tmp = string.Format("Temperatur: {0:0.0}°C", UnitConvert.Temp_1K_To_C(zhp.temperature.value));
+                        if (heatPump.temperature.available)
+                            tmp = string.Format("Temperatur: {0:0.0}°C", UnitConvert.Temp_1K_To_C(heatPump.temperature.value));
                         else
                             tmp = string.Format("Temperatur: --");
                         result = tmp;
@@ -656,15 +656,15 @@ namespace EnergyControl
                     }
                     else if (device.DeviceType.Id == (int)DeviceType.Ventilation3)
                     {
-                        var vv = Factory.ventilations.Where(x => x.deviceId == device.Id).FirstOrDefault();
+                        var ventilation = Factory.ventilations.Where(x => x.deviceId == device.Id).FirstOrDefault();
                         var tmp = "";
-                        if (vv.TempSupply.available)
-                            tmp = string.Format("Indblæsning: {0:0}°C", UnitConvert.Temp_1K_To_C(vv.TempSupply.value));
+                        if (ventilation.TempSupply.available)
+                            tmp = string.Format("Indblæsning: {0:0}°C", UnitConvert.Temp_1K_To_C(ventilation.TempSupply.value));
                         else
                             tmp = string.Format("Indblæsning: --");
                         tmp = tmp + ", ";
-                        if (vv.CtrlState.available)
-                            tmp += vv.CtrlState.value == 0 ? "Slukket" : "Tændt";
+                        if (ventilation.CtrlState.available)
+                            tmp += ventilation.CtrlState.value == 0 ? "Slukket" : "Tændt";
                         else
                             tmp += string.Format("--");
                         result = tmp;

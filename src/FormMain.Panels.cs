@@ -210,7 +210,7 @@ namespace EnergyControl
 			// Global.User is dereferenced here without a null check, so this relies on the token
 			// branch above having produced a user. Stay-signed-in users are never logged out for
 			// idleness.
-			if (!Global.User.Isstayigned && Idle.IsIdle2())
+			if (!Global.User.Isstayigned && Idle.IsLogOutDue())
 			{
 				if (formIdle != null)
 				{

@@ -62,8 +62,8 @@ namespace EnergyControl
         private WsPanel wsPanel;
         private Factory factory;
 
-        private int s_x;
-        private int s_y;
+        private int scrollStartX;
+        private int scrollStartY;
         private Point mousePos;
         private bool moving = false;
 
@@ -110,8 +110,8 @@ namespace EnergyControl
         /// <summary>
         /// A value of -1 means no position has been recorded yet.
         /// </summary>
-        private int m_x = -1;
-        private int m_y = -1;
+        private int lastMouseX = -1;
+        private int lastMouseY = -1;
 
         private EnergyControl.Sys.FormIdle formIdle;
 

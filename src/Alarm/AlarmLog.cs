@@ -322,7 +322,7 @@ namespace EnergyControl.Alarm
         /// <returns></returns>
         public static bool GetSmsModuleFault()
         {
-            var modulePcobemFind = false;
+            var smsModuleFault = false;
             InitAlarmLog();
 
             if (fullAlarmLog != null)
@@ -333,12 +333,12 @@ namespace EnergyControl.Alarm
                     {
                         if (ae.alarmSource == ALARM_SOURCE.SYS_SMS_MODULE)
                         {
-                            modulePcobemFind = true;
+                            smsModuleFault = true;
                         }
                     }
                 }
             }
-            return modulePcobemFind;
+            return smsModuleFault;
         }
 
         /// <summary>

@@ -72,15 +72,15 @@ namespace EnergyControl.Alarm {
 			this.flowLayoutPanelReceivers.Controls.Clear();
 
 			foreach (var r in RecList) {
-				NotificationPanel pu = new NotificationPanel();
-				pu.SetOwnerForm(this);
-				pu.SetReceiver(r);
+				NotificationPanel panel = new NotificationPanel();
+				panel.SetOwnerForm(this);
+				panel.SetReceiver(r);
 				// The handler checks the User role again, so being not read-only is not enough to
 				// edit.
 				if (!Global.User.IsReadOnly()) {
-					pu.DoubleClick += this.NotificationPanelMouseDBL_DoubleClick;
+					panel.DoubleClick += this.NotificationPanelMouseDBL_DoubleClick;
 				}
-				flowLayoutPanelReceivers.Controls.Add(pu);
+				flowLayoutPanelReceivers.Controls.Add(panel);
 			}
 		}
 
@@ -134,8 +134,8 @@ namespace EnergyControl.Alarm {
 			if (this.deleteMode) cbox = true;
 
 			foreach (var it in flowLayoutPanelReceivers.Controls) {
-				NotificationPanel py = (NotificationPanel)it;
-				py.SetSelectMode(cbox);
+				NotificationPanel panel = (NotificationPanel)it;
+				panel.SetSelectMode(cbox);
 			}
 		}
 
@@ -147,18 +147,18 @@ namespace EnergyControl.Alarm {
 			bool doReload = false;
 
 			foreach (var it in flowLayoutPanelReceivers.Controls) {
-				NotificationPanel py = (NotificationPanel)it;
-				if (py.LevelChanged()) {
-					Global.solrito.UpdateNotificationReceiver(py.rec);
+				NotificationPanel panel = (NotificationPanel)it;
+				if (panel.LevelChanged()) {
+					Global.solrito.UpdateNotificationReceiver(panel.rec);
 					doReload = true;
 				}
 			}
 
 			if (this.deleteMode) {
 				foreach (var it in this.flowLayoutPanelReceivers.Controls) {
-					NotificationPanel py = (NotificationPanel)it;
-					if (py.selected) {
-						Global.solrito.DeleteCloudNotificationReceiver(py.rec.Id);
+					NotificationPanel panel = (NotificationPanel)it;
+					if (panel.selected) {
+						Global.solrito.DeleteCloudNotificationReceiver(panel.rec.Id);
 					}
 				}
 				doReload = true;
@@ -178,8 +178,8 @@ namespace EnergyControl.Alarm {
 			this.deleteMode = false;
 
 			foreach (var it in this.flowLayoutPanelReceivers.Controls) {
-				NotificationPanel py = (NotificationPanel)it;
-				py.ResetLevel();
+				NotificationPanel panel = (NotificationPanel)it;
+				panel.ResetLevel();
 			}
 
 			this.ShowIcons();
@@ -188,15 +188,15 @@ namespace EnergyControl.Alarm {
 
 		private void toolStripButtonSelectAll_Click(object sender, EventArgs e) {
 			foreach (var it in this.flowLayoutPanelReceivers.Controls) {
-				NotificationPanel py = (NotificationPanel)it;
-				py.SetSelected(true);
+				NotificationPanel panel = (NotificationPanel)it;
+				panel.SetSelected(true);
 			}
 		}
 
 		private void toolStripButtonDeselectAll_Click(object sender, EventArgs e) {
 			foreach (var it in this.flowLayoutPanelReceivers.Controls) {
-				NotificationPanel py = (NotificationPanel)it;
-				py.SetSelected(false);
+				NotificationPanel panel = (NotificationPanel)it;
+				panel.SetSelected(false);
 			}
 		}
 	}

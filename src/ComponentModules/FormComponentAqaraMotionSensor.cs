@@ -313,13 +313,13 @@ namespace EnergyControl.ComponentModules
         {
             // Y-axis custom labels are renamed by position: not occupied (0), occupied (1) and
             // "--" (2), as the form shows the state. Any further labels keep their own.
-            string[] end1state = { "Nej", "Ja", "--" };
+            string[] stateLabels = { "Nej", "Ja", "--" };
             int i = 0;
             foreach (CustomLabel item in chartOccupied.ChartAreas[0].AxisY.CustomLabels)
             {
-                if (i < end1state.Length)
+                if (i < stateLabels.Length)
                 {
-                    item.Text = end1state[i];
+                    item.Text = stateLabels[i];
                     i++;
                 }
             }

@@ -564,10 +564,10 @@ namespace EnergyControl.ComponentModules
             {
                 if (component != null)
                 {
-                    SldDanfossAlly mclw = component as SldDanfossAlly;
-                    if (mclw != null)
+                    SldDanfossAlly danfossAlly = component as SldDanfossAlly;
+                    if (danfossAlly != null)
                     {
-                        danfossAllys.Add(mclw);
+                        danfossAllys.Add(danfossAlly);
                     }
                 }
             }

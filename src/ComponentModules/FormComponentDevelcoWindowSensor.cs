@@ -91,7 +91,7 @@ namespace EnergyControl.ComponentModules
 
             labelEui.Text = com.SquidLinkDevice.Eui;
 
-            SquidLinkDeviceFault p1dgetFault = Common.GetDpFault(com.SquidLinkDevice.Faults);
+            SquidLinkDeviceFault fault = Common.GetDpFault(com.SquidLinkDevice.Faults);
             // Every icon and the error text are hidden first, so icons from an earlier fault do
             // not stay visible when SetComponent is called again.
             pictureBoxLowBattery1.Visible = false;
@@ -108,25 +108,25 @@ namespace EnergyControl.ComponentModules
             // Battery_Low shows both low-battery and both alarm icons. Offline and HardwareFault
             // show the second alarm icon plus their own icon. Any other fault shows only the
             // message.
-            if (p1dgetFault != SquidLinkDeviceFault.OK)
+            if (fault != SquidLinkDeviceFault.OK)
             {
                 labelError.Visible = true;
                 labelInfoError.Visible = true;
-                labelError.Text = Common.GetFaultMessage(p1dgetFault);
+                labelError.Text = Common.GetFaultMessage(fault);
 
-                if (p1dgetFault == SquidLinkDeviceFault.Battery_Low)
+                if (fault == SquidLinkDeviceFault.Battery_Low)
                 {
                     pictureBoxLowBattery1.Visible = true;
                     pictureBoxLowBattery2.Visible = true;
                     pictureBoxAlarm1.Visible = true;
                     pictureBoxAlarm2.Visible = true;
                 }
-                else if (p1dgetFault == SquidLinkDeviceFault.Offline)
+                else if (fault == SquidLinkDeviceFault.Offline)
                 {
                     pictureBoxAlarm2.Visible = true;
                     pictureBoxNoSignal.Visible = true;
                 }
-                else if (p1dgetFault == SquidLinkDeviceFault.HardwareFault)
+                else if (fault == SquidLinkDeviceFault.HardwareFault)
                 {
                     pictureBoxAlarm2.Visible = true;
                     pictureBoxHardwareFault.Visible = true;

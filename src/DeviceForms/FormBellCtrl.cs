@@ -490,16 +490,16 @@ namespace EnergyControl.DeviceForms
         {
             CloudOneTimeEvent1 ote = ((OneTimeEventPanel)sender).ote;
 
-            FormOnetimeEventEdit foote = new FormOnetimeEventEdit(ote, 3, 0, 0.0f, 100.0f);
-            if (foote.ShowDialog() == DialogResult.OK)
+            FormOnetimeEventEdit editForm = new FormOnetimeEventEdit(ote, 3, 0, 0.0f, 100.0f);
+            if (editForm.ShowDialog() == DialogResult.OK)
             {
-                CloudOneTimeEvent1 tiv = foote.GetEvent();
+                CloudOneTimeEvent1 tiv = editForm.GetEvent();
                 Global.solrito.SendOnetimeEvent1(tiv);
                 
                 bell.ReloadCloudCnf();
                 ShowOnetimeEvents();
             }
-            foote.Close();
+            editForm.Close();
         }
 
         
@@ -792,17 +792,17 @@ namespace EnergyControl.DeviceForms
             DateTime tomorrow = DateTime.UtcNow.AddDays(1);
             CloudOneTimeEvent1 otPrg = new CloudOneTimeEvent1 { Id = 0, time = new DateTime(tomorrow.Year, tomorrow.Month, tomorrow.Day, 12, 0, 0), value = (float)(UnitConvert.Temp_1C_To_K(20)) };
 
-            FormOnetimeEventEdit foote = new FormOnetimeEventEdit(otPrg, 3, 0, 0.0f, 100.0f);
+            FormOnetimeEventEdit editForm = new FormOnetimeEventEdit(otPrg, 3, 0, 0.0f, 100.0f);
 
-            if (foote.ShowDialog() == DialogResult.OK)
+            if (editForm.ShowDialog() == DialogResult.OK)
             {
-                CloudOneTimeEvent1 ote = foote.GetEvent();
+                CloudOneTimeEvent1 ote = editForm.GetEvent();
                 // Only the list Id is filled in, which attaches the new event to this bell's
                 // one-time list.
                 ote.EventList = new CloudOneTimeEventList { Id = bell.cb.OneTimeEvents.Id };
                 Global.solrito.CreateOneTimeEvent1(ote);
             }
-            foote.Close();
+            editForm.Close();
 
             bell.ReloadCloudCnf();
             ShowOnetimeEvents();

@@ -288,15 +288,15 @@ namespace EnergyControl.DeviceForms
         private void WeekPrgPanelMouseDBL_DoubleClick(object sender, EventArgs e)
         {
             WeekPrgPanel wpp = sender as WeekPrgPanel;
-            FormDiv.FormWeekPrgEventEdit fwpee = new FormWeekPrgEventEdit(wpp.wpe,6, 0, 0f, 100f);
-            if (fwpee.ShowDialog() == DialogResult.OK)
+            FormDiv.FormWeekPrgEventEdit editForm = new FormWeekPrgEventEdit(wpp.wpe,6, 0, 0f, 100f);
+            if (editForm.ShowDialog() == DialogResult.OK)
             {
-                CloudWeekProgrammeEvent2 wpe = fwpee.GetEvent();
+                CloudWeekProgrammeEvent2 wpe = editForm.GetEvent();
                 Sys.Global.solrito.SendWeekPrgEvent2(wpe);
                 this.keyLockCtrlObj.ReloadCloudCnf();
                 this.ShowWeekPrg();
             }
-            fwpee.Close();
+            editForm.Close();
         }
 
         private void KeyLockCtrlCodesPanel_DoubleClick(object sender, EventArgs e)
@@ -353,15 +353,15 @@ namespace EnergyControl.DeviceForms
         {
             CloudOneTimeEvent1 ote = (sender as OneTimeEventPanel).ote;
 
-            FormDiv.FormOnetimeEventEdit foteef = new FormOnetimeEventEdit(ote,6, 0, 0f, 100f);
-            if (foteef.ShowDialog() == DialogResult.OK)
+            FormDiv.FormOnetimeEventEdit editForm = new FormOnetimeEventEdit(ote,6, 0, 0f, 100f);
+            if (editForm.ShowDialog() == DialogResult.OK)
             {
-                CloudOneTimeEvent1 ote2 = foteef.GetEvent();
+                CloudOneTimeEvent1 ote2 = editForm.GetEvent();
                 Sys.Global.solrito.SendOnetimeEvent1(ote2);
                 this.keyLockCtrlObj.ReloadCloudCnf();
                 this.ShowOnetimeEvents();
             }
-            foteef.Close();
+            editForm.Close();
         }
 
 
@@ -651,19 +651,19 @@ namespace EnergyControl.DeviceForms
                 time = new DateTime(2000,1,1,12,0,0),
                 Value = 1
             };
-            FormDiv.FormWeekPrgEventEdit fwpee = new FormWeekPrgEventEdit(wpeInit,6, 0, 0f, 100f);
+            FormDiv.FormWeekPrgEventEdit editForm = new FormWeekPrgEventEdit(wpeInit,6, 0, 0f, 100f);
 
-            if (fwpee.ShowDialog() == DialogResult.OK)
+            if (editForm.ShowDialog() == DialogResult.OK)
             {
 
                 CloudWeekProgramme2 wp = this.keyLockCtrlObj.cloudKeyLockCtrlObj.WeekProgramme;
-                CloudWeekProgrammeEvent2 wpe = fwpee.GetEvent();
+                CloudWeekProgrammeEvent2 wpe = editForm.GetEvent();
                 // The event is tied to this lock's week programme through an object that carries
                 // only the programme Id.
                 wpe.WeekProgramme = new CloudWeekProgramme2() { Id = wp.Id };
                 Sys.Global.solrito.CreateWeekPrgEvent2(wpe);
             }
-            fwpee.Close();
+            editForm.Close();
 
             // The reload runs even when the dialog was cancelled.
             this.keyLockCtrlObj.ReloadCloudCnf();
@@ -818,15 +818,15 @@ namespace EnergyControl.DeviceForms
                 value = (float)UnitConvert.Temp_1C_To_K(20)
             };
 
-            FormDiv.FormOnetimeEventEdit foteef = new FormOnetimeEventEdit(oteInit,6, 0, 0f, 100f);
+            FormDiv.FormOnetimeEventEdit editForm = new FormOnetimeEventEdit(oteInit,6, 0, 0f, 100f);
 
-            if (foteef.ShowDialog() == DialogResult.OK)
+            if (editForm.ShowDialog() == DialogResult.OK)
             {
-                CloudOneTimeEvent1 ote = foteef.GetEvent();
+                CloudOneTimeEvent1 ote = editForm.GetEvent();
                 ote.EventList = new CloudOneTimeEventList() { Id = this.keyLockCtrlObj.cloudKeyLockCtrlObj.OneTimeEvents.Id };
                 Sys.Global.solrito.CreateOneTimeEvent1(ote);
             }
-            foteef.Close();
+            editForm.Close();
 
             // Runs whether or not an event was created.
             this.keyLockCtrlObj.ReloadCloudCnf();

@@ -200,14 +200,14 @@ namespace EnergyControl.DeviceForms
 
         private void OnetimeEventPanelMouseDBL_DoubleClick(object sender, EventArgs e)
         {
-            FormOnetimeEventEdit foote = new FormOnetimeEventEdit(((OneTimeEventPanel)sender).ote, 7);
-            if (foote.ShowDialog() == DialogResult.OK)
+            FormOnetimeEventEdit editForm = new FormOnetimeEventEdit(((OneTimeEventPanel)sender).ote, 7);
+            if (editForm.ShowDialog() == DialogResult.OK)
             {
-                Global.solrito.SendOnetimeEvent1(foote.GetEvent());
+                Global.solrito.SendOnetimeEvent1(editForm.GetEvent());
                 securityAlarm.ReloadCloudCnf();
                 ShowOnetimeEvents();
             }
-            foote.Close();
+            editForm.Close();
         }
 
         private async void toolStripButtonAddEvent_Click(object sender, EventArgs e)
@@ -227,13 +227,13 @@ namespace EnergyControl.DeviceForms
         {
             DateTime tomorrow = DateTime.UtcNow.AddDays(1);
             CloudOneTimeEvent1 otAdd = new CloudOneTimeEvent1 { Id = 0, time = new DateTime(tomorrow.Year, tomorrow.Month, tomorrow.Day, 12, 0, 0), value = 1 };
-            FormOnetimeEventEdit foote = new FormOnetimeEventEdit(otAdd, 7);
-            if (foote.ShowDialog() == DialogResult.OK)
+            FormOnetimeEventEdit editForm = new FormOnetimeEventEdit(otAdd, 7);
+            if (editForm.ShowDialog() == DialogResult.OK)
             {
-                await securityAlarm.AddNewOneTimeEventAsync(foote.GetEvent());
+                await securityAlarm.AddNewOneTimeEventAsync(editForm.GetEvent());
                 ShowOnetimeEvents();
             }
-            foote.Close();
+            editForm.Close();
         }
 
         private void toolStripButtonDeleteEvents_Click(object sender, EventArgs e)

@@ -175,14 +175,14 @@ namespace EnergyControl.DeviceForms
 
         private void OnetimeEventPanelMouseDBL_DoubleClick(object sender, EventArgs e)
         {
-            FormOnetimeEventEdit foote = new FormOnetimeEventEdit(((OneTimeEventPanel)sender).ote, 9);
-            if (foote.ShowDialog() == DialogResult.OK)
+            FormOnetimeEventEdit editForm = new FormOnetimeEventEdit(((OneTimeEventPanel)sender).ote, 9);
+            if (editForm.ShowDialog() == DialogResult.OK)
             {
-                Global.solrito.SendOnetimeEvent1(foote.GetEvent());
+                Global.solrito.SendOnetimeEvent1(editForm.GetEvent());
                 stageComponent.ReloadCloudCnf();
                 ShowOnetimeEvents();
             }
-            foote.Close();
+            editForm.Close();
         }
 
         private async void toolStripButtonAddEvent_Click(object sender, EventArgs e)
@@ -202,13 +202,13 @@ namespace EnergyControl.DeviceForms
         {
             DateTime tomorrow = DateTime.UtcNow.AddDays(1);
             CloudOneTimeEvent1 otAdd = new CloudOneTimeEvent1 { Id = 0, time = new DateTime(tomorrow.Year, tomorrow.Month, tomorrow.Day, 12, 0, 0), value = 1 };
-            FormOnetimeEventEdit foote = new FormOnetimeEventEdit(otAdd, 9);
-            if (foote.ShowDialog() == DialogResult.OK)
+            FormOnetimeEventEdit editForm = new FormOnetimeEventEdit(otAdd, 9);
+            if (editForm.ShowDialog() == DialogResult.OK)
             {
-                await stageComponent.AddNewOneTimeEventAsync(foote.GetEvent());
+                await stageComponent.AddNewOneTimeEventAsync(editForm.GetEvent());
                 ShowOnetimeEvents();
             }
-            foote.Close();
+            editForm.Close();
         }
 
         private void toolStripButtonDeleteEvents_Click(object sender, EventArgs e)

@@ -224,23 +224,23 @@ namespace EnergyControl.SOLRITO
         {
             TempSensNode scNode = new TempSensNode("SC.IM.01");
 
-            var _110nCithandlers = Factory.components.Where(x => x is Components.SccG120);
+            var sccG120s = Factory.components.Where(x => x is Components.SccG120);
 
-            foreach (Components.SccG120 _120nCity in _110nCithandlers)
+            foreach (Components.SccG120 sccG120 in sccG120s)
             {
                 // Hc5mrCnt units per component, each with five inputs; multiple SccG120 components
                 // restart i at 0 and so reuse the same indices.
-                for (int i = 0; i < _120nCity.SccConfig.Hc5mrCnt; i++)
+                for (int i = 0; i < sccG120.SccConfig.Hc5mrCnt; i++)
                 {
-                    TempSensNode cityNode = new TempSensNode($"No {i + 1}");
+                    TempSensNode boardNode = new TempSensNode($"No {i + 1}");
                     for (int j = 0; j < 5; j++)
                     {
                         // Index 2001 + j + i * 5 gives each IM.01 unit five consecutive slots,
                         // e.g. unit i=1, input j=2 is 2008; seven or more units reach the IM.04
                         // range at 10000 only past 1600 units.
-                        cityNode.AddTempSensNode($"T{j + 1}", $"SC.IM.01: No {i + 1} -> T{j + 1}", 2001 + j + i * 5, j + 1, "", null);
+                        boardNode.AddTempSensNode($"T{j + 1}", $"SC.IM.01: No {i + 1} -> T{j + 1}", 2001 + j + i * 5, j + 1, "", null);
                     }
-                    scNode.Child.Add(cityNode);
+                    scNode.Child.Add(boardNode);
                 }
             }
 

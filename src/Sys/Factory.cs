@@ -502,24 +502,24 @@ namespace EnergyControl.Sys
             List<CloudHeatCtrl1> cloudHeatCtrls = await Global.solrito.GetHeatCtrlAsync(Global.User.InstallationID);
             foreach (CloudHeatCtrl1 cloudHeatCtrl in cloudHeatCtrls)
             {
-                var evsubs = new List<TriggerEventCnf>();
+                var triggerEvents = new List<TriggerEventCnf>();
                 // Collects the event subscriptions whose DeviceId matches this controller, which
                 // is why subscriptions have to be loaded before this batch.
-                foreach (var subsss in eventSubscribes)
+                foreach (var subscription in eventSubscribes)
                 {
-                    if (cloudHeatCtrl.Device.Id == subsss.DeviceId)
+                    if (cloudHeatCtrl.Device.Id == subscription.DeviceId)
                     {
-                        evsubs.Add(new TriggerEventCnf
+                        triggerEvents.Add(new TriggerEventCnf
                         {
-                            fnc = (TriggerFunction)subsss.Function,
-                            idx = subsss.EventNo,
+                            fnc = (TriggerFunction)subscription.Function,
+                            idx = subscription.EventNo,
                             name = "?",
-                            sccDeviceId = subsss.SccDeviceId
+                            sccDeviceId = subscription.SccDeviceId
                         });
                     }
                 }
 
-                HeatCtrl heatCtrl = new HeatCtrl(cloudHeatCtrl,evsubs);
+                HeatCtrl heatCtrl = new HeatCtrl(cloudHeatCtrl,triggerEvents);
                 heatCtrl.LoadComponents();
                 heatCtrls.Add(heatCtrl);
                 // add device for list used when adding measured datapoints
@@ -758,8 +758,8 @@ namespace EnergyControl.Sys
 
         public async Task LoadSldButtonGenerics()
         {
-            var sldspecial = await Global.solrito.GetCloudSldButtonGenericAsync(Global.User.InstallationID);
-            foreach (var x in sldspecial)
+            var buttons = await Global.solrito.GetCloudSldButtonGenericAsync(Global.User.InstallationID);
+            foreach (var x in buttons)
             {
                 SldButtonGeneric d = new SldButtonGeneric(x);
                 components.Add(d);
@@ -968,13 +968,13 @@ namespace EnergyControl.Sys
 
             foreach (var cloudMacro in cloudMacros)
             {
-                var cloud2 = await Global.solrito.GetMacroCmdsAsync(cloudMacro.Id);
+                var macroCmds = await Global.solrito.GetMacroCmdsAsync(cloudMacro.Id);
 
                 // Remove every command that is not for an existing device.
                 // The device might have been deleted.
-                cloud2 = cloud2.Where(cmd => cloudDevices.Any(dev => dev.Id == cmd.deviceId && dev.DeviceType != null )).ToList();
+                macroCmds = macroCmds.Where(cmd => cloudDevices.Any(dev => dev.Id == cmd.deviceId && dev.DeviceType != null )).ToList();
 
-                Tools.Macro macro = new Tools.Macro(cloudMacro, cloud2);
+                Tools.Macro macro = new Tools.Macro(cloudMacro, macroCmds);
                 macros.Add(macro);
             }
 
@@ -983,14 +983,14 @@ namespace EnergyControl.Sys
             foreach (MacrosDevice dev in Enum.GetValues(typeof(MacrosDevice)))
             {
                 int val = (int)dev;
-                var dep = cloudDevices.Where(r => ((r.DeviceType != null) && r.DeviceType.Id == val)).FirstOrDefault();
-                if (dep != null)
+                var device = cloudDevices.Where(r => ((r.DeviceType != null) && r.DeviceType.Id == val)).FirstOrDefault();
+                if (device != null)
                 {
                     MacroDevicetypeDropDownItem macroDropDown = new MacroDevicetypeDropDownItem()
                     {
-                        Id = dep.DeviceType.Id,
-                        Text = HandleSolrito.GetDeviceTypeByClass(dep.DeviceType),
-                        DeviceType = dep.DeviceType
+                        Id = device.DeviceType.Id,
+                        Text = HandleSolrito.GetDeviceTypeByClass(device.DeviceType),
+                        DeviceType = device.DeviceType
                     };
                     macroDevicetypeDropDownItems.Add(macroDropDown);
                 }
@@ -1269,10 +1269,10 @@ namespace EnergyControl.Sys
                     // Result blocks this background thread until the PUT completes. A failed
                     // status leaves the entry queued, and the loop retries at once without
                     // sleeping.
-                    HttpResponseMessage task3;
+                    HttpResponseMessage response;
                     try
                     {
-                        task3 = client.PutAsJsonAsync<CloudAlarmLog>("api/AlarmLog/" + sendItem.id, log).Result;
+                        response = client.PutAsJsonAsync<CloudAlarmLog>("api/AlarmLog/" + sendItem.id, log).Result;
                     }
                     catch (Exception)
                     {
@@ -1280,7 +1280,7 @@ namespace EnergyControl.Sys
                         Thread.Sleep(1000);
                         continue;
                     }
-                    if(task3.IsSuccessStatusCode)
+                    if(response.IsSuccessStatusCode)
                     {
                         // Removes the entry that was just sent. This relies on this thread being
                         // the only consumer of alarmEntriesToUpdate, so the head is still the
@@ -1320,11 +1320,11 @@ namespace EnergyControl.Sys
                 }
             }
 
-            foreach (var x1 in priceAwareEnergySwitches)
+            foreach (var energySwitch in priceAwareEnergySwitches)
             {
-                if (deviceIds.Contains(x1.deviceId))
+                if (deviceIds.Contains(energySwitch.deviceId))
                 {
-                    x1.ReloadCloudCnf();
+                    energySwitch.ReloadCloudCnf();
                 }
             }
 

@@ -34,7 +34,7 @@ namespace EnergyControl.Sys
             Controls.Add(buttonContinue);
             timerIdle.Tick += (s, e) =>
             {
-                if (!Idle.IsIdle() || Idle.IsIdle2())
+                if (!Idle.IsIdle() || Idle.IsLogOutDue())
                 {
                     Close();
                 }

@@ -6,7 +6,7 @@ namespace EnergyControl.Util
 {
     /// <summary>
     /// Measures the time since the user's last key press or mouse action in this program.
-    /// IsIdle says when to warn, IsIdle2 when to log out.
+    /// IsIdle says when to warn, IsLogOutDue when to log out.
     /// </summary>
     public static class Idle
     {
@@ -27,7 +27,7 @@ namespace EnergyControl.Util
             return DateTime.Now - lastInput >= WarnAfter;
         }
 
-        public static bool IsIdle2()
+        public static bool IsLogOutDue()
         {
             return DateTime.Now - lastInput >= LogOutAfter;
         }
