@@ -329,8 +329,8 @@ namespace EnergyControl.Charts
 				// Adds the last available value before the window start, so the step line reaches
 				// the left edge. Last() throws when there is none, and the empty catch then just
 				// leaves out this leading point.
-				MeasuredValue measuredValue = measuredValues.Where((MeasuredValue mv) => mv.available && mv.timeStamp.ToLocalTime() < chartStart).Last();
-				chart1.Series["Series1"].Points.AddXY(measuredValue.timeStamp.ToLocalTime(), measuredValue.value);
+				MeasuredValue lastBefore = measuredValues.Where((MeasuredValue mv) => mv.available && mv.timeStamp.ToLocalTime() < chartStart).Last();
+				chart1.Series["Series1"].Points.AddXY(lastBefore.timeStamp.ToLocalTime(), lastBefore.value);
 			}
 			catch
 			{
@@ -347,8 +347,8 @@ namespace EnergyControl.Charts
 				// Adds the first available value after the window end, so the last step runs on to
 				// the right edge. First() throws when there is none, and the point is then left
 				// out.
-				MeasuredValue measuredValue2 = measuredValues.Where((MeasuredValue mv) => mv.available && mv.timeStamp.ToLocalTime() > chartStart.AddMinutes(stepLarge)).First();
-				chart1.Series["Series1"].Points.AddXY(measuredValue2.timeStamp.ToLocalTime(), measuredValue2.value);
+				MeasuredValue firstAfter = measuredValues.Where((MeasuredValue mv) => mv.available && mv.timeStamp.ToLocalTime() > chartStart.AddMinutes(stepLarge)).First();
+				chart1.Series["Series1"].Points.AddXY(firstAfter.timeStamp.ToLocalTime(), firstAfter.value);
 			}
 			catch
 			{
@@ -363,14 +363,14 @@ namespace EnergyControl.Charts
 		/// </summary>
 		private void DownSample()
 		{
-			DateTime dateTime = new DateTime(0L);
+			DateTime bucketStart = new DateTime(0L);
 			for (int i = RELATIVE; i < 1; i++)
 			{
-				double num = 0.0;
-				int num2 = 0;
+				double sum = 0.0;
+				int count = 0;
 				if (data[i].Count() > 0)
 				{
-					dateTime = data[i][RELATIVE].timeStamp;
+					bucketStart = data[i][RELATIVE].timeStamp;
 				}
 				data_ds[i].Clear();
 				foreach (MeasuredValue item in data[i])
@@ -380,23 +380,23 @@ namespace EnergyControl.Charts
 						continue;
 					}
 					// A value exactly one hour after the bucket start opens a new bucket.
-					if (item.timeStamp < dateTime.AddHours(1.0))
+					if (item.timeStamp < bucketStart.AddHours(1.0))
 					{
-						num += item.value;
-						num2++;
+						sum += item.value;
+						count++;
 						continue;
 					}
-					if (num2 > 0)
+					if (count > 0)
 					{
 						MeasuredValue measuredValue = new MeasuredValue();
 						measuredValue.available = true;
-						measuredValue.timeStamp = dateTime.AddMinutes(30.0);
-						measuredValue.value = num / num2;
+						measuredValue.timeStamp = bucketStart.AddMinutes(30.0);
+						measuredValue.value = sum / count;
 						data_ds[i].Add(measuredValue);
 					}
-					dateTime = item.timeStamp;
-					num = item.value;
-					num2 = 1;
+					bucketStart = item.timeStamp;
+					sum = item.value;
+					count = 1;
 				}
 			}
 		}
@@ -422,7 +422,7 @@ namespace EnergyControl.Charts
 		/// </summary>
 		private void chart1_Customize(object sender, EventArgs e)
 		{
-			string[] array = new string[3]
+			string[] stateTexts = new string[3]
 			{
 				"--",
 				"--",
@@ -430,7 +430,7 @@ namespace EnergyControl.Charts
 			};
 			if (dpType == 0)
 			{
-				array = new string[3]
+				stateTexts = new string[3]
 				{
 					"Lukket",
 					"Åben",
@@ -439,7 +439,7 @@ namespace EnergyControl.Charts
 			}
 			else if (dpType == 1)
 			{
-				array = new string[3]
+				stateTexts = new string[3]
 				{
 					"Varmegenvinding",
 					"Normal",
@@ -448,21 +448,21 @@ namespace EnergyControl.Charts
 			}
 			else if (dpType == 2)
 			{
-				array = new string[3]
+				stateTexts = new string[3]
 				{
 					"Stoppet",
 					"Kører",
 					"--"
 				};
 			}
-			int num = RELATIVE;
+			int labelIndex = RELATIVE;
 			{
 				foreach (CustomLabel customLabel in chart1.ChartAreas[0].AxisY.CustomLabels)
 				{
-					if (num < array.Length)
+					if (labelIndex < stateTexts.Length)
 					{
-						customLabel.Text = array[num];
-						num++;
+						customLabel.Text = stateTexts[labelIndex];
+						labelIndex++;
 					}
 				}
 			}
