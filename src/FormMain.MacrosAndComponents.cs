@@ -173,7 +173,7 @@ namespace EnergyControl
                         {
                             nrOfChanges++;
                             var res2 = solrito.UpdateMacroOrder(newMacroOrder);
-                            if (res2.HasValue && res2.HasValue && res2.Value)
+                            if (res2.HasValue && res2.Value)
                             {
                                 gotChanges = true;
                             }
@@ -409,7 +409,6 @@ namespace EnergyControl
                         try
                         {
                             image = Image.FromStream(solrito.GetStreamFromUrl(icon.Path));
-                            valid = true;
                         }
                         catch (Exception)
                         {

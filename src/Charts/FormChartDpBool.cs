@@ -116,9 +116,7 @@ namespace EnergyControl.Charts
 			chart1.Series["Series1"].Points.Clear();
 			data[0] = new List<MeasuredValue>();
 			data_ds[0] = new List<MeasuredValue>();
-			chartStart = default(DateTime);
 			chartStart = DateTime.Now.AddHours(-24.0);
-			dataStart = default(DateTime);
 			dataStart = DateTime.Now.AddMonths(-1);
 			// Rounds the start to the nearest whole hour, and exactly 30 minutes rounds down. For
 			// example, 14:45:20 gives 15:00.

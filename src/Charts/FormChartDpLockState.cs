@@ -46,9 +46,7 @@ namespace EnergyControl.Charts
             chart1.Series["Series1"].Points.Clear();
             data = new List<MeasuredValue>();
             data_ds = new List<MeasuredValue>();
-            chartStart = new DateTime();
             chartStart = DateTime.Now.AddHours(-24);
-            dataStart = new DateTime();
             dataStart = DateTime.Now.AddMonths(-1);
 
             // Round to the nearest whole hour, with minutes above 30 rounding up. Example:
@@ -207,14 +205,11 @@ namespace EnergyControl.Charts
                 MessageBox.Show(e.Error.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            for (int i = 0; i < 1; i++)
+            // A null result becomes an empty list so the LINQ queries in CopyDataToChartPoints
+            // can run.
+            if (data == null)
             {
-                // A null result becomes an empty list so the LINQ queries in CopyDataToChartPoints
-                // can run.
-                if (data == null)
-                {
-                    data = new List<MeasuredValue>();
-                }
+                data = new List<MeasuredValue>();
             }
 
             DownSample();

@@ -48,10 +48,8 @@ namespace EnergyControl.Charts
             data = new List<MeasuredValue>();
             data_ds = new List<MeasuredValue>();
 
-            chartStart = new DateTime();
             chartStart = DateTime.Now.AddHours(-24);
 
-            dataStart = new DateTime();
             dataStart = DateTime.Now.AddMonths(-1);
 
             // Rounds to the nearest whole hour. 14:45:20 becomes 15:00, and 14:30:10 becomes
@@ -210,10 +208,7 @@ namespace EnergyControl.Charts
             // not throw.
             if (data == null)
                 {
-                for (int x = 0; x < 1; x++)
-                    {
-                    data = new List<MeasuredValue>();
-                    };
+                data = new List<MeasuredValue>();
                 }
 
             DownSample();

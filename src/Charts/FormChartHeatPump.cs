@@ -97,9 +97,7 @@ namespace EnergyControl.Charts
             data[TEMP] = new List<MeasuredValue>();
             data_ds[TEMP] = new List<MeasuredValue>();
 
-            chartStart = new DateTime();
             chartStart = DateTime.Now.AddHours(-24);
-            dataStart = new DateTime();
             dataStart = DateTime.Now.AddMonths(-1);
             // Round the start to the nearest whole hour: 14:47:23 becomes 15:00, and 14:30:10
             // becomes 14:00.

@@ -80,8 +80,7 @@ namespace EnergyControl.ComponentModules
             labelInstallation.Text = $"{installation.Id} - {installation.Name}";
 
             // Uppercase hex zero-padded to eight digits, e.g. 0x1A2B shows as 00001A2B.
-            var textEnOceanId = $"{component.enoceanId:X08}";
-            labelEnOceanId.Text = textEnOceanId ?? "";
+            labelEnOceanId.Text = $"{component.enoceanId:X08}";
         }
 
         protected override void Dispose(bool disposing)

@@ -127,8 +127,7 @@ namespace EnergyControl.Components
         /// </summary>
         public async System.Threading.Tasks.Task ConfigChangedAsync()
         {
-            CloudEnOceanScc x = Component;
-            await Global.solrito.SendEnOceanAsync(x);
+            await Global.solrito.SendEnOceanAsync(Component);
             await ReloadCloudCnfAsync();
         }
     }

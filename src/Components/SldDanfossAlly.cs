@@ -38,8 +38,7 @@ namespace EnergyControl.Components
         public void ConfigChanged()
         {
             // The as cast yields null if Component holds another CloudZigBee subtype.
-            var x = Component as CloudSldDanfossAlly;
-            Global.solrito.SendDanfossAlly(x);
+            Global.solrito.SendDanfossAlly(Component as CloudSldDanfossAlly);
             // Reload after sending so Component reflects what the cloud stored.
             ReloadCloudCnf();
         }

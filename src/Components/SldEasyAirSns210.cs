@@ -38,8 +38,7 @@ namespace EnergyControl.Components
         public void ConfigChanged()
         {
             // The as cast yields null if Component holds a different CloudZigBee subtype.
-            var x = Component as CloudSldEasyAirSns210;
-            Global.solrito.SendEasyAirSns210(x);
+            Global.solrito.SendEasyAirSns210(Component as CloudSldEasyAirSns210);
             // Reload after sending so Component matches the stored record.
             ReloadCloudCnf();
         }

@@ -475,8 +475,7 @@ namespace EnergyControl.DeviceForms
             FormWeekPrgEventEdit fwpe = new FormWeekPrgEventEdit(wpe, 3, 0, 0.0f, 100.0f);
             if (fwpe.ShowDialog() == DialogResult.OK)
             {
-                CloudWeekProgrammeEvent2 tiv = fwpe.GetEvent();               
-                Global.solrito.SendWeekPrgEvent2(tiv);
+                Global.solrito.SendWeekPrgEvent2(fwpe.GetEvent());
 
                 // The configuration is reloaded before redrawing so the panels show the stored
                 // result rather than the edited copy.
@@ -493,8 +492,7 @@ namespace EnergyControl.DeviceForms
             FormOnetimeEventEdit editForm = new FormOnetimeEventEdit(ote, 3, 0, 0.0f, 100.0f);
             if (editForm.ShowDialog() == DialogResult.OK)
             {
-                CloudOneTimeEvent1 tiv = editForm.GetEvent();
-                Global.solrito.SendOnetimeEvent1(tiv);
+                Global.solrito.SendOnetimeEvent1(editForm.GetEvent());
                 
                 bell.ReloadCloudCnf();
                 ShowOnetimeEvents();

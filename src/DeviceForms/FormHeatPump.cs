@@ -197,7 +197,6 @@ namespace EnergyControl.DeviceForms
             {
                 WeekPrgPanelHeatPump wppanel = new WeekPrgPanelHeatPump();
                 wppanel.SetWeekPrgEvent(wpe);
-                var hgh = wppanel.Size.Height;
 
                 if (!Global.User.IsReadOnly())
                 {
@@ -713,8 +712,7 @@ namespace EnergyControl.DeviceForms
 
             if (wpe.ShowDialog() == DialogResult.OK)
             {
-                CloudWeekProgrammeEvent2 wpea = wpe.GetEvent();
-                Global.solrito.SendWeekPrgEvent2(wpea);
+                Global.solrito.SendWeekPrgEvent2(wpe.GetEvent());
 
                 hp.ReloadCloudCnf();
                 ShowWeekPrg();

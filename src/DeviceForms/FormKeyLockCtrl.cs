@@ -356,8 +356,7 @@ namespace EnergyControl.DeviceForms
             FormDiv.FormOnetimeEventEdit editForm = new FormOnetimeEventEdit(ote,6, 0, 0f, 100f);
             if (editForm.ShowDialog() == DialogResult.OK)
             {
-                CloudOneTimeEvent1 ote2 = editForm.GetEvent();
-                Sys.Global.solrito.SendOnetimeEvent1(ote2);
+                Sys.Global.solrito.SendOnetimeEvent1(editForm.GetEvent());
                 this.keyLockCtrlObj.ReloadCloudCnf();
                 this.ShowOnetimeEvents();
             }

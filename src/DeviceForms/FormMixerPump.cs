@@ -419,14 +419,14 @@ namespace EnergyControl.DeviceForms
             
             // The stored start is in kelvin, so subtracting 273.15 and the outdoor °C value leaves
             // a plain difference in degrees.
-            temp = m.cfgForwardTempTempFactor * (m.cfgForwardTempTempStart-(double)(double)numericUpDownTempSim2.Value - 273.15);
+            temp = m.cfgForwardTempTempFactor * (m.cfgForwardTempTempStart-(double)numericUpDownTempSim2.Value - 273.15);
             // An outdoor temperature above the start point adds nothing rather than lowering the
             // flow.
             if (temp < 0)
             {
                 temp = 0;
             }
-            temp1 = m.cfgForwardTempWindFactor * (double)(double)numericUpDownTempSim1.Value;
+            temp1 = m.cfgForwardTempWindFactor * (double)numericUpDownTempSim1.Value;
 
             // Min stays in kelvin so that the sum is in kelvin and can be compared with the stored
             // max.
@@ -598,8 +598,8 @@ namespace EnergyControl.DeviceForms
             mp.cmp.TempLimLoMode = (checkBoxTempLimitLoEnabled.Checked) ? 1 : 0;
             mp.cmp.TempLimHiMode = (checkBoxTempLimitHiEnabled.Checked) ? 1 : 0;
             // Entered °C values are stored as kelvin floats, so 35°C becomes 308.15.
-            mp.cmp.TempLimLo = (float)EnergyControl.Util.UnitConvert.Temp_1C_To_K((double)(double)numericUpDownTempLimLo.Value);
-            mp.cmp.TempLimHi = (float)EnergyControl.Util.UnitConvert.Temp_1C_To_K((double)(double)numericUpDownTempLimHi.Value);
+            mp.cmp.TempLimLo = (float)EnergyControl.Util.UnitConvert.Temp_1C_To_K((double)numericUpDownTempLimLo.Value);
+            mp.cmp.TempLimHi = (float)EnergyControl.Util.UnitConvert.Temp_1C_To_K((double)numericUpDownTempLimHi.Value);
             mp.ConfigChanged();
             editLockTempLim = false;
             toolStripButtonTempLimitApply.Enabled = false;
@@ -639,7 +639,7 @@ namespace EnergyControl.DeviceForms
                 mp.cmp.cfgCtrlMode = 3;
             }
             // The manual reference is saved whatever the chosen mode.
-            mp.cmp.cfgRefMan = (float)EnergyControl.Util.UnitConvert.Temp_1C_To_K((double)(double)numericUpDownRefMan.Value);
+            mp.cmp.cfgRefMan = (float)EnergyControl.Util.UnitConvert.Temp_1C_To_K((double)numericUpDownRefMan.Value);
             mp.ConfigChanged();
             editLockCtrlMode = false;
             toolStripButtonCtrlModeApply.Enabled = false;
@@ -685,12 +685,12 @@ namespace EnergyControl.DeviceForms
 
         private void toolStripButtonForwardParApply_Click(object sender, EventArgs e)
         {
-            mp.cmp.cfgForwardTempMinTemp = (float)EnergyControl.Util.UnitConvert.Temp_1C_To_K((double)(double)numericUpDownTempForStart.Value);
-            mp.cmp.cfgForwardTempMaxTemp = (float)EnergyControl.Util.UnitConvert.Temp_1C_To_K((double)(double)numericUpDownTempForMax.Value);
-            mp.cmp.cfgForwardTempTempStart = (float)EnergyControl.Util.UnitConvert.Temp_1C_To_K((double)(double)numericUpDownTempForTempStart.Value);
+            mp.cmp.cfgForwardTempMinTemp = (float)EnergyControl.Util.UnitConvert.Temp_1C_To_K((double)numericUpDownTempForStart.Value);
+            mp.cmp.cfgForwardTempMaxTemp = (float)EnergyControl.Util.UnitConvert.Temp_1C_To_K((double)numericUpDownTempForMax.Value);
+            mp.cmp.cfgForwardTempTempStart = (float)EnergyControl.Util.UnitConvert.Temp_1C_To_K((double)numericUpDownTempForTempStart.Value);
             // Factors are stored without unit conversion.
-            mp.cmp.cfgForwardTempTempFactor = (float)(float)numericUpDownTempForTempFactor.Value;
-            mp.cmp.cfgForwardTempWindFactor = (float)(float)numericUpDownTempForWindFactor.Value;
+            mp.cmp.cfgForwardTempTempFactor = (float)numericUpDownTempForTempFactor.Value;
+            mp.cmp.cfgForwardTempWindFactor = (float)numericUpDownTempForWindFactor.Value;
             
             mp.ConfigChanged();
             editLockForwardPar = false;

@@ -306,7 +306,7 @@ namespace EnergyControl.DeviceForms
                 {
                     // NumericUpDown throws when the value lies outside its range of 1 to 65000.
                     // The catch then shows 100.
-                    numericUpDownAddress.Value = (decimal)relay.cr.Device.Address;
+                    numericUpDownAddress.Value = relay.cr.Device.Address;
                 }
                 catch
                 {
@@ -315,7 +315,7 @@ namespace EnergyControl.DeviceForms
                 try
                 {
                     // A stored index outside 1 to 5 throws, and the catch shows 1.
-                    numericUpDownRelayIdx.Value = (decimal)relay.cr.RelayOutput;
+                    numericUpDownRelayIdx.Value = relay.cr.RelayOutput;
                 }
                 catch
                 {
@@ -694,8 +694,7 @@ namespace EnergyControl.DeviceForms
 
             if (f.ShowDialog() == DialogResult.OK)
             {
-                var editwpe = f.GetEvent();
-                Global.solrito.SendWeekPrgEvent2(editwpe);
+                Global.solrito.SendWeekPrgEvent2(f.GetEvent());
                 relay.ReloadCloudCnf();
                 ShowWeekPrg();
             }
@@ -710,8 +709,7 @@ namespace EnergyControl.DeviceForms
 
             if (f.ShowDialog() == DialogResult.OK)
             {
-                var editote = f.GetEvent();
-                Global.solrito.SendOnetimeEvent1(editote);
+                Global.solrito.SendOnetimeEvent1(f.GetEvent());
                 relay.ReloadCloudCnf();
                 ShowOnetimeEvents();
             }
@@ -1359,7 +1357,7 @@ namespace EnergyControl.DeviceForms
                 // the colour and white flags and the panel colour.
                 case 4:
                     relay.cr.Setpoint = Convert.ToSingle(percent);
-                    relay.cr.CtrlMode = SOLRITO.Common.MergeOprModeAndColor(setpoint == 1 ? true : false,
+                    relay.cr.CtrlMode = SOLRITO.Common.MergeOprModeAndColor(setpoint == 1,
                         _isColor, _isWhite, colorValue.ToRgbString());
                     break;
                 // Dimmable types: Setpoint holds the percentage and CtrlMode holds the on/off

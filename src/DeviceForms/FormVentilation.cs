@@ -648,10 +648,10 @@ namespace EnergyControl.DeviceForms
         {
             // All four levels are written even when the warning boxes are disabled (type 8), so
             // those keep the values last loaded from the device.
-            vent.cv.SupplyAirFilterWarningLevel = (float)(float)numericUpDownSupplyWarningLevel.Value;
-            vent.cv.SupplyAirFilterAlarmLevel = (float)(float)numericUpDownSupplyAlarmLevel.Value;
-            vent.cv.ExtractAirFilterWarningLevel = (float)(float)numericUpDownExhaustWarningLevel.Value;
-            vent.cv.ExtractAirFilterAlarmLevel = (float)(float)numericUpDownExhaustAlarmLevel.Value;
+            vent.cv.SupplyAirFilterWarningLevel = (float)numericUpDownSupplyWarningLevel.Value;
+            vent.cv.SupplyAirFilterAlarmLevel = (float)numericUpDownSupplyAlarmLevel.Value;
+            vent.cv.ExtractAirFilterWarningLevel = (float)numericUpDownExhaustWarningLevel.Value;
+            vent.cv.ExtractAirFilterAlarmLevel = (float)numericUpDownExhaustAlarmLevel.Value;
             vent.ConfigChanged();
             editLockWarningAndAlarmLevel = false;
             toolStripButtonFilterLevelApply.Enabled = false;

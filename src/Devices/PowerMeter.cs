@@ -119,8 +119,7 @@ namespace EnergyControl.Devices
 			// Scales by 100 and rounds to the nearest integer, so only two decimals reach the
 			// device: 0.29 sends 29, -1.239 sends -124. A value above about 21474836.47 does not fit
 			// in an int.
-			int argument = (int)Math.Round(val * 100, MidpointRounding.AwayFromZero);
-			cmd.argument = argument;
+			cmd.argument = (int)Math.Round(val * 100, MidpointRounding.AwayFromZero);
 			SOLRITO.HandleSolrito.SendCommand(cmd);
 		}
 		#endregion

@@ -82,8 +82,7 @@ namespace EnergyControl.FormDiv
             page.Text = "Oversigt";
             // AccessLevel 1 selects the second access entry in comboBoxModeAccess.
             page.Idx = idxMax + 1;
-            Task t = Global.solrito.CreateFeTabPagesAsync(page);
-            AddTask(t);
+            AddTask(Global.solrito.CreateFeTabPagesAsync(page));
         }
 
         void AddTask(Task task)
@@ -208,8 +207,7 @@ namespace EnergyControl.FormDiv
             }
             else
             {
-                Task t = DeleteTab();
-                AddTask(t);
+                AddTask(DeleteTab());
             }
         }
 
@@ -375,8 +373,7 @@ namespace EnergyControl.FormDiv
             }
             else if (_tpSelected != null)
             {
-                Task t = UpdateConfig();
-                AddTask(t);
+                AddTask(UpdateConfig());
             }
             else
             {
@@ -386,24 +383,20 @@ namespace EnergyControl.FormDiv
 
         private void toolStripButtonAddImage_Click(object sender, EventArgs e)
         {
-            Task t = AddImage();
-            AddTask(t);
+            AddTask(AddImage());
         }
         private void toolStripButtonDeleteImage_Click(object sender, EventArgs e)
         {
-            Task t = DeleteImage();
-            AddTask(t);
+            AddTask(DeleteImage());
         }
         private void toolStripButtonMoveUp_Click(object sender, EventArgs e)
         {
-            Task t = MoveUp();
-            AddTask(t);
+            AddTask(MoveUp());
         }
 
         private void toolStripButtonMoveDown_Click(object sender, EventArgs e)
         {
-            Task t = MoveDown();
-            AddTask(t);
+            AddTask(MoveDown());
         }
         async Task UpdateConfig()
         {

@@ -245,7 +245,7 @@ namespace EnergyControl.SOLRITO
             {
                 while (reader.Read())
                 {
-                    if (reader.IsStartElement() && reader.Name.ToString() == "EcapiUrls")
+                    if (reader.IsStartElement() && reader.Name == "EcapiUrls")
                         hasLatest = true;
                 }
             }
@@ -318,7 +318,7 @@ namespace EnergyControl.SOLRITO
                     {
                         while (reader.Read())
                         {
-                            if (reader.IsStartElement() && reader.Name.ToString() == "UserDetailCredentail")
+                            if (reader.IsStartElement() && reader.Name == "UserDetailCredentail")
                             {
                                 if (!string.IsNullOrEmpty(UserName))
                                 {

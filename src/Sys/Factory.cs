@@ -283,7 +283,7 @@ namespace EnergyControl.Sys
         {
             var mastInsts = await Global.solrito.GetMasterInstallationsAsync(Global.User.InstallationID);
             // A null or empty result both mean no master installation.
-            HasMasterInstallation = (mastInsts?.Any() ?? false) ? true : false;
+            HasMasterInstallation = mastInsts?.Any() ?? false;
         }
 
         public async Task LoadInstallationHousesAsync()

@@ -189,7 +189,7 @@ namespace EnergyControl.ToolForms
                 Common.UploadImageToBlob(new MemoryStream(imageBytes, 0, imageBytes.Length), fileName, instId);
                 //Gem i database...
                 var url = APPSetting.GetMacroBlobUrl() + instId + "/" + fileName;
-                cloudIcon = new CloudIcon { Path = url, Text = Path.GetFileNameWithoutExtension(url), Installation = new CloudInstallation { Id = Convert.ToInt32(instId) } };
+                cloudIcon = new CloudIcon { Path = url, Text = Path.GetFileNameWithoutExtension(url), Installation = new CloudInstallation { Id = instId } };
 
                 CloudIconModel iconModel = new CloudIconModel
                 { InstallationId = instId, LastChanged = DateTime.Now, Path = url, Text = Path.GetFileNameWithoutExtension(url) };
