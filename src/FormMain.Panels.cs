@@ -621,18 +621,18 @@ namespace EnergyControl
 		{
 			DpPanel dpPanel = (DpPanel)sender;
 			Form form;
-			// The chart form is chosen by data point type code. Type 39 passes an extra argument
-			// of 2, and unknown types fall back to the dimensionless chart.
+			// The chart form is chosen by data point type code. CO2 passes an extra argument of 2,
+			// and unknown types fall back to the dimensionless chart.
 			switch (dpPanel.dp.type)
 			{
-			case 28:
+			case (int)DataPointType.Temperature:
 				form = new FormChartTemperatureDp(dpPanel.dp.DataPointId, dpPanel.dp.name);
 				break;
-			case 37:
-			case 53:
+			case (int)DataPointType.Percent:
+			case (int)DataPointType.Humidity:
 				form = new FormChartPercentDp(dpPanel.dp.DataPointId, dpPanel.dp.name);
 				break;
-			case 39:
+			case (int)DataPointType.CO2:
 				form = new FormChartPercentDp(dpPanel.dp.DataPointId, dpPanel.dp.name, 2);
 				break;
 			default:

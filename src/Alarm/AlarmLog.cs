@@ -83,7 +83,7 @@ namespace EnergyControl.Alarm
                                         AlarmDef.GetAlarmCodeTxt(ae.alarmCode));
                 ae.Text = txt;
 
-                if (ae.Device.DeviceType.Id == 9)
+                if (ae.Device.DeviceType.Id == (int)DeviceType.SccG120)
                 {
                     var alarmText = ae.Text;
                     CloudSccIoModules scc = null;
@@ -101,39 +101,39 @@ namespace EnergyControl.Alarm
                     switch (ae.alarmSource)
                     {
                         case ALARM_SOURCE.SC_IM_04:
-                            scc = modules.Where(c => c.Type == 1).FirstOrDefault();
+                            scc = modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.SC_IM_04).FirstOrDefault();
                             break;
 
                         case ALARM_SOURCE.SC_SS_01:
-                            scc = modules.Where(c => c.Type == 2).FirstOrDefault();
+                            scc = modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.SC_SS_01).FirstOrDefault();
                             break;
 
                         case ALARM_SOURCE.SC_GC_01:
-                            scc = modules.Where(c => c.Type == 4).FirstOrDefault();
+                            scc = modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.SC_GC_01).FirstOrDefault();
                             break;
 
                         case ALARM_SOURCE.SC_SM_02:
-                            scc = modules.Where(c => c.Type == 7).FirstOrDefault();
+                            scc = modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.SC_SM_02).FirstOrDefault();
                             break;
 
                         case ALARM_SOURCE.LCF02:
-                            scc = modules.Where(c => c.Type == 5).FirstOrDefault();
+                            scc = modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.TKLCF02).FirstOrDefault();
                             break;
 
                         case ALARM_SOURCE.MC_MR_AOP4:
-                            scc = modules.Where(c => c.Type == 6).FirstOrDefault();
+                            scc = modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.MCMRAOP4).FirstOrDefault();
                             break;
 
                         case ALARM_SOURCE.RESI_2RTD:
-                            scc = modules.Where(c => c.Type == 3).FirstOrDefault();
+                            scc = modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.RESI2RTD).FirstOrDefault();
                             break;
 
                         case ALARM_SOURCE.WRF06_INC:
-                            scc = modules.Where(c => c.Type == 8).FirstOrDefault();
+                            scc = modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.WRF06INC).FirstOrDefault();
                             break;
 
                         case ALARM_SOURCE.AERMEC_VMF:
-                            scc = modules.Where(c => c.Type == 9).FirstOrDefault();
+                            scc = modules.Where(c => c.Type == (int)MelvoMex.IOModuleType.AERMEC_VMF).FirstOrDefault();
                             break;
 
                         // Any source not listed here is looked up as an EnOcean device named by
@@ -178,7 +178,7 @@ namespace EnergyControl.Alarm
 
                     ae.Text = alarmText;
                 }
-                else if (ae.Device.DeviceType.Id == 14)
+                else if (ae.Device.DeviceType.Id == (int)DeviceType.HeatCtrl1)
                 {
                     var alarmText = ae.Text;
                     var heatCtrl =
@@ -215,7 +215,7 @@ namespace EnergyControl.Alarm
                     }
                     ae.Text = alarmText;
                 }
-                else if (ae.Device.DeviceType.Id == 4)
+                else if (ae.Device.DeviceType.Id == (int)DeviceType.TempetureSensor5)
                 {
                     var sourceText = AlarmDef.GetAlarmSourceString(ae.alarmSource) ?? "";
                     switch (ae.alarmSource)

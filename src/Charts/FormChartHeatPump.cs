@@ -116,7 +116,7 @@ namespace EnergyControl.Charts
             // still empty chart.
             radioButtonHour24.Checked = true;
             this.Text = "Graf for fremløbstemperatur";
-            SetDataAct(0);
+            SetDataAct(TEMP);
             // Loads two months from dataStart, from one month back to one month ahead.
             LoadData();
         }

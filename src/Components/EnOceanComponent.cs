@@ -43,56 +43,56 @@ namespace EnergyControl.Components
             // above 20, gives Unknown.
             switch (component.type)
             {
-                case 1:
-                case 3:
-                case 17:
+                case (int)InstallToolTypes.TEMPERATURE:
+                case (int)InstallToolTypes.SC_TEMPERATURE_SENSOR:
+                case (int)InstallToolTypes.TEMPERATURE_10_TO_90:
                     ComponentType = ComponentTypes.Temperature;
                     break;
 
-                case 2:
+                case (int)InstallToolTypes.TEMPERATURE_WITH_HIMIDITY:
                     ComponentType = ComponentTypes.TemperatureAndHumidity;
                     break;
 
-                case 4:
+                case (int)InstallToolTypes.SWITCH_4_CONTACTS:
                     ComponentType = ComponentTypes.Rocker4;
                     break;
 
-                case 5:
+                case (int)InstallToolTypes.SINGLE_CONTACT:
                     ComponentType = ComponentTypes.MagnetContact;
                     break;
 
-                case 6:
+                case (int)InstallToolTypes.ENERGY_METER:
                     ComponentType = ComponentTypes.EnergyMeter;
                     break;
 
-                case 7:
-                case 10:
+                case (int)InstallToolTypes.PIR:
+                case (int)InstallToolTypes.PIR_WITH_LIGHT_SENSOR:
                     ComponentType = ComponentTypes.PIR;
                     break;
 
-                case 8:
-                case 9:
-                case 12:
-                case 13:
+                case (int)InstallToolTypes.ACTUATOR_STANDARD:
+                case (int)InstallToolTypes.ACTUATOR_SPECIAL_REF_CONTROL:
+                case (int)InstallToolTypes.SMART_ACK_THERMOKON_THERMOSTAT:
+                case (int)InstallToolTypes.SMART_ACK_MENRED_THERMOSTAT:
                     ComponentType = ComponentTypes.Actuator;
                     break;
 
-                case 11:
-                case 14:
-                case 18:
+                case (int)InstallToolTypes.BIDIRECTIONAL_RELAY_SINGLE_OUTPUT:
+                case (int)InstallToolTypes.BIDIRECTIONAL_NODON_TWO_OUTPUTS:
+                case (int)InstallToolTypes.NODON_RELAY_WITH_INPUT:
                     ComponentType = ComponentTypes.Relay;
                     break;
 
-                case 15:
-                case 16:
+                case (int)InstallToolTypes.LIGHT_SENSOR_300_30000_LUX:
+                case (int)InstallToolTypes.LIGHT_SENSOR_0_1020_LUX:
                     ComponentType = ComponentTypes.LampSensor;
                     break;
 
-                case 19:
+                case (int)InstallToolTypes.SMOKE_DETECTOR:
                     ComponentType = ComponentTypes.SmokeDetector;
                     break;
 
-                case 20:
+                case (int)InstallToolTypes.CO2_SENSOR:
                     ComponentType = ComponentTypes.CO2;
                     break;
 

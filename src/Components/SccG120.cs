@@ -46,11 +46,11 @@ namespace EnergyControl.Components
             Name = component.Device.Name;
 
             // A Type other than 0 or 1 leaves ComponentType unchanged.
-            if (component.Type == 0)
+            if (component.Type == (int)MelvoMex.SC_CC_Type.SC_CC_01)
             {
                 ComponentType = ComponentTypes.SC_CC_01;
             }
-            else if (component.Type == 1)
+            else if (component.Type == (int)MelvoMex.SC_CC_Type.SC_CC_03)
             {
                 ComponentType = ComponentTypes.SC_CC_03;
             }

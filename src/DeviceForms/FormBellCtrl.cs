@@ -985,7 +985,7 @@ namespace EnergyControl.DeviceForms
 
         private void buttonManRing_Click(object sender, EventArgs e)
         {
-            HandleSolrito.SendCommand(new DeviceCommand { deviceId = bell.deviceId, command = 201, argument = 0 });
+            HandleSolrito.SendCommand(new DeviceCommand { deviceId = bell.deviceId, command = (int)Bell.Commands.RING_NOW, argument = 0 });
         }
 
         private void toolStripComboBoxBellCtrl_SelectedIndexChanged(object sender, EventArgs e)

@@ -386,11 +386,11 @@ namespace EnergyControl.DeviceForms
             var retval = false;
             switch(relay.cr.Type)
             {
-                case 2:
-                case 3:
-                case 4:
-                case 5:
-                case 6:
+                case (int)ON_OFF_TYPES.Dali:
+                case (int)ON_OFF_TYPES.Eltako:
+                case (int)ON_OFF_TYPES.Dali_WRGB:
+                case (int)ON_OFF_TYPES.Phillips_Hue:
+                case (int)ON_OFF_TYPES.SC_GH_04:
                     retval = true;
                     break;
             }
@@ -401,7 +401,7 @@ namespace EnergyControl.DeviceForms
             var retval = false;
             switch (relay.cr.Type)
             {
-                case 4:
+                case (int)ON_OFF_TYPES.Dali_WRGB:
                     retval = true;
                     break;
             }
@@ -975,7 +975,7 @@ namespace EnergyControl.DeviceForms
         /// </summary>
         private Boolean IsDaliDevice()
         {
-            if (relay.cr.Type == 2 || relay.cr.Type == 7 || relay.cr.Type == 4)
+            if (relay.cr.Type == (int)ON_OFF_TYPES.Dali || relay.cr.Type == (int)ON_OFF_TYPES.Dali_RGB || relay.cr.Type == (int)ON_OFF_TYPES.Dali_WRGB)
             {
                 return true;
             }
@@ -1306,13 +1306,13 @@ namespace EnergyControl.DeviceForms
             int _sp = 0;
             switch (relay.cr.Type)
             {
-                case 4:
+                case (int)ON_OFF_TYPES.Dali_WRGB:
                     _sp = SOLRITO.Common.GetOPRMode(BitConverter.GetBytes(relay.cr.CtrlMode)) ? 1 : 0;
                     break;
-                case 2:
-                case 3:
-                case 5:
-                case 6:
+                case (int)ON_OFF_TYPES.Dali:
+                case (int)ON_OFF_TYPES.Eltako:
+                case (int)ON_OFF_TYPES.Phillips_Hue:
+                case (int)ON_OFF_TYPES.SC_GH_04:
                     _sp = relay.cr.CtrlMode;
                     break;
                 default:
@@ -1353,19 +1353,19 @@ namespace EnergyControl.DeviceForms
 
             switch (relay.cr.Type)
             {
-                // Type 4: Setpoint holds the percentage, and CtrlMode is rebuilt from the on flag,
+                // Dali_WRGB: Setpoint holds the percentage, and CtrlMode is rebuilt from the on flag,
                 // the colour and white flags and the panel colour.
-                case 4:
+                case (int)ON_OFF_TYPES.Dali_WRGB:
                     relay.cr.Setpoint = Convert.ToSingle(percent);
                     relay.cr.CtrlMode = SOLRITO.Common.MergeOprModeAndColor(setpoint == 1,
                         _isColor, _isWhite, colorValue.ToRgbString());
                     break;
                 // Dimmable types: Setpoint holds the percentage and CtrlMode holds the on/off
                 // value.
-                case 2: //Dali
-                case 3:
-                case 5:
-                case 6:
+                case (int)ON_OFF_TYPES.Dali:
+                case (int)ON_OFF_TYPES.Eltako:
+                case (int)ON_OFF_TYPES.Phillips_Hue:
+                case (int)ON_OFF_TYPES.SC_GH_04:
                     relay.cr.Setpoint = Convert.ToSingle(percent);
                     relay.cr.CtrlMode = setpoint;
                     break;

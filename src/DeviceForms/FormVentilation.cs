@@ -100,7 +100,7 @@ namespace EnergyControl.DeviceForms
                 groupBoxManual1.Visible = true;
                 groupBoxManual2.Visible = false;
                 groupBoxManual3.Visible = false;
-                if(vent.cv.Type == 8) //exhausto
+                if(vent.cv.Type == Ventilation.VentilationType.ExhaustoVeco4) //exhausto
                 {
                     groupBoxFilterLevels.Visible = true;
                     // On type 8 only the two alarm levels are editable, in 10..500. The warning
@@ -250,7 +250,7 @@ namespace EnergyControl.DeviceForms
             labelFlowSupply.Text = vent.FlowSupply.available ? text : "--";
             // Types 5 and 8 report HeaterState/HeaterSetpoint. The other types report
             // HeatPump/HeatLevel in the same two labels.
-            if(vent.cv.Type == 5 || vent.cv.Type == 8) //type 5 and exhausto
+            if(vent.cv.Type == 5 || vent.cv.Type == Ventilation.VentilationType.ExhaustoVeco4) //type 5 and exhausto
             {
               if (vent.cv.Type == 5) 
               { 
@@ -285,7 +285,7 @@ namespace EnergyControl.DeviceForms
             string text = string.Empty;
             // GUI type 8 is device type 5, so types 5 and 8 both use the eight-step start/stop
             // sequence texts. All other types use the mode-level texts.
-            if(this.FindVentGuiType() == 8 || vent.cv.Type == 8) //exhausto
+            if(this.FindVentGuiType() == 8 || vent.cv.Type == Ventilation.VentilationType.ExhaustoVeco4) //exhausto
             {
                 // Convert.ToInt32 rounds to the nearest integer. A state outside 0..7 leaves the
                 // text empty, so the label goes blank while available is true.
@@ -1575,7 +1575,7 @@ namespace EnergyControl.DeviceForms
                 FormChartDpBool formChart = new FormChartDpBool(vent.HeaterState.DataPointId, "Pumpe, varmekreds", 1);
                 formChart.ShowDialog();
             }
-            else if (vent.cv.Type != 8) //not Exhausto
+            else if (vent.cv.Type != Ventilation.VentilationType.ExhaustoVeco4) //not Exhausto
             {
                 FormChartPercentDp formChart = new FormChartPercentDp(vent.HeatPump.DataPointId, "Pumpe, varmekreds",1);
                 formChart.ShowDialog();
@@ -1584,7 +1584,7 @@ namespace EnergyControl.DeviceForms
         
         private void labelHeatLevel_DoubleClick(object sender, EventArgs e)
         {
-            if (vent.cv.Type == 5 || vent.cv.Type == 8) //type 5 or Exhausto
+            if (vent.cv.Type == 5 || vent.cv.Type == Ventilation.VentilationType.ExhaustoVeco4) //type 5 or Exhausto
             {
                 FormChartPercentDp formChart = new FormChartPercentDp(vent.HeaterSetpoint.DataPointId, "Varmetilførsel",0);
                 formChart.ShowDialog();
@@ -1599,11 +1599,11 @@ namespace EnergyControl.DeviceForms
 
         private void buttonBoost_Click(object sender, EventArgs e)
         {
-            // Sends command 20 for this unit at once, with no Apply step.
+            // Sends the boost command for this unit at once, with no Apply step.
             HandleSolrito.SendCommand(new DeviceCommand()
             {
                 deviceId = vent.deviceId,
-                command = 20,
+                command = (int)Ventilationcmd.Boost,
                 argument = 0
             });
         }
@@ -1647,7 +1647,7 @@ namespace EnergyControl.DeviceForms
         {
             // The detail form opens only for types 5 and 8. For other types the double-click does
             // nothing.
-            if(vent.cv.Type == 5 || vent.cv.Type == 8) //type 5 and exhausto
+            if(vent.cv.Type == 5 || vent.cv.Type == Ventilation.VentilationType.ExhaustoVeco4) //type 5 and exhausto
             {
                 FormVentilationExhausto formVentilationExhausto = new FormVentilationExhausto(vent);
                 formVentilationExhausto.ShowDialog();

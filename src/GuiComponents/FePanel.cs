@@ -115,11 +115,11 @@ namespace EnergyControl.GuiComponents
                 }
                 switch (dp.type)
                 {
-                    case 28:
+                    case (int)MelvoMex.DataPointType.Temperature:
                         return TemperatureText(dp);
-                    case 37:
-                    case 39:
-                    case 53:
+                    case (int)MelvoMex.DataPointType.Percent:
+                    case (int)MelvoMex.DataPointType.CO2:
+                    case (int)MelvoMex.DataPointType.Humidity:
                         return string.Format("{0:0}%", dp.value);
                     default:
                         return dp is TempSens5MeasuredValue ? TemperatureText(dp) : string.Format("{0:0.##}", dp.value);
