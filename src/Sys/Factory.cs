@@ -229,24 +229,24 @@ namespace EnergyControl.Sys
             // on the UI thread.
             await Task.WhenAll(new List<Task>
             {
-                LoadHeatCtrlAsync(), //Har mycket sub anrop varav en del MASSIVT
+                LoadHeatCtrlAsync(),
                 LoadAuxMeasuredValuesAsync(),
-                LoadBellCtrlAsync(), //OK
+                LoadBellCtrlAsync(),
                 LoadDeviceGroupsAsync(),
                 LoadHeatMetersAsync(),
-                LoadHeatPumpsAsync(), //Mindre väl ok
-                LoadHotWaterCtrlsAsync(), //Seems OKish... No Icons
+                LoadHeatPumpsAsync(),
+                LoadHotWaterCtrlsAsync(),
                 LoadIconListAsync(),
-                LoadKeyLockCtrlAsync(), //OK
+                LoadKeyLockCtrlAsync(),
                 LoadMixerPumpsAsync(),
-                LoadNotificationsAsync(), //OK
-                LoadPowerMetersAsync(), //OK
+                LoadNotificationsAsync(),
+                LoadPowerMetersAsync(),
                 LoadSpecialDatapointCtrlsAsync(),
                 LoadSpecialParametersAsync(),
                 LoadStageComponentsAsync(),
                 LoadTempSens5Async(),
                 LoadVentilationCtrlAsync(),
-                LoadWaterMetersAsync(), //OK
+                LoadWaterMetersAsync(),
                 LoadWeatherStationAsync(),
                 LoadPowerNetworkAsync(),
                 LoadPriceAwareEnergySwitchesAsync() //måste ligga efter laddning av event subscribes
@@ -1156,7 +1156,7 @@ namespace EnergyControl.Sys
                 {
                     house.cnf.SetCnf(cfg);
                 } //if(house != null) 
-            } //while(solrito.newCnfsQueque.Count() > 0)
+            } //while(solrito.newGaldetroCnfQueque.Count() > 0)
 
             while (solrito.newHeatCtrlsQueque.Count() > 0)
             {
