@@ -48,10 +48,10 @@ namespace EnergyControl
             // to select. Names sort as text, so "99" comes after "201".
             toolStripComboBox1.Sorted = true;
             int idx;
-            foreach (EnergyControl.Devices.GALDETRO_House hh in Factory.galdetroHouses)
+            foreach (EnergyControl.Devices.GALDETRO_House house in Factory.galdetroHouses)
             {
-                idx = toolStripComboBox1.Items.Add(hh.name);
-                if (hh == this.activeHouse)
+                idx = toolStripComboBox1.Items.Add(house.name);
+                if (house == this.activeHouse)
                 {
                     // Setting SelectedIndex raises SelectedIndexChanged, which calls
                     // SetActiveHouse again for this same house.
@@ -801,11 +801,11 @@ namespace EnergyControl
         /// </summary>
         private void toolStripComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            foreach (EnergyControl.Devices.GALDETRO_House hh in Factory.galdetroHouses)
+            foreach (EnergyControl.Devices.GALDETRO_House house in Factory.galdetroHouses)
             {
-                if (toolStripComboBox1.SelectedItem != null && hh.name  == this.toolStripComboBox1.SelectedItem.ToString())
+                if (toolStripComboBox1.SelectedItem != null && house.name  == this.toolStripComboBox1.SelectedItem.ToString())
                 {
-                    SetActiveHouse(hh);
+                    SetActiveHouse(house);
                 }
             }
             
@@ -964,12 +964,12 @@ namespace EnergyControl
         /// </summary>
         private void labelTemp1Val_DoubleClick(object sender, EventArgs e)
         {
-            int temp = 0;
+            int dataPointId = 0;
             if (activeHouse.houseType == HOUSE_TYPE.F18)
-                temp = this.activeHouse.ts5_1.temp[0].DataPointId;
+                dataPointId = this.activeHouse.ts5_1.temp[0].DataPointId;
             else
-                temp = this.activeHouse.temperatureRoom.DataPointId;
-            FormChartTemperatureDp f = new FormChartTemperatureDp(temp, labelTemp1Name.Text);
+                dataPointId = this.activeHouse.temperatureRoom.DataPointId;
+            FormChartTemperatureDp f = new FormChartTemperatureDp(dataPointId, labelTemp1Name.Text);
             f.ShowDialog();
         }
 

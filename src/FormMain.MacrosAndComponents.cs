@@ -68,10 +68,10 @@ namespace EnergyControl
                     // holds the same object, so this Order is the one CreateMacroes receives.
                     if (newMacro.GuiAppMacro.Order == 0)
                     {
-                        var allMacros =
+                        var macroCount =
                             Factory.macros.Where(x => x.cm.Installation.Id == Global.User.InstallationID)
                                 .ToList().Count;
-                        newMacro.GuiAppMacro.Order = allMacros + 1;
+                        newMacro.GuiAppMacro.Order = macroCount + 1;
                     }
                     macroFromCloudApp.GuiAppMacro = newMacro.GuiAppMacro;
                     var cloudMacro = this.solrito.CreateMacroes(macroFromCloudApp);
@@ -511,15 +511,15 @@ namespace EnergyControl
 
         private void listViewCommands_ColumnWidthChanged(object sender, ColumnWidthChangedEventArgs e)
         {
-            var listViewSolritoStatus = (CustomListView)sender;
+            var listView = (CustomListView)sender;
 
-            if (listViewSolritoStatus != null)
+            if (listView != null)
             {
-                var cols = listViewSolritoStatus.Columns;
-                var minWidth = listViewSolritoStatus.MinimumColumnWidth;
+                var cols = listView.Columns;
+                var minWidth = listView.MinimumColumnWidth;
                 foreach (ColumnHeader col in cols)
                 {
-                    var idx = listViewSolritoStatus.Columns.IndexOf(col);
+                    var idx = listView.Columns.IndexOf(col);
                     // Columns beyond the MinimumColumnWidth list are not clamped. Setting Width
                     // raises this event again, but the width then meets the minimum, so the
                     // handler does not loop.

@@ -271,25 +271,25 @@ namespace EnergyControl
 				{
 					// The temperature value is in kelvin and is converted for display, for example
 					// 293.15 becomes "20.0°C".
-					string text = (Factory.weatherStation.temperature.available ? string.Format("{0:0.0}°C", UnitConvert.Temp_1K_To_C(Factory.weatherStation.temperature.value)) : "--");
-					string text2;
+					string temperatureText = (Factory.weatherStation.temperature.available ? string.Format("{0:0.0}°C", UnitConvert.Temp_1K_To_C(Factory.weatherStation.temperature.value)) : "--");
+					string windText;
 					if (Factory.weatherStation.windDir.available && Factory.weatherStation.windSpeed.available)
 					{
-						text2 = $"{Factory.weatherStation.windSpeed.value:0}m/s - {Factory.weatherStation.windDir.value:0}°";
+						windText = $"{Factory.weatherStation.windSpeed.value:0}m/s - {Factory.weatherStation.windDir.value:0}°";
 					}
 					else if (Factory.weatherStation.windDir.available && !Factory.weatherStation.windSpeed.available)
 					{
-						text2 = $"--m/s - {Factory.weatherStation.windDir.value:0}°";
+						windText = $"--m/s - {Factory.weatherStation.windDir.value:0}°";
 					}
 					else if (!Factory.weatherStation.windDir.available && Factory.weatherStation.windSpeed.available)
 					{
-						text2 = $"{Factory.weatherStation.windSpeed.value:0}m/s - --°";
+						windText = $"{Factory.weatherStation.windSpeed.value:0}m/s - --°";
 					}
 					else
 					{
-						text2 = "--";
+						windText = "--";
 					}
-					string str = (Factory.weatherStation.light.available ? string.Format("{0:0}Lux", Factory.weatherStation.light.value) : "--Lux");
+					string lightText = (Factory.weatherStation.light.available ? string.Format("{0:0}Lux", Factory.weatherStation.light.value) : "--Lux");
 					// The light label is shown when a light reading exists, or when a weather
 					// station is configured even without a reading. In that case it shows "--Lux".
 					bool visible = false;
@@ -305,35 +305,35 @@ namespace EnergyControl
 						}
 					}
 					toolStripStatusLabelWsLight.Visible = visible;
-					TreeNode treeNode2 = treeView1.Nodes["Weatherstation"];
-					if (treeNode2 != null)
+					TreeNode weatherStationNode = treeView1.Nodes["Weatherstation"];
+					if (weatherStationNode != null)
 					{
 						// The status bar and tree nodes are only written when the text changed,
 						// which avoids repaint flicker every tick. The tree child nodes are only
 						// touched when a station exists, since the TEMPERATURE/WIND_SPEED/LIGHT
 						// keys are assumed present then.
-						if (!text.Equals(toolStripStatusLabelWsTemperature.Text))
+						if (!temperatureText.Equals(toolStripStatusLabelWsTemperature.Text))
 						{
-							toolStripStatusLabelWsTemperature.Text = text;
+							toolStripStatusLabelWsTemperature.Text = temperatureText;
 							if (Factory.weatherStation.HasWeatherStation)
 							{
-								treeNode2.Nodes["TEMPERATURE"].Text = text;
+								weatherStationNode.Nodes["TEMPERATURE"].Text = temperatureText;
 							}
 						}
-						if (!text2.Equals(toolStripStatusLabelWsWind.Text))
+						if (!windText.Equals(toolStripStatusLabelWsWind.Text))
 						{
-							toolStripStatusLabelWsWind.Text = text2;
+							toolStripStatusLabelWsWind.Text = windText;
 							if (Factory.weatherStation.HasWeatherStation)
 							{
-								treeNode2.Nodes["WIND_SPEED"].Text = text2;
+								weatherStationNode.Nodes["WIND_SPEED"].Text = windText;
 							}
 						}
-						if (!str.Equals(toolStripStatusLabelWsLight.Text))
+						if (!lightText.Equals(toolStripStatusLabelWsLight.Text))
 						{
-							toolStripStatusLabelWsLight.Text = str;
+							toolStripStatusLabelWsLight.Text = lightText;
 							if (Factory.weatherStation.HasWeatherStation)
 							{
-								treeNode2.Nodes["LIGHT"].Text = str;
+								weatherStationNode.Nodes["LIGHT"].Text = lightText;
 							}
 						}
 					}
@@ -486,13 +486,13 @@ namespace EnergyControl
 				// repaints to highlight it.
 				if (e.Y < -5 && e.Y > -30)
 				{
-					bool flag = false;
+					bool overTab = false;
 					Point point = tabControlEnergyControl.PointToClient(Control.MousePosition);
 					for (int i = 0; i < tabControlEnergyControl.TabPages.Count; i++)
 					{
 						if (tabControlEnergyControl.GetTabRect(i).Contains(point))
 						{
-							flag = true;
+							overTab = true;
 							changeTabPage = i;
 							// changeTabPageTag follows the tab under the mouse and is null when
 							// that tab has no CloudFeTabPage tag.
@@ -507,7 +507,7 @@ namespace EnergyControl
 							tabControlEnergyControl.Invalidate();
 						}
 					}
-					if (!flag)
+					if (!overTab)
 					{
 						if (changeTabPage != -1)
 						{
@@ -752,12 +752,12 @@ namespace EnergyControl
 			if (savedUserName != null && !string.IsNullOrEmpty(savedUserName.UserName) && !string.IsNullOrEmpty(savedUserName.Password) && savedUserName.IsStaySign)
 			{
 				LoginResult loginResult = await ManageAccount.LogInAsync(savedUserName.UserName, savedUserName.Password, savedUserName.IsStaySign, savedUserName.IsRem);
-				bool flag = true;
+				bool passwordOk = true;
 				if (loginResult.FirstLogin)
 				{
-					flag = ManageAccount.ResetPassword("Da vi har øget sikkerheden i vores loginsystem, har vi sendt en mail med en engangskode, så du kan ændre dit kodeord.", Global.User.UserName);
+					passwordOk = ManageAccount.ResetPassword("Da vi har øget sikkerheden i vores loginsystem, har vi sendt en mail med en engangskode, så du kan ændre dit kodeord.", Global.User.UserName);
 				}
-				if (!flag)
+				if (!passwordOk)
 				{
 					await LogOutAsync();
 				}

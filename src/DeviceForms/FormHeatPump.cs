@@ -189,11 +189,11 @@ namespace EnergyControl.DeviceForms
 
             // Panels are laid out top to bottom in time order, whatever order the events are
             // stored in.
-            var orderedWeekPrgPanels = wp.WeekProgrammeEvents.OrderBy(wpe => wpe.time);
+            var orderedEvents = wp.WeekProgrammeEvents.OrderBy(wpe => wpe.time);
             // Clearing also removes the designer's sample panel.
             flowLayoutPanelWeekPrg.Controls.Clear();
 
-            foreach (CloudWeekProgrammeEvent2 wpe in orderedWeekPrgPanels)
+            foreach (CloudWeekProgrammeEvent2 wpe in orderedEvents)
             {
                 WeekPrgPanelHeatPump wppanel = new WeekPrgPanelHeatPump();
                 wppanel.SetWeekPrgEvent(wpe);

@@ -62,19 +62,19 @@ namespace EnergyControl.Devices
             get
             {
                 // UNKNOWN covers both an unavailable datapoint and any value other than OFF or ON.
-                OnOffMode OOMode = OnOffMode.UNKNOWN;
+                OnOffMode mode = OnOffMode.UNKNOWN;
 
                 if (DpState.available == true)
                 {
                     switch (Convert.ToInt32(DpState.value))
                     {
-                        case 0: OOMode = OnOffMode.OFF; break;
-                        case 1: OOMode = OnOffMode.ON; break;
+                        case 0: mode = OnOffMode.OFF; break;
+                        case 1: mode = OnOffMode.ON; break;
                     }
                 }
-                else OOMode = OnOffMode.UNKNOWN;
+                else mode = OnOffMode.UNKNOWN;
 
-                return OOMode;
+                return mode;
             }
         }
 

@@ -54,9 +54,8 @@ namespace EnergyControl.GuiComponents {
       labelMode.Text = seasonMode;
 
 
-      // The string variable is reused here for the temperature text, rounded to whole degrees.
-      seasonMode = string.Format("{0:0}°C", UnitConvert.Temp_1K_To_C(vp.temperature));
-      labelValue.Text = seasonMode;
+      // The temperature text is rounded to whole degrees.
+      labelValue.Text = string.Format("{0:0}°C", UnitConvert.Temp_1K_To_C(vp.temperature));
     }
 
 
