@@ -565,7 +565,7 @@ namespace EnergyControl
         /// <returns>Resized Image</returns>
         private Image ResizeImage(Image imgToResize, Size size)
         {
-            return (Image)(new Bitmap(imgToResize, size));
+            return new Bitmap(imgToResize, size);
         }
 
         private void toolStripButtonMap_Click(object sender, EventArgs e)

@@ -129,13 +129,9 @@ namespace EnergyControl.Alarm {
 		/// InvalidCastException here and in the other loops.
 		/// </summary>
 		private void SetReceiverPanelModes() {
-			bool cbox = false;
-
-			if (this.deleteMode) cbox = true;
-
 			foreach (var it in flowLayoutPanelReceivers.Controls) {
 				NotificationPanel panel = (NotificationPanel)it;
-				panel.SetSelectMode(cbox);
+				panel.SetSelectMode(this.deleteMode);
 			}
 		}
 

@@ -293,7 +293,6 @@ namespace EnergyControl.Charts
             try
                 {
                 //load last:
-                List<MeasuredValue> lastu = data.Where(x => x.value == 5).ToList();
 
                 // Adds the first value after the window so the last step reaches the right edge.
                 // First() throws when nothing matches, and the catch then skips it.

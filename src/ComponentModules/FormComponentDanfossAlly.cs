@@ -181,7 +181,7 @@ namespace EnergyControl.ComponentModules
                 var ally = (CloudSldDanfossAlly)_danfossAlly.Component;
                 // The device stores setpoints in Kelvin, so the Celsius input is converted back,
                 // e.g. 21 °C becomes 294.15 K. The change stays local until Apply.
-                ally.RefMin = (float)numericUpDownMinTemp.Value + Convert.ToSingle(273.15);
+                ally.RefMin = (float)numericUpDownMinTemp.Value + 273.15f;
                 SetButtonState(true);
             }
         }
@@ -191,7 +191,7 @@ namespace EnergyControl.ComponentModules
             if (!doNotSendConfiguration)
             {
                 var ally = (CloudSldDanfossAlly)_danfossAlly.Component;
-                ally.RefMax = (float)numericUpDownMaxTemp.Value + Convert.ToSingle(273.15);
+                ally.RefMax = (float)numericUpDownMaxTemp.Value + 273.15f;
                 SetButtonState(true);
             }
         }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using MelvoMex;
 
-using SOLRITO = EnergyControl.SOLRITO.Common;
 using SLD = EnergyControl.Components;
 
 namespace EnergyControl.ComponentModules

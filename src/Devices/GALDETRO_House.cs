@@ -14,7 +14,6 @@ namespace EnergyControl.Devices
     /// </summary>
     public class GALDETRO_House : Device
     {
-        private static readonly System.Random rnd = new System.Random();
         public HOUSE_TYPE houseType;
         public GALDETRO_HOUSE_STATE state;
 

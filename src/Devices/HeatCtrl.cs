@@ -165,8 +165,7 @@ namespace EnergyControl.Devices
 
         public async System.Threading.Tasks.Task AddNewOneTimeEventAsync(CloudOneTimeEvent1 ote)
         {
-            CloudOneTimeEventList otel = new CloudOneTimeEventList() { Id = chc.OneTimeEvents.Id };
-            ote.EventList = otel;
+            ote.EventList = new CloudOneTimeEventList() { Id = chc.OneTimeEvents.Id };
             await EnergyControl.Sys.Global.solrito.CreateOneTimeEvent1Async(ote);
             await ReloadCloudCnfAsync();
         }

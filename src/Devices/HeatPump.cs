@@ -131,8 +131,7 @@ namespace EnergyControl.Devices
         }
         public async System.Threading.Tasks.Task AddNewOneTimeEventAsync(CloudOneTimeEvent1 ote)
         {
-            CloudOneTimeEventList otel = new CloudOneTimeEventList { Id = chp.OneTimeEvents.Id };
-            ote.EventList = otel;
+            ote.EventList = new CloudOneTimeEventList { Id = chp.OneTimeEvents.Id };
 
             await Global.solrito.CreateOneTimeEvent1Async(ote);
             await ReloadCloudCnfAsync();

@@ -95,16 +95,10 @@ namespace EnergyControl.Devices
 
         public void ReloadCloudCnf()
         {
-            CloudPriceAwareEnergySwitch tmp;
-
             //hent config fra cloud
-            tmp = Global.solrito.GetPriceAwareEnergySwitch(Cloud.Id);
             // If the fetch returns null, the current Cloud object is kept. DpState is never
             // rebuilt from the reloaded datapoint.
-            if (tmp != null)
-            {
-                Cloud = tmp;
-            }
+            Cloud = Global.solrito.GetPriceAwareEnergySwitch(Cloud.Id) ?? Cloud;
         }
 
         public void Update()

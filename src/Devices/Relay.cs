@@ -140,8 +140,7 @@ namespace EnergyControl.Devices
 
 		public async System.Threading.Tasks.Task AddNewOneTimeEventAsync (CloudOneTimeEvent1 ote)
 		{
-			CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = cr.OneTimeEvents.Id };
-			ote.EventList = newOte;
+			ote.EventList = new CloudOneTimeEventList { Id = cr.OneTimeEvents.Id };
       await Sys.Global.solrito.CreateOneTimeEvent1Async (ote);
       await ReloadCloudCnfAsync ();
 		}

@@ -158,8 +158,7 @@ namespace EnergyControl.Devices
         }
         public async Task AddNewOneTimeEventAsync(CloudOneTimeEvent1 ote)
         {
-            CloudOneTimeEventList otel = new CloudOneTimeEventList { Id = csa.OneTimeEvents.Id };
-            ote.EventList = otel;
+            ote.EventList = new CloudOneTimeEventList { Id = csa.OneTimeEvents.Id };
 
             await Global.solrito.CreateOneTimeEvent1Async(ote);
             await ReloadCloudCnfAsync();

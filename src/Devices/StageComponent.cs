@@ -172,8 +172,7 @@ namespace EnergyControl.Devices
         public async Task AddNewOneTimeEventAsync(CloudOneTimeEvent1 ote)
         {
             // The new event is attached by id alone to this component's existing event list.
-            CloudOneTimeEventList newOte = new CloudOneTimeEventList { Id = Cloud.OneTimeEvents.Id };
-            ote.EventList = newOte;
+            ote.EventList = new CloudOneTimeEventList { Id = Cloud.OneTimeEvents.Id };
             await Sys.Global.solrito.CreateOneTimeEvent1Async(ote);
             await ReloadCloudCnfAsync();
         }

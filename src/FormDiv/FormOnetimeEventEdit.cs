@@ -287,7 +287,6 @@ namespace EnergyControl.FormDiv
             else if (type == 5)
             {
                 comboBoxRef.SelectedIndex = ote.value == 0 ? 0 : 1;
-                var v = ValueConvert.CalcValuePair(ote.value);
                 // The level list has five entries, 0 to 4. Larger values fall back to "Sluk".
                 if (ote.value <= 4)
                 {

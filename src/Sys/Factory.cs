@@ -79,7 +79,6 @@ namespace EnergyControl.Sys
 
         public static bool HasMasterInstallation = false; 
 
-        private static readonly Random rnd = new Random();
         public static bool feUiSuccess
         {
             get
