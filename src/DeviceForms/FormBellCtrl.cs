@@ -403,17 +403,8 @@ namespace EnergyControl.DeviceForms
                     toolStripComboBoxBellCtrl.SelectedIndex = index;
 				}
 			}
-            					
-            toolStripButtonWeepPrgSelectApply.Enabled = false;
-            toolStripButtonWeepPrgSelectCancel.Enabled = false;
-            editLockWeepPrgSelect = false;
 
-            toolStripButtonAddressApply.Enabled = false;
-            toolStripButtonAddressCancel.Enabled = false;
-            editLockAddressSelect = false;
-                        
-            // The edit locks are cleared first so this initial refresh fills every field from the
-            // bell.
+            // This clears the edit locks, so the initial refresh fills every field from the bell.
             SetActiveBellCtrl(bell);
         }
 

@@ -568,23 +568,8 @@ namespace EnergyControl.DeviceForms
                 }
             }
 
-            toolStripButtonReferenceApply.Enabled = false;
-            toolStripButtonReferenceCancel.Enabled = false;
-            editLockReference = false;
-
-            toolStripButtonFanSwingApply.Enabled = false;
-            toolStripButtonFanSwingCancel.Enabled = false;
-            editLockFanSwing = false;
-
-            toolStripButtonWeepPrgSelectApply.Enabled = false;
-            toolStripButtonWeepPrgSelectCancel.Enabled = false;
-            editLockWeepPrgSelect = false;
-
-            toolStripButtonAddressApply.Enabled = false;
-            toolStripButtonAddressCancel.Enabled = false;
-            editLockAddressSelect = false;
-            // Fills every group from the chosen pump after the edit locks are cleared, so no group
-            // is skipped on the first refresh.
+            // Clears the edit locks and fills every group from the chosen pump, so no group is
+            // skipped on the first refresh.
             SetActiveHeatPump(this.hp);
         }
 

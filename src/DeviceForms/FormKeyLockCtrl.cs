@@ -145,10 +145,6 @@ namespace EnergyControl.DeviceForms
                     this.toolStripComboBoxKeyLockCtrl.SelectedIndex = index;
                 }
             }
-            this.toolStripButtonWeepPrgSelectApply.Enabled = false;
-            this.toolStripButtonWeepPrgSelectCancel.Enabled = false;
-            this.editLockWeepPrgSelect = false;
-
             this.textBoxName.Text = this.keyLockCtrlObj.cloudKeyLockCtrlObj.Device.Name;
             // Setting textBoxName.Text above raises TextChanged, which enables these buttons. They
             // are switched off again here.

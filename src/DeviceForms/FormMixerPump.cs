@@ -476,24 +476,8 @@ namespace EnergyControl.DeviceForms
                 }
             }
 
-            // Deactivate apply buttons
-            toolStripButtonAddressApply.Enabled = false;
-            toolStripButtonAddressCancel.Enabled = false;
-            editLockAddressSelect = false;
-            toolStripButtonTempLimitApply.Enabled = false;
-            toolStripButtonTempLimitCancel.Enabled = false;
-            editLockTempLim = false;
-            toolStripButtonFunctionsApply.Enabled = false;
-            toolStripButtonFunctionsCancel.Enabled = false;
-            editLockFunctions = false;
-            toolStripButtonCtrlModeApply.Enabled = false;
-            toolStripButtonCtrlModeCancel.Enabled = false;
-            editLockCtrlMode = false;
-            toolStripButtonReceiversApply.Enabled = false;
-            toolStripButtonReceiversCancel.Enabled = false;
-            editLockReceivers = false;
-
-            // This loads status and configuration for the loop passed in through SetMixerPump.
+            // This deactivates the apply buttons and loads status and configuration for the loop
+            // passed in through SetMixerPump.
             SetActiveMixerPump(mp);
         }
 

@@ -227,16 +227,6 @@ namespace EnergyControl.DeviceForms
                     toolStripComboBoxPowerMeter.SelectedIndex = index;
                 }
             }
-            toolStripButtonAddressApply.Enabled = false;
-            toolStripButtonAddressCancel.Enabled = false;
-            editLockAddressSelect = false;
-            toolStripButtonAddressApply.Enabled = false;
-            toolStripButtonAddressCancel.Enabled = false;
-            toolStripButtonPulseApply.Enabled = false;
-            toolStripButtonPulseCancel.Enabled = false;
-            editLockPulseCnfSelect = false;
-            editNewMeterValue = false;
-
             SetActivePowerMeter(pm);
         }
 

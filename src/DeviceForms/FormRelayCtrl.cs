@@ -615,16 +615,7 @@ namespace EnergyControl.DeviceForms
             }
             toolStripButtonManualCommandSave.Enabled = false;
             toolStripButtonManualCommandCancel.Enabled = false;
-            toolStripButtonWeepPrgSelectApply.Enabled = false;
-            toolStripButtonWeepPrgSelectCancel.Enabled = false;
-            editLockWeepPrgSelect = false;
-            toolStripButtonAddressApply.Enabled = false;
-            toolStripButtonAddressCancel.Enabled = false;
-            editLockAddress = false;
-            toolStripButtonConditionApply.Enabled = false;
-            toolStripButtonConditionCancel.Enabled = false;
-            editLockAddress = false;
-            // This shows the relay from SetRelayCtrl even when no combo item selected it.
+            // This clears the other edit locks and shows the relay from SetRelayCtrl even when no combo item selected it.
             SetActiveRelayCtrl(relay);
         }
         /// <summary>

@@ -824,25 +824,6 @@ namespace EnergyControl.DeviceForms
 
             // Apply/Cancel start disabled and the locks cleared, so the first refresh fills every
             // edit field from the stored configuration.
-            toolStripButtonAddressApply.Enabled = false;
-            toolStripButtonAddressCancel.Enabled = false;
-            editLockAddressSelect = false;
-
-            toolStripButtonTempApply.Enabled = false;
-            toolStripButtonTempCancel.Enabled = false;
-            editLockTemperature = false;
-
-            toolStripButtonManualSave.Enabled = false;
-            toolStripButtonManualCancel.Enabled = false;
-
-            toolStripButtonFilterLevelApply.Enabled = false;
-            toolStripButtonFilterLevelCancel.Enabled = false;
-            editLockWarningAndAlarmLevel = false;
-
-            toolStripButtonWeepPrgSelectApply.Enabled = false;
-            toolStripButtonWeepPrgSelectCancel.Enabled = false;
-            editLockProgrammes = false;
-
             SetActiveVentilation(vent);
         }
 
