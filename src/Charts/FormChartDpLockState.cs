@@ -29,7 +29,6 @@ namespace EnergyControl.Charts
         int stepLarge;
         int dpId;
         ChartArea ca;
-        bool reloadPending;
 
         public FormChartDpLockState(int aDpId, string aCaption)
         {
@@ -171,16 +170,12 @@ namespace EnergyControl.Charts
 
         private void LoadData()
         {
-            // A request made while a load is running is repeated when that load completes, since
-            // dataStart has already been moved by the caller.
+            // CheckDataInterval asks for no load while one runs, so dataStart stays as the worker
+            // reads it.
             if (!backgroundWorkerGetData.IsBusy)
             {
                 this.UseWaitCursor = true;
                 backgroundWorkerGetData.RunWorkerAsync();
-            }
-            else
-            {
-                reloadPending = true;
             }
         }
 
@@ -214,16 +209,16 @@ namespace EnergyControl.Charts
 
             DownSample();
             DrawChart();
-
-            if (reloadPending)
-            {
-                reloadPending = false;
-                LoadData();
-            }
         }
 
         private void CheckDataInterval()
         {
+            // While a load runs, dataStart stays; the completion redraw checks the range again.
+            if (backgroundWorkerGetData.IsBusy)
+            {
+                return;
+            }
+
             // Reload once the view comes within 7 days of the start or end of the roughly 60-day
             // loaded span. The new span puts the view's midpoint about one month in. Example: for
             // a 24-hour view, dataStart = chartStart minus one month plus 720 minutes.

@@ -40,7 +40,6 @@ namespace EnergyControl.Charts
         DateTime dataStart;
 
         int dataAct = TEMP;
-        bool loadPending;
 
         /// <summary>
         /// Steps are in minutes. stepLarge is also the visible width, e.g. 43200 is 30 days for the
@@ -218,15 +217,12 @@ namespace EnergyControl.Charts
 
         void LoadData()
         {
-            // A request made while a load runs is queued and started when that load completes.
+            // CheckDataInterval asks for no load while one runs, so dataStart stays as the worker
+            // reads it.
             if (!backgroundWorkerGetData.IsBusy)
             {
                 this.UseWaitCursor = true;
                 backgroundWorkerGetData.RunWorkerAsync();
-            }
-            else
-            {
-                loadPending = true;
             }
         }
 
@@ -245,7 +241,6 @@ namespace EnergyControl.Charts
             {
                 // Clearing dataStart makes the next navigation load again.
                 dataStart = new DateTime();
-                loadPending = false;
                 MessageBox.Show(e.Error.Message, this.Text);
                 return;
             }
@@ -263,16 +258,16 @@ namespace EnergyControl.Charts
             // Must run before DrawChart, because week and month views read data_ds.
             DownSample();
             DrawChart();
-
-            if (loadPending)
-            {
-                loadPending = false;
-                LoadData();
-            }
         }
 
         private void CheckDataInterval()
         {
+            // While a load runs, dataStart stays; the completion redraw checks the range again.
+            if (backgroundWorkerGetData.IsBusy)
+            {
+                return;
+            }
+
             // Loaded data spans dataStart to two months later. A reload starts when the view
             // begins less than 7 days after dataStart or ends more than 53 days after it.
             DateTime limit;
