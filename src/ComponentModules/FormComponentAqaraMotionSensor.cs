@@ -39,11 +39,6 @@ namespace EnergyControl.ComponentModules
             Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentAqaraMotionSensor_SizeChanged;
         }
 
-        ~FormComponentAqaraMotionSensor()
-        {
-            _mainForm.SizeChanged -= FormComponentAqaraMotionSensor_SizeChanged;
-        }
-
         /// <summary>
         /// This must run before any other member, since every handler reads _motionSensor. Its
         /// Component must be a CloudSldMotionSensor, or the "as" casts yield null and the first

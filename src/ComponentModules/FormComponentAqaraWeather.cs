@@ -418,13 +418,5 @@ namespace EnergyControl.ComponentModules
         }
 
         #endregion Loading asynkrone kald
-
-        /// <summary>
-        /// Detaches the SizeChanged handler attached in the constructor.
-        /// </summary>
-        ~FormComponentAqaraWeather()
-        {
-            _mainForm.SizeChanged -= FormComponentAqaraWeather_SizeChanged;
-        }
     }
 }

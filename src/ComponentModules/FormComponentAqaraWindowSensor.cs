@@ -39,12 +39,6 @@ namespace EnergyControl.ComponentModules
             Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentAqaraWindowSensor_SizeChanged;
         }
 
-        ~FormComponentAqaraWindowSensor()
-        {
-            // Removes the handler from the main form that the constructor added.
-            _mainForm.SizeChanged -= FormComponentAqaraWindowSensor_SizeChanged;
-        }
-
         public void SetComponent(SldAqaraWindowSensor component)
         {
             // Must be set before UpdateData and LoadGraph, which read it. Its Component must be a

@@ -85,11 +85,6 @@ namespace EnergyControl.ComponentModules
             Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentButtonGeneric_SizeChanged;
         }
 
-        ~FormComponentButtonGeneric()
-        {
-            _mainForm.SizeChanged -= FormComponentButtonGeneric_SizeChanged;
-        }
-
         /// <summary>
         /// Labels are filled before the charts so the info box is complete even when the host is
         /// too small for graphs.

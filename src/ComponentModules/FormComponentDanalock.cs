@@ -36,11 +36,6 @@ namespace EnergyControl.ComponentModules
             Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentDanalock_SizeChanged;
         }
 
-        ~FormComponentDanalock()
-        {
-            _mainForm.SizeChanged -= FormComponentDanalock_SizeChanged;
-        }
-
         /// <summary>
         /// This must be called before any click or resize handler runs, since they all read
         /// _danalock.

@@ -52,11 +52,6 @@ namespace EnergyControl.ComponentModules
             toggleButtonLockState.CheckStateChanged += toggleButtonLockState_CheckStateChanged;
         }
 
-        ~FormComponentDanfossAlly()
-        {
-            _mainForm.SizeChanged -= FormComponentDanfossAlly_SizeChanged;
-        }
-
         /// <summary>
         /// Must be called before the user can interact. Every handler casts _danfossAlly.Component
         /// to CloudSldDanfossAlly.

@@ -40,11 +40,6 @@ namespace EnergyControl.ComponentModules
             Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentDevelcoMotionSensor_SizeChanged;
         }
 
-        ~FormComponentDevelcoMotionSensor()
-        {
-            _mainForm.SizeChanged -= FormComponentDevelcoMotionSensor_SizeChanged;
-        }
-
         /// <summary>
         /// Every handler dereferences _motionSensor, so this must run before the form is used.
         /// UpdateData fills the labels before LoadGraph starts the background queries.

@@ -43,12 +43,6 @@ namespace EnergyControl.ComponentModules
             Disposed += (s, e) => _mainForm.SizeChanged -= FormComponentDevelcoWindowSensor_SizeChanged;
         }
 
-        ~FormComponentDevelcoWindowSensor()
-        {
-            // Detaches the handler the constructor attached to the main form.
-            _mainForm.SizeChanged -= FormComponentDevelcoWindowSensor_SizeChanged;
-        }
-
         /// <summary>
         /// Must be called before any click or resize handler runs, since they all read
         /// _develcoWindowSensor. Info labels are filled first, then charts load if the main window

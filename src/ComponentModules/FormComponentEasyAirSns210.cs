@@ -43,11 +43,6 @@ namespace EnergyControl.ComponentModules
             numericUpDownSetpoint.TextChanged += numericUpDownSetpoint_TextChanged;
         }
 
-        ~FormComponentEasyAirSns210()
-        {
-            _mainForm.SizeChanged -= FormComponentEasyAirSns210_SizeChanged;
-        }
-
 
         /// <summary>
         /// This must be called before any event handler runs, since they all dereference
