@@ -23,7 +23,6 @@ namespace EnergyControl.FormDiv
         List<CloudFeTabPage> _feTabPages;
         CloudFeTabPage _tpSelected = null;
         bool _moveGuiComponentError = false;
-        bool _pageDeleted = false;
         List<Task> _tasksToRun = null;
 
         public FormTabs()
@@ -215,8 +214,7 @@ namespace EnergyControl.FormDiv
         {
             // Order matters: delete the page, and only when that succeeded drop its image and
             // shift the higher images down, then reload the list.
-            await DeletePageAsync();
-            if (_pageDeleted)
+            if (await DeletePageAsync())
             {
                 await DeleteImage();
                 await MoveImages();
@@ -241,7 +239,7 @@ namespace EnergyControl.FormDiv
             }
         }
 
-        async Task DeletePageAsync()
+        async Task<bool> DeletePageAsync()
         {
             int dbIdToDelete = this._tpSelected.Id;
             List<CloudFEGUI> feGuis = Factory.feGuis.Where(x => x.FeTabPage.Id == dbIdToDelete).ToList();
@@ -250,7 +248,7 @@ namespace EnergyControl.FormDiv
 
             bool guisToDelete = false;
             bool moveSuccess = true;
-            _pageDeleted = false;
+            bool deleted = false;
 
             if(feGuis.Count() > 0) { guisToDelete = true; }
             if(dpGuis.Count() > 0) { guisToDelete = true; }
@@ -314,7 +312,7 @@ namespace EnergyControl.FormDiv
                 }
                 else
                 {
-                    return;
+                    return false;
                 }
             }
 
@@ -322,7 +320,7 @@ namespace EnergyControl.FormDiv
             {
                 if (await Global.solrito.DeleteCloudFeTabPageAsync(dbIdToDelete))
                 {
-                    _pageDeleted = true;
+                    deleted = true;
                     if (guisToDelete)
                     {
                         MessageBox.Show("Enhederne er nu flyttet, og fanen er slettet");
@@ -341,6 +339,7 @@ namespace EnergyControl.FormDiv
             {
                 MessageBox.Show("Der opstod en fejl under sletningen");
             }
+            return deleted;
         }
 
         private async void toolStripButtonConfigCancel_Click(object sender, EventArgs e)
