@@ -788,7 +788,7 @@ namespace EnergyControl.DeviceForms
             this.button1.Location = new System.Drawing.Point(130, 80);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(150, 23);
-            this.button1.Text = "Første blandesløjfe";
+            this.button1.Text = "Brug valgt blandesløjfe";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button1_Click_1);
             // 

@@ -16,9 +16,8 @@ namespace EnergyControl.DeviceForms
     {
         private void button1_Click_1(object sender, EventArgs e)
         {
-            // This always takes the device of the first mixer pump, and an empty
-            // Factory.mixerPumps throws here.
-            hc.chc.HeatSource = Factory.mixerPumps[0].cmp.Device;
+            // Index 0 is "Ingen"; the others follow Factory.mixerPumps.
+            hc.chc.HeatSource = comboBoxMixer.SelectedIndex > 0 ? Factory.mixerPumps[comboBoxMixer.SelectedIndex - 1].cmp.Device : null;
             hc.ConfigChanged();
 
             // Committing ends the pending comfort-heat edit, so the lock is released and apply and

@@ -33,6 +33,10 @@ namespace EnergyControl.Tests
                 // The event subscription names its component by Idx and SquidLink/SCC device.
                 TriggerEventCnf trigger = Ui.Get<ListBox>(f, "listBoxTriggers").Items.Cast<TriggerEventCnf>().Single();
                 Assert.Equal(Assert.IsAssignableFrom<EnergyControl.Components.Component>(trigger.Item).Name, trigger.panelname);
+                // The mixer button takes the mixer picked in the combo box, not the first one.
+                Ui.Get<ComboBox>(f, "comboBoxMixer").SelectedIndex = 2;
+                Ui.Call(Ui.Get<Button>(f, "button1"), "OnClick", EventArgs.Empty);
+                Assert.Equal(Factory.mixerPumps[1].cmp.Device.Id, hc.chc.HeatSource.Id);
                 Ui.Get<NumericUpDown>(f, "numericUpDownComfortHeat").Value = (decimal)level;
                 Ui.Get<ComboBox>(f, "comboBoxMixer").SelectedIndex = 2;
                 Click(f, "toolStripButtonComfortHeatApply");
