@@ -295,7 +295,7 @@ namespace EnergyControl.Devices
 
             foreach (var device in GetComponents(chc.TemperatureInputExtra))
             {
-                var sensor = EnergyControl.SOLRITO.SensorHandler.GetSensor(device, chc.Device.Installation.Id, MelvoMex.IO_TYPE.OUTPUT);
+                var sensor = EnergyControl.SOLRITO.SensorHandler.GetSensor(device, chc.Device.Installation.Id, MelvoMex.IO_TYPE.SENSOR);
                 if (sensor != null)
                 {
                     components.Add(sensor);

@@ -52,6 +52,18 @@ namespace EnergyControl.Tests
         }
 
         [Fact]
+        public void HeatCtrl_FindsItsExtraTemperatureInputsAmongTheSensors()
+        {
+            LogInAdmin();
+            HeatCtrl hc = Factory.heatCtrls[0];
+            // The first sensor of the SC.IM.04 module, which the actuator list names otherwise.
+            hc.chc.TemperatureInput = 10000;
+            hc.chc.TemperatureInputExtra = "10000";
+            hc.LoadComponents();
+            Assert.Equal(hc.sensors.Temperature.NameLong, Assert.Single(hc.sensors.TemperatureExtras).NameLong);
+        }
+
+        [Fact]
         public void HeatCtrlForm_AddsEditsAndDeletesEventsWithinTheThermostatLimits()
         {
             LogInAdmin();
