@@ -33,11 +33,11 @@ namespace EnergyControl.DeviceForms
 
         public void UpdateProgressBar(int value, int taskcount)
         {
-            progressBar1.Maximum = taskcount;
-            // Invoke runs the Value change on the UI thread, so this overload can be called from a
-            // worker thread.
+            // Invoke runs the Maximum and Value changes on the UI thread, so this overload can be
+            // called from a worker thread.
             this.Invoke((MethodInvoker)delegate
             {
+                progressBar1.Maximum = taskcount;
                 // ProgressBar throws if value lies outside Minimum..Maximum.
                 progressBar1.Value = value;
             });
